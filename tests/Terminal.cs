@@ -54,6 +54,11 @@ namespace Tests
             return rawKey;
         }
 
+        public bool InitCryptoParam(byte[] rawServerPK, byte[] rawMsgForCli, out string strError)
+        {
+            return CryptoService.InitCryptoParam(rawServerPK, rawMsgForCli, out strError);
+        }
+
         public byte[] PackMessage(object obj, bool bUseSign)
         {
             string strError;

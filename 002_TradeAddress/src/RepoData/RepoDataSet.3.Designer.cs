@@ -280,32 +280,32 @@ namespace TradeAddress.RepoData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.spGetRepoPartRowChanged != null)) {
-                    this.spGetRepoPartRowChanged(this, new spGetRepoPartRowChangeEvent(((spGetRepoPartRow)(e.Row)), e.Action));
+                if ((this.spGetRepoPartRowChangedEvent != null)) {
+                    this.spGetRepoPartRowChangedEvent(this, new spGetRepoPartRowChangeEvent(((spGetRepoPartRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.spGetRepoPartRowChanging != null)) {
-                    this.spGetRepoPartRowChanging(this, new spGetRepoPartRowChangeEvent(((spGetRepoPartRow)(e.Row)), e.Action));
+                if ((this.spGetRepoPartRowChangingEvent != null)) {
+                    this.spGetRepoPartRowChangingEvent(this, new spGetRepoPartRowChangeEvent(((spGetRepoPartRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.spGetRepoPartRowDeleted != null)) {
-                    this.spGetRepoPartRowDeleted(this, new spGetRepoPartRowChangeEvent(((spGetRepoPartRow)(e.Row)), e.Action));
+                if ((this.spGetRepoPartRowDeletedEvent != null)) {
+                    this.spGetRepoPartRowDeletedEvent(this, new spGetRepoPartRowChangeEvent(((spGetRepoPartRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.spGetRepoPartRowDeleting != null)) {
-                    this.spGetRepoPartRowDeleting(this, new spGetRepoPartRowChangeEvent(((spGetRepoPartRow)(e.Row)), e.Action));
+                if ((this.spGetRepoPartRowDeletingEvent != null)) {
+                    this.spGetRepoPartRowDeletingEvent(this, new spGetRepoPartRowChangeEvent(((spGetRepoPartRow)(e.Row)), e.Action));
                 }
             }
             

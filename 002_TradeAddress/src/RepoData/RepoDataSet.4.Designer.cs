@@ -6,20 +6,10 @@ namespace TradeAddress.RepoData {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("RepoDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class RepoDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class spGetRepoContractsOnDateDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -287,32 +277,32 @@ namespace TradeAddress.RepoData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.spGetRepoContractsOnDateRowChanged != null)) {
-                    this.spGetRepoContractsOnDateRowChanged(this, new spGetRepoContractsOnDateRowChangeEvent(((spGetRepoContractsOnDateRow)(e.Row)), e.Action));
+                if ((this.spGetRepoContractsOnDateRowChangedHandler != null)) {
+                    this.spGetRepoContractsOnDateRowChangedHandler(this, new spGetRepoContractsOnDateRowChangeEvent(((spGetRepoContractsOnDateRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.spGetRepoContractsOnDateRowChanging != null)) {
-                    this.spGetRepoContractsOnDateRowChanging(this, new spGetRepoContractsOnDateRowChangeEvent(((spGetRepoContractsOnDateRow)(e.Row)), e.Action));
+                if ((this.spGetRepoContractsOnDateRowChangingHandler != null)) {
+                    this.spGetRepoContractsOnDateRowChangingHandler(this, new spGetRepoContractsOnDateRowChangeEvent(((spGetRepoContractsOnDateRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.spGetRepoContractsOnDateRowDeleted != null)) {
-                    this.spGetRepoContractsOnDateRowDeleted(this, new spGetRepoContractsOnDateRowChangeEvent(((spGetRepoContractsOnDateRow)(e.Row)), e.Action));
+                if ((this.spGetRepoContractsOnDateRowDeletedHandler != null)) {
+                    this.spGetRepoContractsOnDateRowDeletedHandler(this, new spGetRepoContractsOnDateRowChangeEvent(((spGetRepoContractsOnDateRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.spGetRepoContractsOnDateRowDeleting != null)) {
-                    this.spGetRepoContractsOnDateRowDeleting(this, new spGetRepoContractsOnDateRowChangeEvent(((spGetRepoContractsOnDateRow)(e.Row)), e.Action));
+                if ((this.spGetRepoContractsOnDateRowDeletingHandler != null)) {
+                    this.spGetRepoContractsOnDateRowDeletingHandler(this, new spGetRepoContractsOnDateRowChangeEvent(((spGetRepoContractsOnDateRow)(e.Row)), e.Action));
                 }
             }
 

@@ -11,7 +11,6 @@ namespace TradeAddress.RepoData {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class spGetProposeToRejectRow : global::System.Data.DataRow {
-            private spGetProposeToRejectDataTable tablespGetProposeToReject;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompletePart1 {

@@ -798,11 +798,11 @@ namespace TradeAddress.RepoData {
                 // other row events below.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ad += value;
+                    this.spGetRepoContractsOnDateRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ad -= value;
+                    this.spGetRepoContractsOnDateRowChangingHandler -= value;
                 }
             }
             
@@ -812,11 +812,11 @@ namespace TradeAddress.RepoData {
             public event spGetRepoContractsOnDateRowChangeEventHandler spGetRepoContractsOnDateRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ae += value;
+                    this.spGetRepoContractsOnDateRowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ae -= value;
+                    this.spGetRepoContractsOnDateRowChangedHandler -= value;
                 }
             }
             
@@ -826,11 +826,11 @@ namespace TradeAddress.RepoData {
             public event spGetRepoContractsOnDateRowChangeEventHandler spGetRepoContractsOnDateRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.af += value;
+                    this.spGetRepoContractsOnDateRowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.af -= value;
+                    this.spGetRepoContractsOnDateRowDeletingHandler -= value;
                 }
             }
             
@@ -840,11 +840,11 @@ namespace TradeAddress.RepoData {
             public event spGetRepoContractsOnDateRowChangeEventHandler spGetRepoContractsOnDateRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ag += value;
+                    this.spGetRepoContractsOnDateRowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ag -= value;
+                    this.spGetRepoContractsOnDateRowDeletedHandler -= value;
                 }
             }
             

@@ -1,0 +1,46 @@
+using System.Security.Cryptography;
+using Xunit;
+using X509Server;
+using X509UA;
+
+namespace Tests
+{
+    /// <summary>
+    /// The server's registry as the host fills it, in stub mode, from the TIS database behind the SQL Server stand-in
+    /// (scripts/tisdb.sh start, Database/900_demo_data.sql).
+    /// </summary>
+    public static class Registry
+    {
+        public const string TIS = "Data Source=127.0.0.1,14330;Initial Catalog=TIS_new;User ID=sa;Password=tis";
+        public const string CARoot = "IT";
+        static bool bLoaded = false;
+
+        public static ClientsAccessor Load()
+        {
+            if (!bLoaded)
+            {
+                X509Certificate2UA.bIsStub = true;
+                string strMessage;
+                Assert.True(ClientsAccessor.Instance.FillClientsStores("", TIS, "", out strMessage), strMessage);
+                Assert.True(ClientsAccessor.Instance.InitAccessor(CARoot, TIS, out strMessage), strMessage);
+                bLoaded = true;
+            }
+            return ClientsAccessor.Instance;
+        }
+
+        // Logs a terminal with the demo carrier in, as the services' Authentication does
+        public static Client Connect(Terminal terminal, string strArmID, string strLogin, string strPwd, out string strBrokerID, out string strLawerName)
+        {
+            byte[] rawPublicKey, rawCertKey, rawServerPK, rawHashServerPK, rawMsgForCli, rawHashMsgForCli;
+            int nClientID;
+            bool IsNBUBroker;
+            string strError;
+            Assert.True(terminal.PrepareAutData(Terminal.Pin, out rawPublicKey, out rawCertKey, out strError), strError);
+            if (!Load().Connect(strArmID, strLogin, strPwd, rawPublicKey, MD5.Create().ComputeHash(rawPublicKey), out nClientID,
+                out strBrokerID, out strLawerName, out rawServerPK, out rawHashServerPK, out rawMsgForCli, out rawHashMsgForCli, out IsNBUBroker))
+                return null;
+            Assert.True(terminal.InitCryptoParam(rawServerPK, rawMsgForCli, out strError), strError);
+            return ClientsAccessor.Instance.GetClientByArmID(strArmID);
+        }
+    }
+}
