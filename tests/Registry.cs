@@ -28,6 +28,14 @@ namespace Tests
             return ClientsAccessor.Instance;
         }
 
+        // Points a service assembly's Settings.TISConnectionString at the stand-in. The server reads it from
+        // TradeServer.exe.config; Mono's settings provider reads only the entry assembly's config, and the test host has none.
+        public static void UseTis(System.Reflection.Assembly service, string strSettingsClass)
+        {
+            System.Type settings = service.GetType(strSettingsClass);
+            ((System.Configuration.SettingsBase)settings.GetProperty("Default").GetValue(null))["TISConnectionString"] = TIS;
+        }
+
         // Logs a terminal with the demo carrier in, as the services' Authentication does
         public static Client Connect(Terminal terminal, string strArmID, string strLogin, string strPwd, out string strBrokerID, out string strLawerName)
         {

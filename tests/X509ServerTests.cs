@@ -1,4 +1,4 @@
-using System.Data;
+using System.Data.SqlClient;
 using System.Security.Cryptography;
 using Xunit;
 using X509Server;
@@ -24,8 +24,28 @@ namespace Tests
 
             Assert.False(accessor.FillClientsStores("", Registry.TIS.Replace("TIS_new", "TIS_none"), "", out strMessage));
             Assert.StartsWith("Список клиентов из Псевдо-LDAP не загружен !", strMessage);
+
+            Execute("SELECT * INTO dbo.ClientsListSaved FROM dbo.ClientsList; DELETE FROM dbo.ClientsList");
+            try
+            {
+                Assert.False(accessor.FillClientsStores("", Registry.TIS, "", out strMessage));
+                Assert.StartsWith("Список брокеров из БД не загружен !", strMessage);
+            }
+            finally
+            {
+                Execute("INSERT INTO dbo.ClientsList SELECT * FROM dbo.ClientsListSaved; DROP TABLE dbo.ClientsListSaved");
+            }
             Assert.True(accessor.FillClientsStores("", Registry.TIS, "", out strMessage), strMessage);
             Assert.True(accessor.InitAccessor(Registry.CARoot, Registry.TIS, out strMessage), strMessage);
+        }
+
+        static void Execute(string strSql)
+        {
+            using (SqlConnection con = new SqlConnection(Registry.TIS))
+            {
+                con.Open();
+                new SqlCommand(strSql, con).ExecuteNonQuery();
+            }
         }
 
         [Theory]

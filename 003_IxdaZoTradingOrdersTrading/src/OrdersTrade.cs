@@ -3129,7 +3129,7 @@ namespace IxdaZo.Trading.OrdersTrading
                     return false;
                 }
 
-                bool bConnected = ClientsAccessor.Instance.Connect(strArmID, cAuthData.strLogin, cAuthData.strPwd, cAuthData.rawCliPublicKey, cAuthData.rawHashPublicKey, ref CAuthResponce.nClientID, ref CAuthResponce.strBrokerID, ref CAuthResponce.strBrokerName, ref CAuthResponce.rawSrvPublicKey, ref CAuthResponce.rawHashPublicKey, ref CAuthResponce.rawMsgForCli, ref CAuthResponce.rawHashMsgForCli, ref CAuthResponce.IsNBUBroker);
+                bool bConnected = ClientsAccessor.Instance.Connect(strArmID, cAuthData.strLogin, cAuthData.strPwd, cAuthData.rawCliPublicKey, cAuthData.rawHashPublicKey, out CAuthResponce.nClientID, out CAuthResponce.strBrokerID, out CAuthResponce.strBrokerName, out CAuthResponce.rawSrvPublicKey, out CAuthResponce.rawHashPublicKey, out CAuthResponce.rawMsgForCli, out CAuthResponce.rawHashMsgForCli, out CAuthResponce.IsNBUBroker);
                 return bConnected;
             }
             catch (Exception ex)

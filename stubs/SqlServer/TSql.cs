@@ -14,9 +14,9 @@ static class TSql
     static readonly HashSet<string> Keywords = new(StringComparer.OrdinalIgnoreCase)
     {
         "ADD", "ALL", "ALTER", "AND", "ANY", "AS", "ASC", "BETWEEN", "BY", "CASE", "CAST", "COLLATE", "CROSS", "CURRENT_TIMESTAMP",
-        "DEFAULT", "DELETE", "DESC", "DISTINCT", "ELSE", "END", "ESCAPE", "EXCEPT", "EXISTS", "FROM", "FULL", "GROUP",
+        "DEFAULT", "DELETE", "DESC", "DISTINCT", "DROP", "ELSE", "END", "ESCAPE", "EXCEPT", "EXISTS", "FROM", "FULL", "GROUP",
         "HAVING", "IN", "INNER", "INSERT", "INTERSECT", "INTO", "IS", "JOIN", "LEFT", "LIKE", "NOT", "NULL", "ON", "OR",
-        "ORDER", "OUTER", "OVER", "PARTITION", "RIGHT", "SELECT", "SET", "SOME", "THEN", "UNION", "UPDATE", "VALUES",
+        "ORDER", "OUTER", "OVER", "PARTITION", "RIGHT", "SELECT", "SET", "SOME", "TABLE", "THEN", "UNION", "UPDATE", "VALUES",
         "WHEN", "WHERE", "WITH",
     };
 

@@ -305,7 +305,6 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblApplicationsRow : global::System.Data.DataRow {
             
             private tblApplicationsDataTable tabletblApplications;

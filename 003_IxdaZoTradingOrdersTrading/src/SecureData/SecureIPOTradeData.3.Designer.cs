@@ -41,13 +41,9 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData {
             
             private global::System.Data.DataColumn columnEMMIT_NAME;
             
-            public event tblListingIPOArcRowChangeEventHandler tblListingIPOArcRowChanging;
             
-            public event tblListingIPOArcRowChangeEventHandler tblListingIPOArcRowChanged;
             
-            public event tblListingIPOArcRowChangeEventHandler tblListingIPOArcRowDeleting;
             
-            public event tblListingIPOArcRowChangeEventHandler tblListingIPOArcRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblListingIPOArcDataTable() {
@@ -400,32 +396,32 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.spIPOGetContractsRowChanged != null)) {
-                    this.spIPOGetContractsRowChanged(this, new spIPOGetContractsRowChangeEvent(((spIPOGetContractsRow)(e.Row)), e.Action));
+                if ((this.es != null)) {
+                    this.es(this, new spIPOGetContractsRowChangeEvent(((spIPOGetContractsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.spIPOGetContractsRowChanging != null)) {
-                    this.spIPOGetContractsRowChanging(this, new spIPOGetContractsRowChangeEvent(((spIPOGetContractsRow)(e.Row)), e.Action));
+                if ((this.er != null)) {
+                    this.er(this, new spIPOGetContractsRowChangeEvent(((spIPOGetContractsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.spIPOGetContractsRowDeleted != null)) {
-                    this.spIPOGetContractsRowDeleted(this, new spIPOGetContractsRowChangeEvent(((spIPOGetContractsRow)(e.Row)), e.Action));
+                if ((this.eu != null)) {
+                    this.eu(this, new spIPOGetContractsRowChangeEvent(((spIPOGetContractsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.spIPOGetContractsRowDeleting != null)) {
-                    this.spIPOGetContractsRowDeleting(this, new spIPOGetContractsRowChangeEvent(((spIPOGetContractsRow)(e.Row)), e.Action));
+                if ((this.et != null)) {
+                    this.et(this, new spIPOGetContractsRowChangeEvent(((spIPOGetContractsRow)(e.Row)), e.Action));
                 }
             }
             

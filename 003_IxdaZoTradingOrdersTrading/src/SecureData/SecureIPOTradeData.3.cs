@@ -334,8 +334,8 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.spIPOGetContractsSessIDRowChanged != null)) {
-                    this.spIPOGetContractsSessIDRowChanged(this, new spIPOGetContractsSessIDRowChangeEvent(((spIPOGetContractsSessIDRow)(e.Row)), e.Action));
+                if ((this.fi != null)) {
+                    this.fi(this, new spIPOGetContractsSessIDRowChangeEvent(((spIPOGetContractsSessIDRow)(e.Row)), e.Action));
                 }
             }
             
@@ -346,8 +346,8 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.spIPOGetContractsSessIDRowChanging != null)) {
-                    this.spIPOGetContractsSessIDRowChanging(this, new spIPOGetContractsSessIDRowChangeEvent(((spIPOGetContractsSessIDRow)(e.Row)), e.Action));
+                if ((this.fh != null)) {
+                    this.fh(this, new spIPOGetContractsSessIDRowChangeEvent(((spIPOGetContractsSessIDRow)(e.Row)), e.Action));
                 }
             }
             
@@ -359,16 +359,16 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.spIPOGetContractsSessIDRowDeleted != null)) {
-                    this.spIPOGetContractsSessIDRowDeleted(this, new spIPOGetContractsSessIDRowChangeEvent(((spIPOGetContractsSessIDRow)(e.Row)), e.Action));
+                if ((this.fk != null)) {
+                    this.fk(this, new spIPOGetContractsSessIDRowChangeEvent(((spIPOGetContractsSessIDRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.spIPOGetContractsSessIDRowDeleting != null)) {
-                    this.spIPOGetContractsSessIDRowDeleting(this, new spIPOGetContractsSessIDRowChangeEvent(((spIPOGetContractsSessIDRow)(e.Row)), e.Action));
+                if ((this.fj != null)) {
+                    this.fj(this, new spIPOGetContractsSessIDRowChangeEvent(((spIPOGetContractsSessIDRow)(e.Row)), e.Action));
                 }
             }
             

@@ -246,32 +246,32 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.vwJournalContractRowChanged != null)) {
-                    this.vwJournalContractRowChanged(this, new vwJournalContractRowChangeEvent(((vwJournalContractRow)(e.Row)), e.Action));
+                if ((this.gk != null)) {
+                    this.gk(this, new vwJournalContractRowChangeEvent(((vwJournalContractRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.vwJournalContractRowChanging != null)) {
-                    this.vwJournalContractRowChanging(this, new vwJournalContractRowChangeEvent(((vwJournalContractRow)(e.Row)), e.Action));
+                if ((this.gj != null)) {
+                    this.gj(this, new vwJournalContractRowChangeEvent(((vwJournalContractRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.vwJournalContractRowDeleted != null)) {
-                    this.vwJournalContractRowDeleted(this, new vwJournalContractRowChangeEvent(((vwJournalContractRow)(e.Row)), e.Action));
+                if ((this.gm != null)) {
+                    this.gm(this, new vwJournalContractRowChangeEvent(((vwJournalContractRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.vwJournalContractRowDeleting != null)) {
-                    this.vwJournalContractRowDeleting(this, new vwJournalContractRowChangeEvent(((vwJournalContractRow)(e.Row)), e.Action));
+                if ((this.gl != null)) {
+                    this.gl(this, new vwJournalContractRowChangeEvent(((vwJournalContractRow)(e.Row)), e.Action));
                 }
             }
             

@@ -15,9 +15,7 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class NBUApplicationsRow : global::System.Data.DataRow {
-            private NBUApplicationsDataTable tableNBUApplications;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStartQuantityNull() {

@@ -1,0 +1,1161 @@
+#pragma warning disable 1591
+
+namespace IxdaZo.Trading.OrdersTrading.SecureData {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class ContractsData {
+        
+
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class JournalContractArcFullDataTable {
+            private global::System.Data.DataColumn columnJournalID;
+            
+            private global::System.Data.DataColumn columnAskBrokerNum;
+            
+            private global::System.Data.DataColumn columnBidBrokerNum;
+            
+            private global::System.Data.DataColumn columnContractDate;
+            
+            private global::System.Data.DataColumn columnAfertDate;
+            
+            private global::System.Data.DataColumn columnNum;
+            
+            private global::System.Data.DataColumn columnAskBrokerID;
+            
+            private global::System.Data.DataColumn columnAskBrokerName;
+            
+            private global::System.Data.DataColumn columnAskBrokerAddress;
+            
+            private global::System.Data.DataColumn columnBidBrokerID;
+            
+            private global::System.Data.DataColumn columnBidBrokerName;
+            
+            private global::System.Data.DataColumn columnBidBrokerAddress;
+            
+            private global::System.Data.DataColumn columnPapersID;
+            
+            private global::System.Data.DataColumn columnKindPaper;
+            
+            private global::System.Data.DataColumn columnEmmitName;
+            
+            private global::System.Data.DataColumn columnPaperCos;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnPrice;
+            
+            private global::System.Data.DataColumn columnSUMM;
+            
+            private global::System.Data.DataColumn columnListingID;
+            
+            private global::System.Data.DataColumn columnPaperTypeID;
+            
+            private global::System.Data.DataColumn columnTypeName;
+            
+            private global::System.Data.DataColumn columnFORM_EMIS;
+            
+            private global::System.Data.DataColumn columnREG_NUM;
+            
+            private global::System.Data.DataColumn columnREG_DATE;
+            
+            private global::System.Data.DataColumn columnTermAccommodationTo;
+            
+            private global::System.Data.DataColumn columnTermAccommodationFrom;
+            
+            private global::System.Data.DataColumn columnISIN;
+            
+            private global::System.Data.DataColumn columnPercentRate;
+            
+            private global::System.Data.DataColumn columnSeries;
+            
+            private global::System.Data.DataColumn columnPeriod;
+            
+            private global::System.Data.DataColumn columnBidBrokerFIO;
+            
+            private global::System.Data.DataColumn columnAskBrokerFIO;
+            
+            private global::System.Data.DataColumn columnBidBrokerPost;
+            
+            private global::System.Data.DataColumn columnBidBrokerComments;
+            
+            private global::System.Data.DataColumn columnAskBrokerPost;
+            
+            private global::System.Data.DataColumn columnAskBrokerComments;
+            
+            private global::System.Data.DataColumn columnBidBrokerLawerName;
+            
+            private global::System.Data.DataColumn columnBidBrokerLawerAddress;
+            
+            private global::System.Data.DataColumn columnBidBrokerEDRPOU;
+            
+            private global::System.Data.DataColumn columnBidBrokerKeeperName;
+            
+            private global::System.Data.DataColumn columnBidBrokerKeeperAccNo;
+            
+            private global::System.Data.DataColumn columnBidBrokerMFO;
+            
+            private global::System.Data.DataColumn columnBidBrokerBank;
+            
+            private global::System.Data.DataColumn columnBidBrokerBankInCity;
+            
+            private global::System.Data.DataColumn columnAskBrokerEDRPOU;
+            
+            private global::System.Data.DataColumn columnAskBrokerLawerName;
+            
+            private global::System.Data.DataColumn columnAskBrokerLawerAddress;
+            
+            private global::System.Data.DataColumn columnAskBrokerPhone;
+            
+            private global::System.Data.DataColumn columnBidBrokerPhone;
+            
+            private global::System.Data.DataColumn columnAskBrokerKeeperName;
+            
+            private global::System.Data.DataColumn columnAskBrokerKeeperAccNo;
+            
+            private global::System.Data.DataColumn columnAskBrokerMFO;
+            
+            private global::System.Data.DataColumn columnAskBrokerBank;
+            
+            private global::System.Data.DataColumn columnAskBrokerBankInCity;
+            
+            private global::System.Data.DataColumn columnBidBrokerAccount;
+            
+            private global::System.Data.DataColumn columnAskBrokerAccount;
+            
+            private global::System.Data.DataColumn columnAskBrokerIDKeeper;
+            
+            private global::System.Data.DataColumn columnBidBrokerIDKeeper;
+            
+            private global::System.Data.DataColumn columnBidBrokerLicenceData;
+            
+            private global::System.Data.DataColumn columnAskBrokerLicenceData;
+            
+            private global::System.Data.DataColumn columnEMMIT_EDRP;
+            
+            private global::System.Data.DataColumn columnAskFIOshort;
+            
+            private global::System.Data.DataColumn columnBidFIOshort;
+            
+            private global::System.Data.DataColumn columnStockType;
+            
+            private global::System.Data.DataColumn columnOutputForm;
+            
+            private global::System.Data.DataColumn columnAskBrokerFax;
+            
+            private global::System.Data.DataColumn columnBidBrokerFax;
+            
+            private global::System.Data.DataColumn columnDepoID;
+            
+            private global::System.Data.DataColumn columnMarketPlaceID;
+            
+            private global::System.Data.DataColumn columnAskClientAppID;
+            
+            private global::System.Data.DataColumn columnBidClientAppID;
+            
+            private global::System.Data.DataColumn columnAskBrokerBlockBank;
+            
+            private global::System.Data.DataColumn columnBidBrokerBlockBank;
+            
+            private global::System.Data.DataColumn columnAskFullLawerName;
+            
+            private global::System.Data.DataColumn columnBidFullLawerName;
+            
+            private global::System.Data.DataColumn columnAskBrokerMFOBlockAcc;
+            
+            private global::System.Data.DataColumn columnAskBrokerBlockAcc;
+            
+            private global::System.Data.DataColumn columnAskBrokerBlockEDRPOU;
+            
+            private global::System.Data.DataColumn columnBidBrokerMFOBlockAcc;
+            
+            private global::System.Data.DataColumn columnBidBrokerBlockAcc;
+            
+            private global::System.Data.DataColumn columnBidBrokerBlockEDRPOU;
+            
+            private global::System.Data.DataColumn columnEDRISI;
+            
+            private global::System.Data.DataColumn columnAskBrokerKeeperAccNoShort;
+            
+            private global::System.Data.DataColumn columnBidBrokerKeeperAccNoShort;
+            
+            private global::System.Data.DataColumn columnRFS_IsMoneyMove;
+            
+            private global::System.Data.DataColumn columnRFS_MO_Num;
+            
+            private global::System.Data.DataColumn columnRFS_Sum_MoneyMove;
+            
+            private global::System.Data.DataColumn columnRFS_MoneyMoveComments;
+            
+            private global::System.Data.DataColumn columnIsAuction;
+            
+            private global::System.Data.DataColumn columnSess_ID;
+            
+            private global::System.Data.DataColumn columnIpoID;
+            
+            private global::System.Data.DataColumn columnNameOf;
+            
+            private global::System.Data.DataColumn columnEdrpouOf;
+            
+            private global::System.Data.DataColumn columnContractNameOf;
+            
+            private global::System.Data.DataColumn columnPayAgreem;
+            
+            private global::System.Data.DataColumn columnSendAgreem;
+            
+            private global::System.Data.DataColumn columnAskClientAgreem;
+            
+            private global::System.Data.DataColumn columnBidClientAgreem;
+            
+            private global::System.Data.DataColumn columnTermDelivery;
+            
+            private global::System.Data.DataColumn columnTermPayment;
+            
+            private global::System.Data.DataColumn columnIsRfsPayment;
+            
+            private global::System.Data.DataColumn columnIsMoneyMove;
+            
+            private global::System.Data.DataColumn columnMoneyDocNum;
+            
+            private global::System.Data.DataColumn columnIsAskReject;
+            
+            private global::System.Data.DataColumn columnIsBidReject;
+            
+            private global::System.Data.DataColumn columnFBPReject;
+            
+            private global::System.Data.DataColumn columnAsKRejectDate;
+            
+            private global::System.Data.DataColumn columnBidRejectDate;
+            
+            private global::System.Data.DataColumn columnFBPRejectDate;
+            
+            private global::System.Data.DataColumn columnCurrencyCode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public JournalContractArcFullDataTable() {
+                this.TableName = "JournalContractArcFull";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal JournalContractArcFullDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected JournalContractArcFullDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JournalIDColumn {
+                get {
+                    return this.columnJournalID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerNumColumn {
+                get {
+                    return this.columnAskBrokerNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerNumColumn {
+                get {
+                    return this.columnBidBrokerNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContractDateColumn {
+                get {
+                    return this.columnContractDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AfertDateColumn {
+                get {
+                    return this.columnAfertDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumColumn {
+                get {
+                    return this.columnNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerIDColumn {
+                get {
+                    return this.columnAskBrokerID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerNameColumn {
+                get {
+                    return this.columnAskBrokerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerAddressColumn {
+                get {
+                    return this.columnAskBrokerAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerIDColumn {
+                get {
+                    return this.columnBidBrokerID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerNameColumn {
+                get {
+                    return this.columnBidBrokerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerAddressColumn {
+                get {
+                    return this.columnBidBrokerAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PapersIDColumn {
+                get {
+                    return this.columnPapersID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KindPaperColumn {
+                get {
+                    return this.columnKindPaper;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmmitNameColumn {
+                get {
+                    return this.columnEmmitName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaperCosColumn {
+                get {
+                    return this.columnPaperCos;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceColumn {
+                get {
+                    return this.columnPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUMMColumn {
+                get {
+                    return this.columnSUMM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ListingIDColumn {
+                get {
+                    return this.columnListingID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PaperTypeIDColumn {
+                get {
+                    return this.columnPaperTypeID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeNameColumn {
+                get {
+                    return this.columnTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FORM_EMISColumn {
+                get {
+                    return this.columnFORM_EMIS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REG_NUMColumn {
+                get {
+                    return this.columnREG_NUM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REG_DATEColumn {
+                get {
+                    return this.columnREG_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TermAccommodationToColumn {
+                get {
+                    return this.columnTermAccommodationTo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TermAccommodationFromColumn {
+                get {
+                    return this.columnTermAccommodationFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ISINColumn {
+                get {
+                    return this.columnISIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PercentRateColumn {
+                get {
+                    return this.columnPercentRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SeriesColumn {
+                get {
+                    return this.columnSeries;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PeriodColumn {
+                get {
+                    return this.columnPeriod;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerFIOColumn {
+                get {
+                    return this.columnBidBrokerFIO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerFIOColumn {
+                get {
+                    return this.columnAskBrokerFIO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerPostColumn {
+                get {
+                    return this.columnBidBrokerPost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerCommentsColumn {
+                get {
+                    return this.columnBidBrokerComments;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerPostColumn {
+                get {
+                    return this.columnAskBrokerPost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerCommentsColumn {
+                get {
+                    return this.columnAskBrokerComments;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerLawerNameColumn {
+                get {
+                    return this.columnBidBrokerLawerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerLawerAddressColumn {
+                get {
+                    return this.columnBidBrokerLawerAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerEDRPOUColumn {
+                get {
+                    return this.columnBidBrokerEDRPOU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerKeeperNameColumn {
+                get {
+                    return this.columnBidBrokerKeeperName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerKeeperAccNoColumn {
+                get {
+                    return this.columnBidBrokerKeeperAccNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerMFOColumn {
+                get {
+                    return this.columnBidBrokerMFO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerBankColumn {
+                get {
+                    return this.columnBidBrokerBank;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerBankInCityColumn {
+                get {
+                    return this.columnBidBrokerBankInCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerEDRPOUColumn {
+                get {
+                    return this.columnAskBrokerEDRPOU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerLawerNameColumn {
+                get {
+                    return this.columnAskBrokerLawerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerLawerAddressColumn {
+                get {
+                    return this.columnAskBrokerLawerAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerPhoneColumn {
+                get {
+                    return this.columnAskBrokerPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerPhoneColumn {
+                get {
+                    return this.columnBidBrokerPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerKeeperNameColumn {
+                get {
+                    return this.columnAskBrokerKeeperName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerKeeperAccNoColumn {
+                get {
+                    return this.columnAskBrokerKeeperAccNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerMFOColumn {
+                get {
+                    return this.columnAskBrokerMFO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerBankColumn {
+                get {
+                    return this.columnAskBrokerBank;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerBankInCityColumn {
+                get {
+                    return this.columnAskBrokerBankInCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerAccountColumn {
+                get {
+                    return this.columnBidBrokerAccount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerAccountColumn {
+                get {
+                    return this.columnAskBrokerAccount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerIDKeeperColumn {
+                get {
+                    return this.columnAskBrokerIDKeeper;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerIDKeeperColumn {
+                get {
+                    return this.columnBidBrokerIDKeeper;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerLicenceDataColumn {
+                get {
+                    return this.columnBidBrokerLicenceData;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerLicenceDataColumn {
+                get {
+                    return this.columnAskBrokerLicenceData;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMMIT_EDRPColumn {
+                get {
+                    return this.columnEMMIT_EDRP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskFIOshortColumn {
+                get {
+                    return this.columnAskFIOshort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidFIOshortColumn {
+                get {
+                    return this.columnBidFIOshort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockTypeColumn {
+                get {
+                    return this.columnStockType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutputFormColumn {
+                get {
+                    return this.columnOutputForm;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerFaxColumn {
+                get {
+                    return this.columnAskBrokerFax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerFaxColumn {
+                get {
+                    return this.columnBidBrokerFax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepoIDColumn {
+                get {
+                    return this.columnDepoID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MarketPlaceIDColumn {
+                get {
+                    return this.columnMarketPlaceID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskClientAppIDColumn {
+                get {
+                    return this.columnAskClientAppID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidClientAppIDColumn {
+                get {
+                    return this.columnBidClientAppID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerBlockBankColumn {
+                get {
+                    return this.columnAskBrokerBlockBank;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerBlockBankColumn {
+                get {
+                    return this.columnBidBrokerBlockBank;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskFullLawerNameColumn {
+                get {
+                    return this.columnAskFullLawerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidFullLawerNameColumn {
+                get {
+                    return this.columnBidFullLawerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerMFOBlockAccColumn {
+                get {
+                    return this.columnAskBrokerMFOBlockAcc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerBlockAccColumn {
+                get {
+                    return this.columnAskBrokerBlockAcc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerBlockEDRPOUColumn {
+                get {
+                    return this.columnAskBrokerBlockEDRPOU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerMFOBlockAccColumn {
+                get {
+                    return this.columnBidBrokerMFOBlockAcc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerBlockAccColumn {
+                get {
+                    return this.columnBidBrokerBlockAcc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerBlockEDRPOUColumn {
+                get {
+                    return this.columnBidBrokerBlockEDRPOU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EDRISIColumn {
+                get {
+                    return this.columnEDRISI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskBrokerKeeperAccNoShortColumn {
+                get {
+                    return this.columnAskBrokerKeeperAccNoShort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBrokerKeeperAccNoShortColumn {
+                get {
+                    return this.columnBidBrokerKeeperAccNoShort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RFS_IsMoneyMoveColumn {
+                get {
+                    return this.columnRFS_IsMoneyMove;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RFS_MO_NumColumn {
+                get {
+                    return this.columnRFS_MO_Num;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RFS_Sum_MoneyMoveColumn {
+                get {
+                    return this.columnRFS_Sum_MoneyMove;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RFS_MoneyMoveCommentsColumn {
+                get {
+                    return this.columnRFS_MoneyMoveComments;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsAuctionColumn {
+                get {
+                    return this.columnIsAuction;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sess_IDColumn {
+                get {
+                    return this.columnSess_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IpoIDColumn {
+                get {
+                    return this.columnIpoID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameOfColumn {
+                get {
+                    return this.columnNameOf;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EdrpouOfColumn {
+                get {
+                    return this.columnEdrpouOf;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContractNameOfColumn {
+                get {
+                    return this.columnContractNameOf;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayAgreemColumn {
+                get {
+                    return this.columnPayAgreem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SendAgreemColumn {
+                get {
+                    return this.columnSendAgreem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AskClientAgreemColumn {
+                get {
+                    return this.columnAskClientAgreem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidClientAgreemColumn {
+                get {
+                    return this.columnBidClientAgreem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TermDeliveryColumn {
+                get {
+                    return this.columnTermDelivery;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TermPaymentColumn {
+                get {
+                    return this.columnTermPayment;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsRfsPaymentColumn {
+                get {
+                    return this.columnIsRfsPayment;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsMoneyMoveColumn {
+                get {
+                    return this.columnIsMoneyMove;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoneyDocNumColumn {
+                get {
+                    return this.columnMoneyDocNum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsAskRejectColumn {
+                get {
+                    return this.columnIsAskReject;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsBidRejectColumn {
+                get {
+                    return this.columnIsBidReject;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FBPRejectColumn {
+                get {
+                    return this.columnFBPReject;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AsKRejectDateColumn {
+                get {
+                    return this.columnAsKRejectDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidRejectDateColumn {
+                get {
+                    return this.columnBidRejectDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FBPRejectDateColumn {
+                get {
+                    return this.columnFBPRejectDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CurrencyCodeColumn {
+                get {
+                    return this.columnCurrencyCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public JournalContractArcFullRow this[int index] {
+                get {
+                    return ((JournalContractArcFullRow)(this.Rows[index]));
+                }
+            }
+            
+            public event JournalContractArcFullRowChangeEventHandler JournalContractArcFullRowChanging;
+            
+            public event JournalContractArcFullRowChangeEventHandler JournalContractArcFullRowChanged;
+            
+            public event JournalContractArcFullRowChangeEventHandler JournalContractArcFullRowDeleting;
+            
+            public event JournalContractArcFullRowChangeEventHandler JournalContractArcFullRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddJournalContractArcFullRow(JournalContractArcFullRow row) {
+                this.Rows.Add(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AuctionContractsDataTable {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                ContractsData ds = new ContractsData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "AuctionContractsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class JournalContractFullRow {
+            private JournalContractFullDataTable tableJournalContractFull;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal JournalContractFullRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableJournalContractFull = ((JournalContractFullDataTable)(this.Table));
+            }
+        }
+        
+    }
+}
+
+#pragma warning restore 1591
