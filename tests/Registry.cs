@@ -11,7 +11,8 @@ namespace Tests
     /// </summary>
     public static class Registry
     {
-        public const string TIS = "Data Source=127.0.0.1,14330;Initial Catalog=TIS_new;User ID=sa;Password=tis";
+        public static readonly string TIS = "Data Source=127.0.0.1," + (System.Environment.GetEnvironmentVariable("TISDB_PORT") ?? "14330")
+            + ";Initial Catalog=TIS_new;User ID=sa;Password=tis";
         public const string CARoot = "IT";
         static bool bLoaded = false;
 

@@ -145,7 +145,7 @@ namespace TradeIPO
                 Client client = ClientsAccessor.Instance.GetClientByArmID(strArmID);
                 if (client == null) return false;
 
-                cAutData = (AutData)CryptoService.ExtractMessage(client, binAutData, out sign, out arrPacket);
+                cAutData = (AutData)CryptoService.ExtractMessage(client, binAutData, ref sign, ref arrPacket);
 
                 if (cAutData == null) return false;
             }
@@ -668,8 +668,8 @@ namespace TradeIPO
                 try
                 {
                     string sMessage = string.Empty;
-                    byte[] bSig, bMsg;
-                    dsSecure.tblJournalContractDataTable dt = CryptoService.ExtractMessage(client, pckAppMsg, out bMsg, out bSig, out sMessage) as dsSecure.tblJournalContractDataTable;
+                    byte[] bSig = null, bMsg = null;
+                    dsSecure.tblJournalContractDataTable dt = CryptoService.ExtractMessage(client, pckAppMsg, ref bMsg, ref bSig, ref sMessage) as dsSecure.tblJournalContractDataTable;
 
                     if (bMsg == null || bSig == null) return false;
                     if (dt.Rows.Count <= 0) return false;
@@ -712,10 +712,10 @@ namespace TradeIPO
                 Client client = ClientsAccessor.Instance.GetClientByArmID(strArmID);
                 if (client == null) return false;
 
-                Byte[] bMsg, bSig;
+                Byte[] bMsg = null, bSig = null;
                 string sMessage = string.Empty;
 
-                CPayments cPayment = CryptoService.ExtractMessage(client, rawRequest, out bMsg, out bSig, out sMessage) as CPayments;
+                CPayments cPayment = CryptoService.ExtractMessage(client, rawRequest, ref bMsg, ref bSig, ref sMessage) as CPayments;
                 if (cPayment == null) return false;
                 if (bMsg == null || bSig == null)
                     throw new Exception("Не удалось подписать платежное поручение!");
@@ -2305,7 +2305,7 @@ namespace TradeIPO
                 byte[] bSignature = null;
                 byte[] bMessage = null;
 
-                сProlong = (Classes.CProlongation)CryptoService.ExtractMessage(client, packedMessage, out bMessage, out bSignature, out strError);
+                сProlong = (Classes.CProlongation)CryptoService.ExtractMessage(client, packedMessage, ref bMessage, ref bSignature, ref strError);
                 if (сProlong == null) return false;
 
                 using (QueriesTableAdapter cTableAdapter = new QueriesTableAdapter())
@@ -2358,7 +2358,7 @@ namespace TradeIPO
                 byte[] bSignature = null;
                 byte[] bMessage = null;
 
-                сProlong = (Classes.CProlongationAccept)CryptoService.ExtractMessage(client, packedMessage, out bMessage, out bSignature, out strError);
+                сProlong = (Classes.CProlongationAccept)CryptoService.ExtractMessage(client, packedMessage, ref bMessage, ref bSignature, ref strError);
                 if (сProlong == null) return false;
 
                 using (QueriesTableAdapter cTableAdapter = new QueriesTableAdapter())
@@ -2409,7 +2409,7 @@ namespace TradeIPO
                 byte[] bSignature = null;
                 byte[] bMessage = null;
 
-                сContractReject = (Classes.CContractReject)CryptoService.ExtractMessage(client, packedMessage, out bMessage, out bSignature, out strError);
+                сContractReject = (Classes.CContractReject)CryptoService.ExtractMessage(client, packedMessage, ref bMessage, ref bSignature, ref strError);
                 if (сContractReject == null) return false;
 
                 using (QueriesTableAdapter cTableAdapter = new QueriesTableAdapter())
@@ -2456,7 +2456,7 @@ namespace TradeIPO
                 if (client == null)
                     return false;
 
-                Classes.CTNAccept cTNAccept = CryptoService.ExtractMessage(client, packedMessage, out bSignature, out bMessage, out strError) as Classes.CTNAccept;
+                Classes.CTNAccept cTNAccept = CryptoService.ExtractMessage(client, packedMessage, ref bMessage, ref bSignature, ref strError) as Classes.CTNAccept;
                 if (cTNAccept == null) return false;
 
                 if (bSignature == null || bMessage == null)
@@ -3439,8 +3439,8 @@ namespace TradeIPO
                 try
                 {
                     string sMessage = string.Empty;
-                    byte[] bSig, bMsg;
-                    dsSecureAuction.tblJournalContractDataTable dt = CryptoService.ExtractMessage(client, pckAppMsg, out bMsg, out bSig, out sMessage) as dsSecureAuction.tblJournalContractDataTable;
+                    byte[] bSig = null, bMsg = null;
+                    dsSecureAuction.tblJournalContractDataTable dt = CryptoService.ExtractMessage(client, pckAppMsg, ref bMsg, ref bSig, ref sMessage) as dsSecureAuction.tblJournalContractDataTable;
 
                     if (bMsg == null || bSig == null) return false;
                     if (dt.Rows.Count <= 0) return false;
@@ -3535,10 +3535,10 @@ namespace TradeIPO
                 Client client = ClientsAccessor.Instance.GetClientByArmID(strArmID);
                 if (client == null) return false;
 
-                Byte[] bMsg, bSig;
+                Byte[] bMsg = null, bSig = null;
                 string sMessage = string.Empty;
 
-                CPayments cPayment = CryptoService.ExtractMessage(client, rawRequest, out bMsg, out bSig, out sMessage) as CPayments;
+                CPayments cPayment = CryptoService.ExtractMessage(client, rawRequest, ref bMsg, ref bSig, ref sMessage) as CPayments;
                 if (cPayment == null) return false;
                 if (bMsg == null || bSig == null)
                     throw new Exception("Не удалось подписать платежное поручение!");
