@@ -5,4 +5,5 @@ set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 bash "$root/scripts/setup.sh"
 bash "$root/scripts/tisdb.sh" reset
+bash "$root/scripts/ldap.sh" start
 dotnet test "$root/BackEnd.sln"
