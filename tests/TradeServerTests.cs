@@ -1,32 +1,94 @@
+using System;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
 using System.Text;
 using Xunit;
 
 namespace Tests
 {
-    public class TradeServerTests
+    // 009_TradeServer as scripts/server.sh runs it, once for these tests; its services are called over remoting
+    public class TradeServer : IDisposable
     {
-        // 009_TradeServer as scripts/server.sh runs it: the registry loads from the TIS database and the server serves
-        [Fact]
-        public void ServerStartsWithRegistryLoaded()
+        public readonly Process Server;
+        public readonly string Output;
+
+        // mono running a program of the solution from its output folder, its output read
+        public static Process Start(string strFolder, string strArguments)
         {
-            string strDir = Path.GetFullPath(Path.Combine("..", "..", "..", "..", "009_TradeServer", "bin", "Debug", "net48"));
-            ProcessStartInfo psi = new ProcessStartInfo("mono", "TradeServer.exe");
-            psi.WorkingDirectory = strDir;
+            ProcessStartInfo psi = new ProcessStartInfo("mono", strArguments);
+            psi.WorkingDirectory = Path.GetFullPath(Path.Combine("..", "..", "..", "..", strFolder, "bin", "Debug", "net48"));
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             psi.StandardOutputEncoding = Encoding.UTF8;
-            using (Process server = Process.Start(psi))
+            return Process.Start(psi);
+        }
+
+        public TradeServer()
+        {
+            Server = Start("009_TradeServer", "TradeServer.exe");
+            StringBuilder output = new StringBuilder();
+            string strLine;
+            while ((strLine = Server.StandardOutput.ReadLine()) != null)
             {
-                StringBuilder output = new StringBuilder();
-                string strLine;
-                while ((strLine = server.StandardOutput.ReadLine()) != null && strLine != "Сервер запущен")
-                    output.AppendLine(strLine);
-                bool bStarted = strLine != null;
-                server.Kill();
-                Assert.True(bStarted, output.ToString());
-                Assert.Contains("Брокеров из БД\t: 3", output.ToString());
+                output.AppendLine(strLine);
+                if (strLine == "Сервер запущен")
+                    break;
+            }
+            Output = output.ToString();
+            if (ChannelServices.GetChannel("tcp") == null)
+                ChannelServices.RegisterChannel(new TcpClientChannel(), false);
+        }
+
+        public T Get<T>(string strUri)
+        {
+            return (T)Activator.GetObject(typeof(T), "tcp://127.0.0.1:8085/" + strUri);
+        }
+
+        public void Dispose()
+        {
+            Server.Kill();
+            Server.Dispose();
+        }
+    }
+
+    public class TradeServerTests : IClassFixture<TradeServer>
+    {
+        readonly TradeServer server;
+
+        public TradeServerTests(TradeServer server)
+        {
+            this.server = server;
+        }
+
+        [Fact]
+        public void ServerStartsWithRegistryLoaded()
+        {
+            Assert.EndsWith("Сервер запущен" + Environment.NewLine, server.Output);
+            Assert.Contains("Брокеров из БД\t: 3", server.Output);
+        }
+
+        // AddressTrade published by the host, reading the TIS database named in TradeServer.exe.config
+        [Fact]
+        public void AddressTradeAnswersOverRemoting()
+        {
+            string strEdrpou, strName;
+            Assert.False(server.Get<TradeAddress.IAddressTrade>("AddressTrade.rem").GetOrderOwnerInfo("ARM1", 999999, out strEdrpou, out strName));
+            Assert.StartsWith("Заявка 999999 не найдена", strName);
+        }
+
+        // The example terminal logs in to OrdersTrade over remoting with the demo carrier, reads its own orders, logs out
+        [Fact]
+        public void TerminalExampleLogsInToOrdersTrade()
+        {
+            using (Process terminal = TradeServer.Start(Path.Combine("004_X509Client", "example"), "TerminalExample.exe ARM2 broker2 pwd2 12345678 demo"))
+            {
+                string strOutput = terminal.StandardOutput.ReadToEnd();
+                terminal.WaitForExit();
+                Assert.True(terminal.ExitCode == 0, strOutput);
+                Assert.Contains("Вход: B002 Брокер 2", strOutput);
+                Assert.Contains("Шаг торгов", strOutput);
             }
         }
     }

@@ -630,7 +630,7 @@ namespace TradeAddress
                     return false;
 
                 // Сохранить в БД: не путать Comply - удовлетворить или согласиться!
-                AddressData.AddressDataSetTableAdapters.QueriesTableAdapter tbl = new TradeAddress.AddressData.AddressDataSetTableAdapters.QueriesTableAdapter();
+                RepoData.RepoDataSetTableAdapters.QueriesTableAdapter tbl = new TradeAddress.RepoData.RepoDataSetTableAdapters.QueriesTableAdapter();
                 bool? retVal = false;
                 tbl.spComplyApplication(Convert.ToInt32(obj), rawMassage, rawSign, ref retVal, ref strError);
                 if (retVal != null && (bool)retVal == true)
