@@ -668,6 +668,25 @@ namespace X509Server
             }
         }
         
+        // Вход с сертификатом карточки и типом носителя (TradeIPO): вместо открытого ключа сервер отдает сертификат ЦСК
+        public bool Connect(string strArmID, string strLogin, string strPwd, byte[] rawClientPK, byte[] rawHashClientPK,
+            byte[] rawClientCertificate, int tMediaType,
+            out int nClienID, out string strBrokerID, out string strLawerName,
+            out byte[] rawSrvCertificate, out byte[] rawHashCertificate,
+            out byte[] rawMsgForClient, out byte[] rawHashMsgForClient, out bool IsNBUBroker)
+        {
+            byte[] rawServerPK, rawHashServerPK;
+            rawSrvCertificate = null;
+            rawHashCertificate = null;
+            if (!Connect(strArmID, strLogin, strPwd, rawClientPK, rawHashClientPK, out nClienID, out strBrokerID, out strLawerName,
+                out rawServerPK, out rawHashServerPK, out rawMsgForClient, out rawHashMsgForClient, out IsNBUBroker))
+                return (false);
+
+            rawSrvCertificate = GetRootCertificate().RawData;
+            rawHashCertificate = System.Security.Cryptography.MD5.Create().ComputeHash(rawSrvCertificate);
+            return (true);
+        }
+
         // Проверка пароля по ограничителю
         DBClients.BrokerInfo CheckLoginBroker(string strArmID, string strLogin, string strPwd, out string strOutMessage)
         {
