@@ -326,29 +326,6 @@ CREATE VIEW "MarketApplications"."vwContractsInfo" AS
           WHERE j."ContractDate" >= CURRENT_DATE AND NOT j."FBPReject"
           GROUP BY j."ListingID") c;
 
--- Contracts of the "final price" auctions (made by the auction administration, TradeIPO): created here only if the
--- Auction part has not made it; the broker numbers are what OrdersTrade writes (AuctionContractsTableAdapter.Update)
-CREATE TABLE IF NOT EXISTS "Auction"."tblJournalContract" (
-    "JournalID" bigserial PRIMARY KEY,
-    "IpoId" integer NOT NULL,
-    "Sess_ID" bigint NOT NULL,
-    "ContractDate" timestamp NOT NULL DEFAULT LOCALTIMESTAMP(0),
-    "Num" varchar(100),
-    "ListingID" integer,
-    "AskBrokerID" varchar(10),
-    "AskArmID" varchar(10),
-    "AskBrokerNum" varchar(30),
-    "BidBrokerID" varchar(10),
-    "BidArmID" varchar(10),
-    "BidBrokerNum" varchar(30),
-    "Price" numeric(19,4),
-    "Quantity" integer,
-    "SUMM" numeric(19,4),
-    "AppMassage" bytea,
-    "AppSign" bytea,
-    "IsSignatured" boolean NOT NULL DEFAULT false
-);
-
 -- Contracts of the "final price" auctions (schema Auction, made by the auction administration) where a broker is a
 -- side, made between two days; the broker numbers are written back by AuctionContractsTableAdapter.Update
 CREATE FUNCTION "MarketApplications"."spGetAuctionContracts"("BrokerID" text, "DateStart" timestamp, "DateEnd" timestamp)

@@ -19,11 +19,3 @@ BEGIN
     UPDATE "dbo"."ClientsList" SET "Login" = "strLogin", "Pwd" = "strPwd" WHERE "ID_ARM" = "strArmID";
     UPDATE "IPO"."Emitents" SET "Login" = "strLogin", "Pwd" = "strPwd" WHERE "ID_ARM" = "strArmID";
 END $$ LANGUAGE plpgsql;
-
--- The server's date and time (OrdersTrade.GetServerTime, TradeIPO): created here only if the IPO part has not made it.
-DO $$
-BEGIN
-    IF to_regprocedure('"IPO"."fnGetServTime"()') IS NULL THEN
-        EXECUTE 'CREATE FUNCTION "IPO"."fnGetServTime"() RETURNS timestamp AS $f$ SELECT LOCALTIMESTAMP(0)::timestamp $f$ LANGUAGE sql';
-    END IF;
-END $$;

@@ -52,11 +52,7 @@ namespace Tests
 
         static void Execute(string strSql)
         {
-            using (SqlConnection con = new SqlConnection(Registry.TIS))
-            {
-                con.Open();
-                new SqlCommand(strSql, con).ExecuteNonQuery();
-            }
+            Registry.Scalar(strSql);
         }
 
         [Fact]

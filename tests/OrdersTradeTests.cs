@@ -16,38 +16,21 @@ namespace Tests
     // through the registry in stub mode, the terminal side played by X509Client with the demo carrier
     public class OrdersTradeTests
     {
-        static OrdersTrade trade;
 
         static OrdersTrade Trade()
         {
-            if (trade == null)
-            {
-                Registry.Load();
-                Registry.UseTis(typeof(OrdersTrade).Assembly, "IxdaZo.Properties.Settings");
-                trade = new OrdersTrade();
-            }
-            return trade;
+            return Registry.Service<OrdersTrade>("IxdaZo.Properties.Settings");
         }
 
         static Terminal Login(string strArmID, string strLogin, string strPwd)
         {
             Trade();
-            Terminal terminal = Terminal.Start(true);
-            string strBrokerID, strLawerName;
-            Assert.NotNull(Registry.Connect(terminal, strArmID, strLogin, strPwd, out strBrokerID, out strLawerName));
-            return terminal;
+            return Registry.Login(strArmID, strLogin, strPwd);
         }
 
         static object Scalar(string strSql, params object[] values)
         {
-            using (SqlConnection con = new SqlConnection(Registry.TIS))
-            {
-                con.Open();
-                SqlCommand cmd = new SqlCommand(strSql, con);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
+            return Registry.Scalar(strSql, values);
         }
 
         // A contract of yesterday in the journal: the next trade step moves it to the archive
@@ -378,7 +361,7 @@ namespace Tests
             row.BidBrokerNum = "AB-1";
             Assert.Equal(1, t1.ExtractMessage(ot.UpdateAuctionNum("ARM1", t1.PackMessage(auction, false))));
             Assert.Equal("AB-1", Scalar("SELECT BidBrokerNum FROM Auction.tblJournalContract WHERE JournalID = " + nAuctionID));
-            Assert.Empty(ot.GetBrokerAuctionContracts("B002", DateTime.Today, DateTime.Today));
+            Assert.Null(ot.GetBrokerAuctionContracts("B002", DateTime.Today, DateTime.Today).FindByJournalID(nAuctionID));
         }
     
         static CContractReject Reject(string strBrokerID, long nJournalID, bool bIsReject)

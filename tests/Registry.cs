@@ -29,6 +29,46 @@ namespace Tests
             return ClientsAccessor.Instance;
         }
 
+        static readonly System.Collections.Generic.Dictionary<System.Type, object> services = new System.Collections.Generic.Dictionary<System.Type, object>();
+
+        // The one instance of a service for the whole test run, as the server hosts it (a well-known Singleton)
+        public static T Service<T>(string strSettingsClass) where T : new()
+        {
+            lock (services)
+            {
+                object service;
+                if (!services.TryGetValue(typeof(T), out service))
+                {
+                    Load();
+                    UseTis(typeof(T).Assembly, strSettingsClass);
+                    services[typeof(T)] = service = new T();
+                }
+                return (T)service;
+            }
+        }
+
+        // A terminal with the demo carrier, logged in
+        public static Terminal Login(string strArmID, string strLogin, string strPwd)
+        {
+            Terminal terminal = Terminal.Start(true);
+            string strBrokerID, strLawerName;
+            Assert.NotNull(Connect(terminal, strArmID, strLogin, strPwd, out strBrokerID, out strLawerName));
+            return terminal;
+        }
+
+        // A statement on the TIS database, values as @p0, @p1 ...
+        public static object Scalar(string strSql, params object[] values)
+        {
+            using (System.Data.SqlClient.SqlConnection con = new System.Data.SqlClient.SqlConnection(TIS))
+            {
+                con.Open();
+                System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(strSql, con);
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
         // Points a service assembly's Settings.TISConnectionString at the stand-in. The server reads it from
         // TradeServer.exe.config; Mono's settings provider reads only the entry assembly's config, and the test host has none.
         public static void UseTis(System.Reflection.Assembly service, string strSettingsClass)

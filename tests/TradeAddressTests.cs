@@ -22,8 +22,7 @@ namespace Tests
 
         static TradeAddressTests()
         {
-            Registry.UseTis(typeof(AddressTrade).Assembly, "TradeAddress.Properties.Settings");
-            trade = new AddressTrade();
+            trade = Registry.Service<AddressTrade>("TradeAddress.Properties.Settings");
         }
 
         readonly Client client1;
@@ -102,15 +101,8 @@ namespace Tests
 
         static object Scalar(string strSql, params object[] args)
         {
-            using (SqlConnection con = new SqlConnection(Registry.TIS))
-            {
-                con.Open();
-                SqlCommand cmd = new SqlCommand(strSql, con);
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                object o = cmd.ExecuteScalar();
-                return o is DBNull ? null : o;
-            }
+            object o = Registry.Scalar(strSql, args);
+            return o is DBNull ? null : o;
         }
 
         // A repo order of ARM1 answered by ARM2 and accepted by ARM1: { ARM1's order, ARM2's cross order }

@@ -78,6 +78,16 @@ namespace Tests
             Assert.StartsWith("Заявка 999999 не найдена", strName);
         }
 
+        // TradeIPO published by the host: the server's time and the current director from the TIS database
+        [Fact]
+        public void TradeIpoAnswersOverRemoting()
+        {
+            TradeIPO.ITradeIpo trade = server.Get<TradeIPO.ITradeIpo>("TradeIPO.rem");
+            string strDirector;
+            Assert.True(System.Math.Abs((trade.LoadServTime() - DateTime.Now).TotalMinutes) < 1);
+            Assert.True(trade.GetCurrentDirector(out strDirector) > 0, strDirector);
+        }
+
         // The example terminal logs in to OrdersTrade over remoting with the demo carrier, reads its own orders, logs out
         [Fact]
         public void TerminalExampleLogsInToOrdersTrade()

@@ -1627,7 +1627,7 @@ namespace IxdaZo.Trading.OrdersTrading
                 BrokerIPOApplicationRequest Request = CryptoService.ExtractMessage(CLi, rawRequest, false) as BrokerIPOApplicationRequest;
                 if (Request == null) return null;
 
-                return CryptoService.PackMessage(CLi, GetSecureIPOTradeData(strArmID, Request.IpoID, Request.SessNum));
+                return GetSecureIPOTradeData(strArmID, Request.IpoID, Request.SessNum);
             }
             catch (Exception ex)
             {

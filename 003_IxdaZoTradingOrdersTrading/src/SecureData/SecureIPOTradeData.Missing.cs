@@ -687,6 +687,14 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData {
             base.Tables.Add(this.tabletblKeepersNBU);
             this.tabletblJournalContract = new tblJournalContractDataTable();
             base.Tables.Add(this.tabletblJournalContract);
+            global::System.Data.ForeignKeyConstraint fkc;
+            fkc = new global::System.Data.ForeignKeyConstraint("AppToSteps", new global::System.Data.DataColumn[] {
+                        this.tabletblApplications.ApplicationIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tabletblAppSteps.ApplicationIDColumn});
+            this.tabletblAppSteps.Constraints.Add(fkc);
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.DeleteRule = global::System.Data.Rule.Cascade;
+            fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationAppToSteps = new global::System.Data.DataRelation("AppToSteps", new global::System.Data.DataColumn[] {
                         this.tabletblApplications.ApplicationIDColumn}, new global::System.Data.DataColumn[] {
                         this.tabletblAppSteps.ApplicationIDColumn}, false);
