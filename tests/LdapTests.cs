@@ -21,10 +21,10 @@ namespace Tests
         {
             Registry.Load(); // once loaded, Registry.Connect leaves the mode as set here
             Execute(strDelete + "; INSERT INTO dbo.ClientsList (ID_ARM, ID_Broker, LawerName, Login, Pwd, CertificatePath, CrossCertificateID, ClientID, IsCheckCross) VALUES "
-                + "('ARM_X', 'B010', 'Брокер КРОСС', 'brokerx', 'pwdx', '" + Pki + "/DemoCross.cer', 'CROSS', 10, 'true'), "
+                + "('ARM_X', 'B010', 'Брокер КРОСС', 'brokerx', 'pwdx', @p0, 'CROSS', 10, 'true'), "
                 + "('ARM_OLD', 'B011', 'Брокер 2020', 'brokerold', 'pwdold', NULL, NULL, 11, 'false'); "
                 + "INSERT INTO IPO.Emitents (ID_ARM, ID_Broker, LawerName, Login, Pwd, CertificatePath, CrossCertificateID, ClientID, IsCheckCross) VALUES "
-                + "('RME_X', 'E010', 'Емітент КРОСС', 'emitentx', 'pwdex', '" + Pki + "/DemoCross.cer', 'CROSS', 110, 'true')");
+                + "('RME_X', 'E010', 'Емітент КРОСС', 'emitentx', 'pwdex', @p0, 'CROSS', 110, 'true')", Pki + "/DemoCross.cer");
             X509Certificate2UA.bIsStub = false;
             ClientsAccessor accessor = ClientsAccessor.Instance;
             try
@@ -50,9 +50,9 @@ namespace Tests
             Assert.True(ClientsAccessor.Instance.InitAccessor(Registry.CARoot, Registry.TIS, out strMessage), strMessage);
         }
 
-        static void Execute(string strSql)
+        static void Execute(string strSql, params object[] values)
         {
-            Registry.Scalar(strSql);
+            Registry.Scalar(strSql, values);
         }
 
         [Fact]
@@ -121,18 +121,18 @@ namespace Tests
             Assert.True(client != null, strLawerName);
             Assert.True(client.IsRootCertify);
 
-            string[,] links = {
-                { "CrossCertificateID = 'CROSS_NONE'", CrossErrors.CrossNotExist },
-                { "CrossCertificateID = 'CROSS_FOREIGN'", CrossErrors.NotRootSatisfy },
-                { "CertificatePath = '" + Pki + "/Demo.cer'", CrossErrors.NotCrossSatisfy },
-                { "CertificatePath = '" + Pki + "/None.cer'", CrossErrors.FileNotExist },
-                { "CertificatePath = NULL", CrossErrors.PathNotExist } };
+            object[,] links = {
+                { "CrossCertificateID", "CROSS_NONE", CrossErrors.CrossNotExist },
+                { "CrossCertificateID", "CROSS_FOREIGN", CrossErrors.NotRootSatisfy },
+                { "CertificatePath", Pki + "/Demo.cer", CrossErrors.NotCrossSatisfy },
+                { "CertificatePath", Pki + "/None.cer", CrossErrors.FileNotExist },
+                { "CertificatePath", DBNull.Value, CrossErrors.PathNotExist } };
             for (int i = 0; i < links.GetLength(0); i++)
             {
-                Execute("UPDATE " + strTable + " SET " + links[i, 0] + " WHERE ID_ARM = '" + strArmID + "'");
+                Execute("UPDATE " + strTable + " SET " + links[i, 0] + " = @p0 WHERE ID_ARM = @p1", links[i, 1], strArmID);
                 Assert.Null(Registry.Connect(terminal, strArmID, strLogin, strPwd, out strBrokerID, out strLawerName));
-                Assert.Contains(strWho + links[i, 1] + "\n", strLawerName + "\n");
-                Execute("UPDATE " + strTable + " SET CrossCertificateID = 'CROSS', CertificatePath = '" + Pki + "/DemoCross.cer' WHERE ID_ARM = '" + strArmID + "'");
+                Assert.Contains(strWho + links[i, 2] + "\n", strLawerName + "\n");
+                Execute("UPDATE " + strTable + " SET CrossCertificateID = 'CROSS', CertificatePath = @p0 WHERE ID_ARM = @p1", Pki + "/DemoCross.cer", strArmID);
             }
 
             while (ClientsAccessor.Instance.GetRootCertificate() != null)

@@ -114,8 +114,8 @@ namespace Tests
             SecureIPOTradeData own = Ipo(t2, ot.AddIPOTradeData("ARM2", NewApp<SecureIPOTradeData>(t2, "ARM2", "B002", 3.5, 7), true));
             int nAppID = (int)Scalar("SELECT MAX(ApplicationID) FROM IPO.tblApplications WHERE BrokerID = N'B002'");
             Assert.True(Has(own.tblApplications, nAppID));
-            Assert.NotNull(Scalar("SELECT AppSign FROM IPO.tblApplications WHERE AppMassage IS NOT NULL AND ApplicationID = " + nAppID));
-            Assert.Equal(4.5, Scalar("SELECT Price FROM IPO.tblAppSteps WHERE ApplicationID = " + nAppID));
+            Assert.NotNull(Scalar("SELECT AppSign FROM IPO.tblApplications WHERE AppMassage IS NOT NULL AND ApplicationID = @p0", nAppID));
+            Assert.Equal(4.5, Scalar("SELECT Price FROM IPO.tblAppSteps WHERE ApplicationID = @p0", nAppID));
             Assert.NotEmpty(Ipo(t1, ot.AddIPOTradeData("ARM1", t1.PackMessage(new byte[0], false), false)).tblError);
 
             SecureIPOTradeData edit = Ipo(t2, ot.GetEditApplication("ARM2", nAppID));
@@ -135,12 +135,12 @@ namespace Tests
             ot.MakePrevApp("ARM2");
             Assert.True(Has(Ipo(t2, ot.GetSecureIPOPrevApp("ARM2")).tblApplications, nAppID));
 
-            Scalar("UPDATE IPO.tblApplications SET IsComplete = @p0 WHERE ApplicationID = " + nAppID, DateTime.Now);
+            Scalar("UPDATE IPO.tblApplications SET IsComplete = @p0 WHERE ApplicationID = @p1", DateTime.Now, nAppID);
             Assert.Contains("удовлетворена", Ipo(t2, ot.RemoveIPOApplications("ARM2", t2.PackMessage(nAppID, true), true, 1, 1)).tblError[0].ErrorMsg);
-            Scalar("UPDATE IPO.tblApplications SET IsComplete = NULL WHERE ApplicationID = " + nAppID);
+            Scalar("UPDATE IPO.tblApplications SET IsComplete = NULL WHERE ApplicationID = @p0", nAppID);
             Assert.True(Has(Ipo(t2, ot.RemoveIPOApplications("ARM2", t2.PackMessage(nAppID, true), true, 1, 1)).tblApplications, nAppID));
-            Assert.Equal("Снята брокером Брокер 2", Scalar("SELECT Discription FROM IPO.tblApplications WHERE IsRemoval IS NOT NULL AND ApplicationID = " + nAppID));
-            Assert.NotNull(Scalar("SELECT AppSign FROM IPO.tblAppRemovals WHERE ApplicationID = " + nAppID));
+            Assert.Equal("Снята брокером Брокер 2", Scalar("SELECT Discription FROM IPO.tblApplications WHERE IsRemoval IS NOT NULL AND ApplicationID = @p0", nAppID));
+            Assert.NotNull(Scalar("SELECT AppSign FROM IPO.tblAppRemovals WHERE ApplicationID = @p0", nAppID));
         }
     
         [Fact]
@@ -163,14 +163,14 @@ namespace Tests
             Assert.Equal("IPO-50-1", Ipo(t2, ot.GetSecureContractsArc("ARM2", 50)).vwJournalContractArc[0]["Num"]);
 
             Ipo(t2, ot.UpdateContractsIPO("ARM2", (int)nJournalID, "N-1"));
-            Assert.Equal("N-1", Scalar("SELECT BidBrokerNum FROM IPO.tblJournalContract WHERE JournalID = " + nJournalID));
+            Assert.Equal("N-1", Scalar("SELECT BidBrokerNum FROM IPO.tblJournalContract WHERE JournalID = @p0", nJournalID));
             SecureIPOTradeData.tblJournalContractDataTable tbl = Ipo(t2, ot.UpdateIPOBrokerNum("ARM2", 1,
                 t2.PackMessage(new SecureIPOTradeData.tblJournalContractDataTable(), false))).tblJournalContract;
             DataRow contract = tbl.Select("JournalID = " + nJournalID)[0];
             contract["AskBrokerNum"] = "A-2";
             contract["BidBrokerNum"] = "B-2";
             Assert.Empty(Ipo(t2, ot.UpdateIPOBrokerNum("ARM2", 1, t2.PackMessage(tbl, false))).tblError);
-            Assert.Equal("B-2", Scalar("SELECT BidBrokerNum FROM IPO.tblJournalContract WHERE AskBrokerNum IS NULL AND JournalID = " + nJournalID));
+            Assert.Equal("B-2", Scalar("SELECT BidBrokerNum FROM IPO.tblJournalContract WHERE AskBrokerNum IS NULL AND JournalID = @p0", nJournalID));
         }
     
         [Fact]
@@ -190,12 +190,12 @@ namespace Tests
             Scalar("UPDATE Auction.tblListingIPO SET IsShowAllOrders = @p0 WHERE IpoID = 1", true);
             Assert.True(Has(Data<SecureAuctionTradeData>(t2, ot.GetSecureAuctionAllOrders("ARM2", 1, 1)).tblApplications, nAppID));
 
-            Scalar("UPDATE Auction.tblApplications SET IsComplete = @p0 WHERE ApplicationID = " + nAppID, DateTime.Now);
+            Scalar("UPDATE Auction.tblApplications SET IsComplete = @p0 WHERE ApplicationID = @p1", DateTime.Now, nAppID);
             Assert.Contains("удовлетворена", Data<SecureAuctionTradeData>(t2, ot.RemoveAuctionApplications("ARM2", t2.PackMessage(nAppID, true), false, 1, 1)).tblError[0].ErrorMsg);
-            Scalar("UPDATE Auction.tblApplications SET IsComplete = NULL WHERE ApplicationID = " + nAppID);
+            Scalar("UPDATE Auction.tblApplications SET IsComplete = NULL WHERE ApplicationID = @p0", nAppID);
             Assert.Null(ot.RemoveAuctionApplications("ARM2", t2.PackMessage(nAppID, true), false, 1, 1));
             Assert.NotNull(Scalar("SELECT r.AppSign FROM Auction.tblAppRemovals r JOIN Auction.tblApplications a ON a.ApplicationID = r.ApplicationID "
-                + "WHERE a.IsRemoval IS NOT NULL AND a.ApplicationID = " + nAppID));
+                + "WHERE a.IsRemoval IS NOT NULL AND a.ApplicationID = @p0", nAppID));
 
             long nJournalID = (long)Scalar("INSERT INTO Auction.tblJournalContract (IpoId, Sess_ID, Num, ListingID, Price, Quantity, SUMM, AskBrokerID, AskArmID, "
                 + "BidBrokerID, BidArmID) VALUES (1, 1, N'A-1-1', 2, 950, 3, 2850, N'NBU', N'NBU', N'B001', N'ARM1'); SELECT MAX(JournalID) FROM Auction.tblJournalContract");
@@ -205,7 +205,7 @@ namespace Tests
             Assert.False(Has((DataTable)t1.ExtractMessage(ot.GetSecureAuctionAllContractsArc("ARM1", DateTime.Today, DateTime.Today)), nJournalID));
             contracts.Select("JournalID = " + nJournalID)[0]["BidBrokerNum"] = "AB-2";
             Assert.Equal(1, t1.ExtractMessage(ot.UpdateSecureAuctionNum("ARM1", t1.PackMessage(contracts, false))));
-            Assert.Equal("AB-2", Scalar("SELECT BidBrokerNum FROM Auction.tblJournalContract WHERE JournalID = " + nJournalID));
+            Assert.Equal("AB-2", Scalar("SELECT BidBrokerNum FROM Auction.tblJournalContract WHERE JournalID = @p0", nJournalID));
         }
     }
 }

@@ -48,15 +48,15 @@ namespace Tests
             string strError;
             Assert.True(Trade().AddApplication("ARM2", Order(t2, "ARM2", "B002", false, 1, fPrice, nQuantity), out strError), strError);
             Assert.True(Trade().AddApplication("ARM1", Order(t1, "ARM1", "B001", true, 1, fPrice, nQuantity), out strError), strError);
-            return (long)Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE BidApplicationID > " + nLast);
+            return (long)Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE BidApplicationID > @p0", nLast);
         }
 
         // Polls until the query gives a value (the trade step runs every second on the timer)
-        static object Await(string strSql)
+        static object Await(string strSql, params object[] values)
         {
             for (int i = 0; i < 100; i++)
             {
-                object o = Scalar(strSql);
+                object o = Scalar(strSql, values);
                 if (o != null && o != DBNull.Value)
                     return o;
                 System.Threading.Thread.Sleep(100);
@@ -99,7 +99,7 @@ namespace Tests
         {
             string strError;
             Assert.True(Trade().RemoveApplication(strArmID, terminal.PackMessage(new RemovingApp(nApplicationID), true), out strError), strError);
-            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsRemoval IS NOT NULL AND ApplicationID = " + nApplicationID);
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsRemoval IS NOT NULL AND ApplicationID = @p0", nApplicationID);
         }
 
         static byte[] AuthRequest(Terminal terminal, string strLogin, string strPwd, string strVersion)
@@ -160,18 +160,18 @@ namespace Tests
             Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", false, 1, 5m, 10), out strError), strError);
             Assert.True(ot.AddApplication("ARM1", Order(t1, "ARM1", "B001", true, 1, 6m, 4), out strError), strError);
 
-            long nJournalID = (long)Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE AskApplicationID = " + (nLast + 1)
-                + " AND BidApplicationID = " + (nLast + 2) + " AND Quantity = 4 AND Price = 5");
+            long nJournalID = (long)Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE AskApplicationID = @p0"
+                + " AND BidApplicationID = @p1 AND Quantity = 4 AND Price = 5", nLast + 1, nLast + 2);
             Assert.True(Step() > nStep);
-            Assert.Equal(6, Scalar("SELECT Quantity FROM MarketApplications.tblApplications WHERE IsComplete IS NULL AND ApplicationID = " + (nLast + 1)));
-            Assert.Equal(0, Scalar("SELECT Quantity FROM MarketApplications.tblApplications WHERE IsComplete IS NOT NULL AND ApplicationID = " + (nLast + 2)));
+            Assert.Equal(6, Scalar("SELECT Quantity FROM MarketApplications.tblApplications WHERE IsComplete IS NULL AND ApplicationID = @p0", (nLast + 1)));
+            Assert.Equal(0, Scalar("SELECT Quantity FROM MarketApplications.tblApplications WHERE IsComplete IS NOT NULL AND ApplicationID = @p0", (nLast + 2)));
             Assert.Equal("1", ot.GetLevelOneRowStatus("ARM1", 1, 5m, true, out strError));
             Assert.Equal("0", ot.GetLevelOneRowStatus("ARM1", 1, 5m, false, out strError));
             Assert.True(ot.GetLimitOverflow("ARM1", t1.PackMessage(new LimitOverflowRequest(1, 101m, 1), false), out strError));
             Assert.False(ot.GetLimitOverflow("ARM1", t1.PackMessage(new LimitOverflowRequest(1, 100m, 1), false), out strError));
 
             Assert.True(ot.RemoveApplication("ARM2", t2.PackMessage(new RemovingApp(nLast + 1), true), out strError), strError);
-            Assert.Equal("Снята брокером", Await("SELECT Discription FROM MarketApplications.tblApplications WHERE IsRemoval IS NOT NULL AND ApplicationID = " + (nLast + 1)));
+            Assert.Equal("Снята брокером", Await("SELECT Discription FROM MarketApplications.tblApplications WHERE IsRemoval IS NOT NULL AND ApplicationID = @p0", (nLast + 1)));
             Assert.Equal("0", ot.GetLevelOneRowStatus("ARM1", 1, 5m, true, out strError));
         }
 
@@ -185,13 +185,13 @@ namespace Tests
             decimal fSum, fSumWApp, fSum2, fSumWApp2;
             Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", false, 1, 5m, 2), out strError), strError);
             Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", false, 1, 4m, 2), out strError), strError);
-            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = " + (nLast + 2));
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = @p0", (nLast + 2));
             ot.GetBrokerMoney("B001", out fSum, out fSumWApp);
             Assert.True(ot.AddApplication("ARM1", Order(t1, "ARM1", "B001", true, 1, 6m, 3), out strError), strError);
 
-            Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE Quantity = 1 AND Price = 5 AND AskApplicationID = " + (nLast + 1));
-            Assert.Equal(2, Scalar("SELECT Quantity FROM MarketApplications.tblJournalContract WHERE Price = 4 AND AskApplicationID = " + (nLast + 2)));
-            Assert.Equal(1, Scalar("SELECT Quantity FROM MarketApplications.tblApplications WHERE IsComplete IS NULL AND ApplicationID = " + (nLast + 1)));
+            Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE Quantity = 1 AND Price = 5 AND AskApplicationID = @p0", (nLast + 1));
+            Assert.Equal(2, Scalar("SELECT Quantity FROM MarketApplications.tblJournalContract WHERE Price = 4 AND AskApplicationID = @p0", (nLast + 2)));
+            Assert.Equal(1, Scalar("SELECT Quantity FROM MarketApplications.tblApplications WHERE IsComplete IS NULL AND ApplicationID = @p0", (nLast + 1)));
             ot.GetBrokerMoney("B001", out fSum2, out fSumWApp2);
             Assert.Equal(fSum - 13m, fSum2);
             Assert.Equal(fSumWApp - 13m, fSumWApp2);
@@ -212,10 +212,10 @@ namespace Tests
             Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", true, 1, 100m, 6000), out strError), strError);
             Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", true, 1, 101m, 1), out strError), strError);
             Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", true, 1, 1m, 1), out strError), strError);
-            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = " + (nLast + 4));
-            Assert.Equal("Недостатньо цінних паперів", Scalar("SELECT Discription FROM MarketApplications.tblApplications WHERE ApplicationID = " + (nLast + 1)));
-            Assert.Equal("Недостатньо коштів", Scalar("SELECT Discription FROM MarketApplications.tblApplications WHERE ApplicationID = " + (nLast + 2)));
-            Assert.Equal("Ціна або кількість поза лімітом", Scalar("SELECT Discription FROM MarketApplications.tblApplications WHERE ApplicationID = " + (nLast + 3)));
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = @p0", (nLast + 4));
+            Assert.Equal("Недостатньо цінних паперів", Scalar("SELECT Discription FROM MarketApplications.tblApplications WHERE ApplicationID = @p0", (nLast + 1)));
+            Assert.Equal("Недостатньо коштів", Scalar("SELECT Discription FROM MarketApplications.tblApplications WHERE ApplicationID = @p0", (nLast + 2)));
+            Assert.Equal("Ціна або кількість поза лімітом", Scalar("SELECT Discription FROM MarketApplications.tblApplications WHERE ApplicationID = @p0", (nLast + 3)));
             Remove(t2, "ARM2", nLast + 4);
         }
     
@@ -229,7 +229,7 @@ namespace Tests
             ot.GetBrokerMoney("B001", out fSum, out fSumWApp);
             int nLast = LastAppID();
             Assert.True(ot.AddApplication("ARM1", Order(t1, "ARM1", "B001", true, 1, 2m, 10), out strError), strError);
-            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = " + (nLast + 1));
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = @p0", (nLast + 1));
             ot.GetBrokerMoney("B001", out fSum2, out fSumWApp2);
             Assert.Equal(fSum, fSum2);
             Assert.Equal(fSumWApp - 20m, fSumWApp2);
@@ -290,7 +290,7 @@ namespace Tests
             Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", false, 1, 7m, 3), out strError), strError);
             Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", false, 1, 8m, 2), out strError), strError);
             Assert.True(ot.AddApplication("ARM1", t1.PackMessage(nbu, true), out strError), strError);
-            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = " + (nLast + 3));
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = @p0", (nLast + 3));
 
             SecureTradeData.LevelTwoDataTable level2 = (SecureTradeData.LevelTwoDataTable)t1.ExtractMessage(ot.GetLevelTwo("ARM1", 1, true));
             Assert.Equal(new object[] { "ПАТ Демо", 7m, 3, "1" }, level2[0].ItemArray);
@@ -298,7 +298,7 @@ namespace Tests
             Assert.Empty((SecureTradeData.LevelTwoDataTable)t1.ExtractMessage(ot.GetLevelTwo("ARM1", 1, false)));
 
             Assert.True(ot.AddApplication("ARM1", Order(t1, "ARM1", "B001", true, 1, 9m, 1), out strError), strError);
-            long nJournalID = (long)Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE BidApplicationID = " + (nLast + 4));
+            long nJournalID = (long)Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE BidApplicationID = @p0", (nLast + 4));
             SecureTradeData.LastContractInfoDataTable last = (SecureTradeData.LastContractInfoDataTable)t1.ExtractMessage(ot.GetLastContractInfo("ARM1", 1));
             Assert.Equal(nJournalID, last[0].JournalID);
             Assert.Equal(7m, last[0].Price);
@@ -360,7 +360,7 @@ namespace Tests
             Assert.Equal("Брокер 1 50.0000", row.BidBrokerName + " " + row.SUMM);
             row.BidBrokerNum = "AB-1";
             Assert.Equal(1, t1.ExtractMessage(ot.UpdateAuctionNum("ARM1", t1.PackMessage(auction, false))));
-            Assert.Equal("AB-1", Scalar("SELECT BidBrokerNum FROM Auction.tblJournalContract WHERE JournalID = " + nAuctionID));
+            Assert.Equal("AB-1", Scalar("SELECT BidBrokerNum FROM Auction.tblJournalContract WHERE JournalID = @p0", nAuctionID));
             Assert.Null(ot.GetBrokerAuctionContracts("B002", DateTime.Today, DateTime.Today).FindByJournalID(nAuctionID));
         }
     
@@ -388,26 +388,26 @@ namespace Tests
             pay.bIsMoneyMove = true;
             Assert.False(ot.SetContractPayment("ARM1", t1.PackMessage(pay, false), out strError));
             Assert.True(ot.SetContractPayment("ARM1", t1.PackMessage(pay, true), out strError), strError);
-            Assert.Equal("ПД-1", Scalar("SELECT MoneyDocNum FROM MarketApplications.tblJournalContract WHERE IsMoneyMove AND LEN(PayMassage) > 0 AND LEN(PaySign) = 256 AND JournalID = " + nJournalID));
+            Assert.Equal("ПД-1", Scalar("SELECT MoneyDocNum FROM MarketApplications.tblJournalContract WHERE IsMoneyMove AND LEN(PayMassage) > 0 AND LEN(PaySign) = 256 AND JournalID = @p0", nJournalID));
             pay.JournalID = nArcID;
             pay.bIsArcContract = true;
             Assert.True(ot.SetContractPayment("ARM1", t1.PackMessage(pay, true), out strError), strError);
-            Assert.Equal("ПД-1", Scalar("SELECT MoneyDocNum FROM MarketApplications.tblJournalContractArc WHERE JournalID = " + nArcID));
+            Assert.Equal("ПД-1", Scalar("SELECT MoneyDocNum FROM MarketApplications.tblJournalContractArc WHERE JournalID = @p0", nArcID));
             pay.JournalID = -1;
             Assert.False(ot.SetContractPayment("ARM1", t1.PackMessage(pay, true), out strError));
             Assert.Contains("Договір -1 не знайдено", strError);
 
             Assert.True(ot.RejectContract("ARM2", t2.PackMessage(Reject("B002", nJournalID, true), true), out strError), strError);
-            Assert.Equal(false, Scalar("SELECT FBPReject FROM MarketApplications.tblJournalContract WHERE IsAskReject AND LEN(AskRejectSign) = 256 AND JournalID = " + nJournalID));
+            Assert.Equal(false, Scalar("SELECT FBPReject FROM MarketApplications.tblJournalContract WHERE IsAskReject AND LEN(AskRejectSign) = 256 AND JournalID = @p0", nJournalID));
             Assert.True(ot.RejectContract("ARM1", t1.PackMessage(Reject("B001", nJournalID, true), true), out strError), strError);
-            Assert.Equal(true, Scalar("SELECT FBPReject FROM MarketApplications.tblJournalContract WHERE IsBidReject AND JournalID = " + nJournalID));
+            Assert.Equal(true, Scalar("SELECT FBPReject FROM MarketApplications.tblJournalContract WHERE IsBidReject AND JournalID = @p0", nJournalID));
             Assert.True(ot.RejectContract("ARM1", t1.PackMessage(Reject("B001", nJournalID, false), true), out strError), strError);
-            Assert.Equal(false, Scalar("SELECT FBPReject FROM MarketApplications.tblJournalContract WHERE BidRejectDate IS NULL AND JournalID = " + nJournalID));
+            Assert.Equal(false, Scalar("SELECT FBPReject FROM MarketApplications.tblJournalContract WHERE BidRejectDate IS NULL AND JournalID = @p0", nJournalID));
 
             CContractReject arc = Reject("B002", nArcID, true);
             arc.bIsArcContract = true;
             Assert.True(ot.RejectContract("ARM2", t2.PackMessage(arc, true), out strError), strError);
-            Assert.Equal(true, Scalar("SELECT IsAskReject FROM MarketApplications.tblJournalContractArc WHERE JournalID = " + nArcID));
+            Assert.Equal(true, Scalar("SELECT IsAskReject FROM MarketApplications.tblJournalContractArc WHERE JournalID = @p0", nArcID));
 
             Assert.False(ot.RejectContract("ARM1", t1.PackMessage(Reject("B002", nJournalID, true), true), out strError));
             Assert.Equal("АРМ ARM1 не належить брокеру B002", strError);
@@ -443,8 +443,8 @@ namespace Tests
             int nLast = LastAppID();
             Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", false, 1, 99m, nFree - 5), out strError), strError);
 
-            Assert.Equal("Недостатньо вільних цінних паперів", Await("SELECT Discription FROM MarketApplications.tblUnblockPapers WHERE IsRejected IS NOT NULL AND UnblockID = " + (nLastUnblock + 2)));
-            Assert.Equal(256, Scalar("SELECT LEN(AppSign) FROM MarketApplications.tblUnblockPapers WHERE IsComplete IS NOT NULL AND UnblockID = " + (nLastUnblock + 1)));
+            Assert.Equal("Недостатньо вільних цінних паперів", Await("SELECT Discription FROM MarketApplications.tblUnblockPapers WHERE IsRejected IS NOT NULL AND UnblockID = @p0", nLastUnblock + 2));
+            Assert.Equal(256, Scalar("SELECT LEN(AppSign) FROM MarketApplications.tblUnblockPapers WHERE IsComplete IS NOT NULL AND UnblockID = @p0", nLastUnblock + 1));
             Assert.Equal(nBlocked - 5, Scalar(strBlocked));
             Remove(t2, "ARM2", nLast + 1);
         }
@@ -467,13 +467,13 @@ namespace Tests
             app.nDepoID = 2;
             Assert.False(ot.AddNbuAuctionApp("NBU", tNbu.PackMessage(app, false), out strError));
             Assert.True(ot.AddNbuAuctionApp("NBU", tNbu.PackMessage(app, true), out strError), strError);
-            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsSatisfy AND IsNBUAuction AND BrokerID = N'NBU' AND ApplicationID > " + nLast);
-            Await("SELECT StepNum FROM MarketApplications.tblTradeStep WHERE StepNum > " + nStep);
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsSatisfy AND IsNBUAuction AND BrokerID = N'NBU' AND ApplicationID > @p0", nLast);
+            Await("SELECT StepNum FROM MarketApplications.tblTradeStep WHERE StepNum > @p0", nStep);
             CApplication sell = App("ARM1", "B001", false, 2, 1000m, 5);
             sell.isNBUAuction = true;
             sell.nDepoID = 2;
             Assert.True(ot.AddApplication("ARM1", t1.PackMessage(sell, true), out strError), strError);
-            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = " + (nLast + 2));
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = @p0", (nLast + 2));
 
             DataSetNBU.vwNBUAuctionRow level1 = ot.GetNbuAuction("NBU", out strError)[0];
             Assert.Equal("990.0000 20 1000.0000 5", level1.BidPrice + " " + level1.BidQuantity + " " + level1.AskPrice + " " + level1.AskQuantity);
