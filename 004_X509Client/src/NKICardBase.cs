@@ -199,7 +199,7 @@ namespace X509Client
 			}
 			byte[] rawKey = FindPublicKey();
 			byte[] rawCertKey = new X509Certificate2UA(crtX509).GetPublicKey();
-			if (rawKey == null || Convert.ToBase64String(rawKey) != Convert.ToBase64String(rawCertKey))
+			if (!Secure.CSecure.CompareHash(rawKey, rawCertKey))
 			{
 				strError = NKIErrorCodes.GetError(NKIErrorCodes.nkiKeysMismatch);
 				return false;
