@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using Xunit;
 using X509Server;
 using X509UA;
+using IxdaZo.Trading.OrdersTrading;
 
 namespace Tests
 {
@@ -14,17 +15,16 @@ namespace Tests
     {
         static readonly string Ldap = "127.0.0.1:" + (Environment.GetEnvironmentVariable("LDAP_PORT") ?? "3899");
         static readonly string Pki = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pki");
-        const string strDelete = "DELETE FROM dbo.ClientsList WHERE ID_ARM IN ('ARM_X', 'ARM_OLD'); DELETE FROM IPO.Emitents WHERE ID_ARM = 'RME_X'";
+        const string strDelete = "DELETE FROM dbo.ClientsList WHERE ID_ARM IN (@p0, @p1); DELETE FROM IPO.Emitents WHERE ID_ARM = @p2";
         string strLoadMessage;
 
         public LdapTests()
         {
             Registry.Load(); // once loaded, Registry.Connect leaves the mode as set here
-            Execute(strDelete + "; INSERT INTO dbo.ClientsList (ID_ARM, ID_Broker, LawerName, Login, Pwd, CertificatePath, CrossCertificateID, ClientID, IsCheckCross) VALUES "
-                + "('ARM_X', 'B010', 'Брокер КРОСС', 'brokerx', 'pwdx', @p0, 'CROSS', 10, 'true'), "
-                + "('ARM_OLD', 'B011', 'Брокер 2020', 'brokerold', 'pwdold', NULL, NULL, 11, 'false'); "
-                + "INSERT INTO IPO.Emitents (ID_ARM, ID_Broker, LawerName, Login, Pwd, CertificatePath, CrossCertificateID, ClientID, IsCheckCross) VALUES "
-                + "('RME_X', 'E010', 'Емітент КРОСС', 'emitentx', 'pwdex', @p0, 'CROSS', 110, 'true')", Pki + "/DemoCross.cer");
+            Execute(strDelete, "ARM_X", "ARM_OLD", "RME_X");
+            AddClient("dbo.ClientsList", "ARM_X", "B010", "Брокер КРОСС", "brokerx", "pwdx", Pki + "/DemoCross.cer", "CROSS", 10, true);
+            AddClient("dbo.ClientsList", "ARM_OLD", "B011", "Брокер 2020", "brokerold", "pwdold", DBNull.Value, DBNull.Value, 11, false);
+            AddClient("IPO.Emitents", "RME_X", "E010", "Емітент КРОСС", "emitentx", "pwdex", Pki + "/DemoCross.cer", "CROSS", 110, true);
             X509Certificate2UA.bIsStub = false;
             ClientsAccessor accessor = ClientsAccessor.Instance;
             try
@@ -43,7 +43,7 @@ namespace Tests
 
         public void Dispose()
         {
-            Execute(strDelete);
+            Execute(strDelete, "ARM_X", "ARM_OLD", "RME_X");
             X509Certificate2UA.bIsStub = true;
             string strMessage;
             Assert.True(ClientsAccessor.Instance.FillClientsStores("", Registry.TIS, "", out strMessage), strMessage);
@@ -53,6 +53,12 @@ namespace Tests
         static void Execute(string strSql, params object[] values)
         {
             Registry.Scalar(strSql, values);
+        }
+
+        static void AddClient(string strTable, params object[] values)
+        {
+            Execute("INSERT INTO " + strTable + " (ID_ARM, ID_Broker, LawerName, Login, Pwd, CertificatePath, CrossCertificateID, ClientID, IsCheckCross) "
+                + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)", values);
         }
 
         [Fact]
@@ -103,9 +109,11 @@ namespace Tests
             string strBrokerID, strLawerName;
             Terminal terminal = Terminal.Start(true);
             Assert.NotNull(Registry.Connect(terminal, "ARM2", "broker2", "pwd2", out strBrokerID, out strLawerName));
+            // both directory entries of ARM2 gave way to the session: the services find the client that holds its key
+            Assert.NotNull(terminal.ExtractMessage(Registry.Service<OrdersTrade>("IxdaZo.Properties.Settings").GetLevelTwo("ARM2", 1, true)));
             Assert.Null(Registry.Connect(terminal, "ARM_OLD", "brokerold", "pwdold", out strBrokerID, out strLawerName));
             Assert.StartsWith("Брокер: Сертификат просрочен\n", strLawerName);
-            Execute("UPDATE dbo.ClientsList SET IsCheckCross = 'false' WHERE ID_ARM = 'ARM_X'");
+            Execute("UPDATE dbo.ClientsList SET IsCheckCross = @p0 WHERE ID_ARM = @p1", false, "ARM_X");
             Assert.Null(Registry.Connect(terminal, "ARM_X", "brokerx", "pwdx", out strBrokerID, out strLawerName));
             Assert.StartsWith("Брокер: Сертификат ARM_X отсутствует!\n", strLawerName);
         }
@@ -132,7 +140,7 @@ namespace Tests
                 Execute("UPDATE " + strTable + " SET " + links[i, 0] + " = @p0 WHERE ID_ARM = @p1", links[i, 1], strArmID);
                 Assert.Null(Registry.Connect(terminal, strArmID, strLogin, strPwd, out strBrokerID, out strLawerName));
                 Assert.Contains(strWho + links[i, 2] + "\n", strLawerName + "\n");
-                Execute("UPDATE " + strTable + " SET CrossCertificateID = 'CROSS', CertificatePath = @p0 WHERE ID_ARM = @p1", Pki + "/DemoCross.cer", strArmID);
+                Execute("UPDATE " + strTable + " SET CrossCertificateID = @p0, CertificatePath = @p1 WHERE ID_ARM = @p2", "CROSS", Pki + "/DemoCross.cer", strArmID);
             }
 
             while (ClientsAccessor.Instance.GetRootCertificate() != null)

@@ -78,7 +78,7 @@ namespace Tests
             Assert.StartsWith("Заявка 999999 не найдена", strName);
         }
 
-        // TradeIPO published by the host: the server's time and the current director from the TIS database
+        // TradeIPO published by the host: the server's time and the current director from the TIS database, the logout
         [Fact]
         public void TradeIpoAnswersOverRemoting()
         {
@@ -86,6 +86,8 @@ namespace Tests
             string strDirector;
             Assert.True(System.Math.Abs((trade.LoadServTime() - DateTime.Now).TotalMinutes) < 1);
             Assert.True(trade.GetCurrentDirector(out strDirector) > 0, strDirector);
+            // the logout is one-way: the terminal does not wait for an answer that the server does not send
+            Assert.True(System.Threading.Tasks.Task.Run(() => trade.Disconnect("ARM1")).Wait(10000));
         }
 
         // The example terminal logs in to OrdersTrade over remoting with the demo carrier, reads its own orders, logs out

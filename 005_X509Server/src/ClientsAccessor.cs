@@ -948,8 +948,7 @@ namespace X509Server
             {
                 if (lstClients.Count > 0)
                 {
-                    Client cClient = lstClients.Find(delegate(Client c) { return c.ArmID == strArmID; });
-                    if (cClient != null)
+                    foreach (Client cClient in lstClients.FindAll(delegate(Client c) { return c.ArmID == strArmID; }))
                     {
                         lock (cClient)
                         {

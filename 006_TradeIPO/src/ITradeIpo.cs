@@ -15,6 +15,7 @@ namespace TradeIPO
 
         bool UpdateEmitAutData(string strArmID, Byte[] binAutData);
 
+        [System.Runtime.Remoting.Messaging.OneWay]
         void Disconnect(String strArmID);
 
         //--Общие справочники.
