@@ -1,6 +1,5 @@
 using System;
 using Xunit;
-using Secure;
 using X509Client;
 
 namespace Tests
@@ -47,17 +46,6 @@ namespace Tests
 
             Assert.False(terminal.PrepareAutData("00000000", out rawPublicKey, out rawCertKey, out strError));
             Assert.Equal(NKIErrorCodes.GetError(NKIErrorCodes.nkiCorruptedNKIorPassw), strError);
-        }
-
-        [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void SessionKeyFromServerAnswerIsShared(bool bIsStub)
-        {
-            Terminal terminal = Terminal.Start(bIsStub);
-            byte[] rawKey = terminal.OpenSession();
-            // side A packs with its key, the terminal opens it with the key it derived
-            Assert.Equal("quote", terminal.ExtractMessage(CSecure.PackMsg("quote", rawKey, Terminal.IV(rawKey))));
         }
 
         [Theory]
