@@ -4,9 +4,7 @@ using static IxdaZo.Trading.OrdersTrading.SecureData.ContractsData;
 
 namespace IxdaZo.Trading.OrdersTrading
 {
-    /// <summary>
-    /// Remote interface of OrdersTrade: its public instance methods.
-    /// </summary>
+    // удаленный интерфейс OrdersTrade: его открытые методы
     public interface ITradeBroker
     {
         Byte[] GetSecureAuctionOrderType(string strArmID);

@@ -3,9 +3,7 @@ using IxdaZo.Trading.OrdersTrading.SecureData;
 
 namespace IxdaZo.Trading.OrdersTrading
 {
-    /// <summary>
-    /// Answer to SecureDataTransferRequest: own orders, portfolio, money and the trade step they belong to.
-    /// </summary>
+    // ответ на SecureDataTransferRequest: собственные заявки, портфель, деньги и их торговый шаг
     [Serializable]
     public class SecureDataTransferResponce
     {

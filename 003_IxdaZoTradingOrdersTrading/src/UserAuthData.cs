@@ -2,9 +2,7 @@ using System;
 
 namespace IxdaZo.Trading.OrdersTrading
 {
-    /// <summary>
-    /// Login request of the trading terminal (BinaryFormatter, see OrdersTrade.AuthDataBinder).
-    /// </summary>
+    // запрос входа торгового терминала (BinaryFormatter, см. OrdersTrade.AuthDataBinder)
     [Serializable]
     public class UserAuthData
     {
@@ -18,9 +16,7 @@ namespace IxdaZo.Trading.OrdersTrading
         { }
     }
 
-    /// <summary>
-    /// Answer to Authentication: session data filled by ClientsAccessor.Connect or the version to download.
-    /// </summary>
+    // ответ на Authentication: данные сеанса от ClientsAccessor.Connect или версия для загрузки
     [Serializable]
     public class UserAuthResponce
     {

@@ -2,9 +2,7 @@ using System;
 
 namespace IxdaZo.Trading.OrdersTrading
 {
-    /// <summary>
-    /// Signed request of a broker to reject (or withdraw the rejection of) a contract.
-    /// </summary>
+    // подписанный запрос брокера на отказ от договора (или отмену отказа)
     [Serializable]
     public class CContractReject
     {

@@ -2,9 +2,7 @@ using System;
 
 namespace IxdaZo.Trading.NBUAuction
 {
-    /// <summary>
-    /// Signed order of the NBU auction; rawMassage and rawSign are set by the server from the signed message.
-    /// </summary>
+    // подписанная заявка аукциона НБУ; rawMassage и rawSign сервер заполняет из подписанного сообщения
     [Serializable]
     public class CNbuAuctionApp
     {

@@ -3,10 +3,8 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData.SecureAuctionTradeDataTableAda
     
     public partial class tblApplicationsTableAdapter {
         
-        /// <summary>
-        /// Insert and update commands for the rows the terminal sends (AddXXXTradeData):
-        /// new rows through [Auction].[spInsApplication], changed rows through [Auction].[spUpdApplication]; the new key comes back in @ApplicationID.
-        /// </summary>
+        // команды вставки и изменения строк, присланных терминалом (AddXXXTradeData):
+        // новые строки через [Auction].[spInsApplication], измененные через [Auction].[spUpdApplication]; новый ключ возвращается в @ApplicationID
         public void SetInsUpdCommand() {
             this.Adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this.Adapter.InsertCommand.Connection = this.Connection;
@@ -97,10 +95,8 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData.SecureAuctionTradeDataTableAda
     
     public partial class tblAppStepsTableAdapter {
         
-        /// <summary>
-        /// Insert and update commands for the rows the terminal sends (AddXXXTradeData):
-        /// new rows through [Auction].[spInsAppStep], changed rows through [Auction].[spUpdAppStep]; the new key comes back in @AppStepId.
-        /// </summary>
+        // команды вставки и изменения строк, присланных терминалом (AddXXXTradeData):
+        // новые строки через [Auction].[spInsAppStep], измененные через [Auction].[spUpdAppStep]; новый ключ возвращается в @AppStepId
         public void SetInsUpdCommand() {
             this.Adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this.Adapter.InsertCommand.Connection = this.Connection;

@@ -3,10 +3,8 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData.SecureIPOTradeDataTableAdapter
     
     public partial class tblApplicationsTableAdapter {
         
-        /// <summary>
-        /// Insert and update commands for the rows the terminal sends (AddXXXTradeData):
-        /// new rows through [IPO].[spInsApplication], changed rows through [IPO].[spUpdApplication]; the new key comes back in @ApplicationID.
-        /// </summary>
+        // команды вставки и изменения строк, присланных терминалом (AddXXXTradeData):
+        // новые строки через [IPO].[spInsApplication], измененные через [IPO].[spUpdApplication]; новый ключ возвращается в @ApplicationID
         public void SetInsUpdCommand() {
             this.Adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this.Adapter.InsertCommand.Connection = this.Connection;
@@ -101,10 +99,8 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData.SecureIPOTradeDataTableAdapter
     
     public partial class tblAppStepsTableAdapter {
         
-        /// <summary>
-        /// Insert and update commands for the rows the terminal sends (AddXXXTradeData):
-        /// new rows through [IPO].[spInsAppStep], changed rows through [IPO].[spUpdAppStep]; the new key comes back in @AppStepId.
-        /// </summary>
+        // команды вставки и изменения строк, присланных терминалом (AddXXXTradeData):
+        // новые строки через [IPO].[spInsAppStep], измененные через [IPO].[spUpdAppStep]; новый ключ возвращается в @AppStepId
         public void SetInsUpdCommand() {
             this.Adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this.Adapter.InsertCommand.Connection = this.Connection;
@@ -131,9 +127,7 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData.SecureIPOTradeDataTableAdapter
     
     public partial class tblJournalContractTableAdapter {
         
-        /// <summary>
-        /// Broker whose own contract number (Ask or Bid side) the UpdateCommand writes.
-        /// </summary>
+        // брокер, чей номер договора (сторона Ask или Bid) пишет UpdateCommand
         public void SetBrokerId(string strBrokerID) {
             this.Adapter.UpdateCommand.Parameters["@BrokerID"].Value = strBrokerID;
         }
