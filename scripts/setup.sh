@@ -4,7 +4,7 @@
 # an RSA key pair and its AKEY certificate issued by the demo CA (Pki/), user PIN 12345678.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
-packages="mono-complete softhsm2 opensc openssl postgresql slapd ldap-utils"
+packages="mono-complete softhsm2 opensc openssl postgresql slapd ldap-utils xvfb"
 missing=$(for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$missing" ]; then
   apt-get update -q
