@@ -98,7 +98,7 @@ namespace Tests
             Assert.Empty(Ipo(t2, ot.GetSecureTorgSessID("ARM2", 1)).tblTorgSessia);
 
             Scalar("INSERT INTO IPO.tblApplications (IpoId, ListingID, BrokerID, ArmID, OrderTypeID, Price, Quantity, Sess_ID) "
-                + "VALUES (1, 1, N'B002', N'ARM2', 1, 2, 10, 1)");
+                + "VALUES (@p0, @p0, @p1, @p2, @p0, @p3, @p4, @p0)", 1, "B002", "ARM2", 2.0, 10);
             Assert.Equal(1, Ipo(t2, ot.GetSecureListingIPO("ARM2")).tblListIPO[0].IpoID);
 
             Assert.Equal(50, Ipo(t2, ot.GetSecureListingIPOArc("ARM2")).tblListingIPOArc[0].IpoID);
@@ -112,7 +112,7 @@ namespace Tests
             OrdersTrade ot = Trade();
             Terminal t1 = Login("ARM1", "broker1", "pwd1"), t2 = Login("ARM2", "broker2", "pwd2");
             SecureIPOTradeData own = Ipo(t2, ot.AddIPOTradeData("ARM2", NewApp<SecureIPOTradeData>(t2, "ARM2", "B002", 3.5, 7), true));
-            int nAppID = (int)Scalar("SELECT MAX(ApplicationID) FROM IPO.tblApplications WHERE BrokerID = N'B002'");
+            int nAppID = (int)Scalar("SELECT MAX(ApplicationID) FROM IPO.tblApplications WHERE BrokerID = @p0", "B002");
             Assert.True(Has(own.tblApplications, nAppID));
             Assert.NotNull(Scalar("SELECT AppSign FROM IPO.tblApplications WHERE AppMassage IS NOT NULL AND ApplicationID = @p0", nAppID));
             Assert.Equal(4.5, Scalar("SELECT Price FROM IPO.tblAppSteps WHERE ApplicationID = @p0", nAppID));
@@ -125,9 +125,9 @@ namespace Tests
             Assert.True(Has(Ipo(t2, ot.GetSecureIPOTradeData("ARM2", t2.PackMessage(new BrokerIPOApplicationRequest(1, 1), false))).tblApplications, nAppID));
             Assert.Empty(Ipo(t1, ot.GetSecureIPOTradeData("ARM1", 1, 1L)).tblApplications);
 
-            Scalar("UPDATE IPO.tblListingIPO SET IsShowAllOrders = @p0 WHERE IpoID = 1", false);
+            Scalar("UPDATE IPO.tblListingIPO SET IsShowAllOrders = @p0 WHERE IpoID = @p1", false, 1);
             Assert.Null(ot.GetIPOAllOrders(1, 1));
-            Scalar("UPDATE IPO.tblListingIPO SET IsShowAllOrders = @p0 WHERE IpoID = 1", true);
+            Scalar("UPDATE IPO.tblListingIPO SET IsShowAllOrders = @p0 WHERE IpoID = @p1", true, 1);
             SecureIPOTradeData all = new SecureIPOTradeData();
             all.ReadXml(new MemoryStream(ot.GetIPOAllOrders(1, 1)), XmlReadMode.IgnoreSchema);
             Assert.True(Has(all.tblAppSteps, nAppID));
@@ -149,7 +149,8 @@ namespace Tests
             OrdersTrade ot = Trade();
             Terminal t1 = Login("ARM1", "broker1", "pwd1"), t2 = Login("ARM2", "broker2", "pwd2");
             long nJournalID = (long)Scalar("INSERT INTO IPO.tblJournalContract (IpoId, Sess_ID, Num, ListingID, Price, Quantity, SUMM, AskBrokerID, AskArmID, "
-                + "BidBrokerID, BidArmID) VALUES (1, 1, N'IPO-1-1', 1, 3.5, 7, 24.5, N'E001', N'RME_1', N'B002', N'ARM2'); SELECT MAX(JournalID) FROM IPO.tblJournalContract");
+                + "BidBrokerID, BidArmID) VALUES (@p0, @p0, @p1, @p0, @p2, @p3, @p4, @p5, @p6, @p7, @p8); SELECT MAX(JournalID) FROM IPO.tblJournalContract",
+                1, "IPO-1-1", 3.5, 7, 24.5, "E001", "RME_1", "B002", "ARM2");
             DataRow row = Ipo(t2, ot.GetSecureIPOContracts("ARM2", 1, 1)).spIPOGetContracts.Select("JournalID = " + nJournalID)[0];
             Assert.Equal("Емітент 1", row["AskBrokerName"]);
             Assert.Equal("ПАТ Демо", row["EmmitName"]);
@@ -183,11 +184,11 @@ namespace Tests
             Assert.Equal(1L, ot.GetSecureAuctionNumSession("ARM2", 1));
 
             Assert.Null(ot.AddAuctionTradeData("ARM2", NewApp<SecureAuctionTradeData>(t2, "ARM2", "B002", 950, 3), false));
-            int nAppID = (int)Scalar("SELECT MAX(ApplicationID) FROM Auction.tblApplications WHERE AppSign IS NOT NULL AND BrokerID = N'B002'");
+            int nAppID = (int)Scalar("SELECT MAX(ApplicationID) FROM Auction.tblApplications WHERE AppSign IS NOT NULL AND BrokerID = @p0", "B002");
             Assert.True(Has(Data<SecureAuctionTradeData>(t2, ot.GetSecureAuctionOwnTradeData("ARM2", 1, 1)).tblAppSteps, nAppID));
-            Scalar("UPDATE Auction.tblListingIPO SET IsShowAllOrders = @p0 WHERE IpoID = 1", false);
+            Scalar("UPDATE Auction.tblListingIPO SET IsShowAllOrders = @p0 WHERE IpoID = @p1", false, 1);
             Assert.Null(ot.GetSecureAuctionAllOrders("ARM2", 1, 1));
-            Scalar("UPDATE Auction.tblListingIPO SET IsShowAllOrders = @p0 WHERE IpoID = 1", true);
+            Scalar("UPDATE Auction.tblListingIPO SET IsShowAllOrders = @p0 WHERE IpoID = @p1", true, 1);
             Assert.True(Has(Data<SecureAuctionTradeData>(t2, ot.GetSecureAuctionAllOrders("ARM2", 1, 1)).tblApplications, nAppID));
 
             Scalar("UPDATE Auction.tblApplications SET IsComplete = @p0 WHERE ApplicationID = @p1", DateTime.Now, nAppID);
@@ -198,7 +199,8 @@ namespace Tests
                 + "WHERE a.IsRemoval IS NOT NULL AND a.ApplicationID = @p0", nAppID));
 
             long nJournalID = (long)Scalar("INSERT INTO Auction.tblJournalContract (IpoId, Sess_ID, Num, ListingID, Price, Quantity, SUMM, AskBrokerID, AskArmID, "
-                + "BidBrokerID, BidArmID) VALUES (1, 1, N'A-1-1', 2, 950, 3, 2850, N'NBU', N'NBU', N'B001', N'ARM1'); SELECT MAX(JournalID) FROM Auction.tblJournalContract");
+                + "BidBrokerID, BidArmID) VALUES (@p0, @p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9); SELECT MAX(JournalID) FROM Auction.tblJournalContract",
+                1, "A-1-1", 2, 950, 3, 2850, "NBU", "NBU", "B001", "ARM1");
             SecureAuctionTradeData.vwJournalContractDataTable contracts = (SecureAuctionTradeData.vwJournalContractDataTable)t1.ExtractMessage(
                 ot.GetSecureAuctionAllContracts("ARM1", DateTime.Today));
             Assert.True(Has(contracts, nJournalID));

@@ -37,7 +37,7 @@ namespace Tests
         static long NewIpo(string s, out int nIpoID, out int[] apps)
         {
             nIpoID = (int)Scalar("INSERT INTO " + s + ".tblListingIPO (ID_Listing, Quantity, NoConcurentQuant, ID_ARM, ID_Broker, ID_ARM_Emitent, "
-                + "ID_Broker_Emitent) VALUES (1, 1000, 200, N'RME_1', N'E001', N'RME_1', N'E001'); SELECT MAX(IpoID) FROM " + s + ".tblListingIPO");
+                + "ID_Broker_Emitent) VALUES (@p0, @p1, @p2, @p3, @p4, @p3, @p4); SELECT MAX(IpoID) FROM " + s + ".tblListingIPO", 1, 1000, 200, "RME_1", "E001");
             long nSess = (long)Scalar("INSERT INTO " + s + ".tblTorgSessia (IpoID, Date_Start, Date_End) VALUES (@p0, @p1, @p1); "
                 + "SELECT MAX(Sess_ID) FROM " + s + ".tblTorgSessia", nIpoID, DateTime.Today.AddDays(-1));
             object[,] a = { { "B001", 1, 12.0, 300 }, { "B002", 1, 0.0, 0 }, { "B002", 1, 11.0, 500 }, { "B001", 1, 10.0, 400 },
@@ -45,16 +45,16 @@ namespace Tests
             apps = new int[6];
             for (int i = 0; i < 6; i++)
                 apps[i] = (int)Scalar("INSERT INTO " + s + ".tblApplications (IpoId, ListingID, BrokerID, ArmID, OrderTypeID, Price, Quantity, Sess_ID) "
-                    + "VALUES (@p0, 1, @p1, @p2, @p3, @p4, @p5, @p6); SELECT MAX(ApplicationID) FROM " + s + ".tblApplications",
-                    nIpoID, a[i, 0], "ARM" + ((string)a[i, 0]).Substring(3), a[i, 1], a[i, 2], a[i, 3], nSess);
-            Scalar("INSERT INTO " + s + ".tblAppSteps (ApplicationID, Price, Quantity) VALUES (@p0, 13, 100), (@p0, 9, 100)", apps[1]);
+                    + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7); SELECT MAX(ApplicationID) FROM " + s + ".tblApplications",
+                    nIpoID, 1, a[i, 0], "ARM" + ((string)a[i, 0]).Substring(3), a[i, 1], a[i, 2], a[i, 3], nSess);
+            Scalar("INSERT INTO " + s + ".tblAppSteps (ApplicationID, Price, Quantity) VALUES (@p0, @p1, @p3), (@p0, @p2, @p3)", apps[1], 13.0, 9.0, 100);
             return nSess;
         }
 
         // The papers each application got (-1: not allotted)
         static int[] Allotment(string s, int[] apps)
         {
-            return apps.Select(n => (int)Scalar("SELECT COALESCE(CompleteQuantity, -1) FROM " + s + ".tblApplications WHERE ApplicationID = @p0", n)).ToArray();
+            return apps.Select(n => (int)Scalar("SELECT COALESCE(CompleteQuantity, @p1) FROM " + s + ".tblApplications WHERE ApplicationID = @p0", n, -1)).ToArray();
         }
 
         // An IPO allotted by its emitent (700 competitive papers at the cut-off price 11, 200 non-competitive) with its contracts
@@ -102,7 +102,7 @@ namespace Tests
             Assert.Equal(100, Scalar("SELECT QuantityRest FROM IPO.tblListingIPO WHERE IpoID = @p0", nIpoID));
 
             Assert.True(t.spIPOCreateContracts("RME_1", nIpoID, nSess));
-            Assert.Equal(5L, Scalar("SELECT COUNT(*) FROM IPO.tblJournalContract WHERE Sess_ID = @p0 AND AskBrokerID = N'E001'", nSess));
+            Assert.Equal(5L, Scalar("SELECT COUNT(*) FROM IPO.tblJournalContract WHERE Sess_ID = @p0 AND AskBrokerID = @p1", nSess, "E001"));
             Assert.Equal(3450m, Scalar("SELECT SUMM FROM IPO.tblJournalContract WHERE BidApplicationID = @p0", apps[0]));
             Assert.True(t.spIPOClearContracts("RME_1", nIpoID, nSess));
             Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM IPO.tblJournalContract WHERE Sess_ID = @p0", nSess));
@@ -130,7 +130,7 @@ namespace Tests
             Assert.True(t.spIPOCreateContracts("RME_1", nIpoID, nSess));
             Assert.False(t.spIPOCreateContracts("RME_1", nIpoID, nSess));
             Assert.False(t.spIPOClearCalcApp("RME_1", nIpoID, nSess));
-            Scalar("INSERT INTO IPO.tblContractPayments (JournalID, PaymentSumm) VALUES (@p0, 1)", Contract("IPO", apps[4]));
+            Scalar("INSERT INTO IPO.tblContractPayments (JournalID, PaymentSumm) VALUES (@p0, @p1)", Contract("IPO", apps[4]), 1);
             Assert.False(t.spIPOClearContracts("RME_1", nIpoID, nSess));
             Assert.Equal(2L, Scalar("SELECT COUNT(*) FROM IPO.tblJournalContract WHERE Sess_ID = @p0", nSess));
         }
@@ -182,7 +182,7 @@ namespace Tests
             int nProlID = (int)list.Rows[0]["ProlongationOrderID"];
             Assert.Equal(1, Rows(t1, t.GetSecureProlongationContractInfo("ARM1", nProlID)));
             Assert.True(t.ContractProlongationAnswerIPO("RME_1", te.PackMessage(new CProlongationAccept { nProlongationOrderID = nProlID, bIsAccept = true }, true), out strError), strError);
-            Assert.Equal(3000m, Scalar("SELECT SUMM FROM IPO.tblJournalContract WHERE Quantity = 250 AND JournalID = @p0", nJournalID));
+            Assert.Equal(3000m, Scalar("SELECT SUMM FROM IPO.tblJournalContract WHERE Quantity = @p1 AND JournalID = @p0", nJournalID, 250));
 
             CContractReject rej = new CContractReject { strBrokerID = "B001", nJournalID = nJournalID, bIsReject = true };
             Assert.True(t.RejectContractIPO("ARM1", t1.PackMessage(rej, true), out strError), strError);

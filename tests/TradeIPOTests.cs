@@ -99,11 +99,11 @@ namespace Tests
 
             Assert.False(t.UpdateEmitAutData("ARM2", terminal.PackMessage(new AutData("ARM2", "broker2", "new2"), false)));
             Assert.True(t.UpdateEmitAutData("ARM2", terminal.PackMessage(new AutData("ARM2", "broker2", "new2"), true)));
-            Assert.Equal("new2", Scalar("SELECT Pwd FROM dbo.ClientsList WHERE ID_ARM = 'ARM2'"));
+            Assert.Equal("new2", Scalar("SELECT Pwd FROM dbo.ClientsList WHERE ID_ARM = @p0", "ARM2"));
             Assert.True(t.UpdateEmitAutData("ARM2", terminal.PackMessage(new AutData("ARM2", "broker2", "pwd2"), true)));
             Terminal emitent = Login("RME_1", "emitent1", "pwde1");
             Assert.True(t.UpdateEmitAutData("RME_1", emitent.PackMessage(new AutData("RME_1", "emitent1", "newe1"), true)));
-            Assert.Equal("newe1", Scalar("SELECT Pwd FROM IPO.Emitents WHERE ID_ARM = 'RME_1'"));
+            Assert.Equal("newe1", Scalar("SELECT Pwd FROM IPO.Emitents WHERE ID_ARM = @p0", "RME_1"));
             Assert.True(t.UpdateEmitAutData("RME_1", emitent.PackMessage(new AutData("RME_1", "emitent1", "pwde1"), true)));
 
             t.Disconnect("ARM2");
@@ -125,8 +125,8 @@ namespace Tests
             Assert.Equal(2, Get(t2, t.GetSecureOrderType("ARM2")).Rows.Count);
             Assert.Equal("B002", Row(Get(t2, t.GetSecureBrokersAllow("ARM2", 1)))["ID_Broker"]);
 
-            long nPast = (long)Scalar("INSERT INTO IPO.tblTorgSessia (IpoID, Date_Start, Date_End) VALUES (1, @p0, @p1); SELECT MAX(Sess_ID) FROM IPO.tblTorgSessia",
-                DateTime.Today.AddDays(-2), DateTime.Today.AddDays(-1));
+            long nPast = (long)Scalar("INSERT INTO IPO.tblTorgSessia (IpoID, Date_Start, Date_End) VALUES (@p0, @p1, @p2); SELECT MAX(Sess_ID) FROM IPO.tblTorgSessia",
+                1, DateTime.Today.AddDays(-2), DateTime.Today.AddDays(-1));
             Assert.Equal(2, Get(t2, t.GetSecureTorgSess("ARM2", 1)).Select("Sess_ID IN (1, " + nPast + ")").Length);
             Assert.Equal(1L, Row(Get(t2, t.GetSecureTorgSessDate("ARM2", 1)))["Sess_ID"]);
             Scalar("DELETE FROM IPO.tblTorgSessia WHERE Sess_ID = @p0", nPast);
@@ -201,7 +201,7 @@ namespace Tests
             Assert.True(t.UpdateSecureAppNC("ARM2", t2.PackMessage(apps, false)));
             int nAppID = (int)Scalar("SELECT MAX(ApplicationID) FROM IPO.tblApplications");
             Assert.Equal("Конк", Get(t1, t.GetSecureAppNC("ARM1", 1, 1)).Select("ApplicationID = " + nAppID)[0]["OrderShortTitle"]);
-            Scalar("INSERT INTO IPO.tblAppSteps (ApplicationID, Price, Quantity) VALUES (@p0, 9, 30)", nAppID);
+            Scalar("INSERT INTO IPO.tblAppSteps (ApplicationID, Price, Quantity) VALUES (@p0, @p1, @p2)", nAppID, 9.0, 30);
             Assert.Single(Get(t1, t.GetSecureAppSteps("ARM1", 1, 1)).Select("ApplicationID = " + nAppID));
             DataTable comp = Get(t1, t.GetSecureAppC("ARM1", 1, 1));
             int nComp = comp.Rows.Count;
@@ -216,15 +216,15 @@ namespace Tests
             Assert.True(t.UpdateBrokMoneyRest("ARM2", nAppID, "кошти є"));
             Assert.Equal(470m, Scalar("SELECT Summ FROM IPO.tblBrokMoneyRest WHERE ApplicationID = @p0", nAppID));
             Assert.False(t.bIsBidBrokerSetNum("ARM2", nAppID));
-            long nJournalID = (long)Scalar("INSERT INTO IPO.tblJournalContract (IpoId, Sess_ID, BidBrokerID, BidApplicationID) VALUES (1, 1, N'B002', @p0); "
-                + "SELECT MAX(JournalID) FROM IPO.tblJournalContract", nAppID);
+            long nJournalID = (long)Scalar("INSERT INTO IPO.tblJournalContract (IpoId, Sess_ID, BidBrokerID, BidApplicationID) VALUES (@p0, @p0, @p1, @p2); "
+                + "SELECT MAX(JournalID) FROM IPO.tblJournalContract", 1, "B002", nAppID);
             Assert.False(t.bIsBidBrokerSetNum("ARM2", nAppID));
-            Scalar("UPDATE IPO.tblJournalContract SET BidBrokerNum = N'17' WHERE JournalID = @p0", nJournalID);
+            Scalar("UPDATE IPO.tblJournalContract SET BidBrokerNum = @p0 WHERE JournalID = @p1", "17", nJournalID);
             Assert.True(t.bIsBidBrokerSetNum("ARM2", nAppID));
             int nAll, nNotConcurent;
             Assert.True(t.IPOGetListRests("ARM2", 1, out nAll, out nNotConcurent));
-            Assert.Equal(Scalar("SELECT QuantityRest FROM IPO.tblListingIPO WHERE IpoID = 1"), nAll);
-            Assert.Equal(Scalar("SELECT NoConcurentQuantRest FROM IPO.tblListingIPO WHERE IpoID = 1"), nNotConcurent);
+            Assert.Equal(Scalar("SELECT QuantityRest FROM IPO.tblListingIPO WHERE IpoID = @p0", 1), nAll);
+            Assert.Equal(Scalar("SELECT NoConcurentQuantRest FROM IPO.tblListingIPO WHERE IpoID = @p0", 1), nNotConcurent);
             Assert.False(t.IPOGetListRests("ARM2", 99, out nAll, out nNotConcurent));
 
             Scalar("DELETE FROM IPO.tblJournalContract WHERE JournalID = @p0; DELETE FROM IPO.tblBrokMoneyRest WHERE ApplicationID = @p1; "
@@ -264,7 +264,7 @@ namespace Tests
             Assert.True(t.UpdateSecureAuctionAppNC("ARM1", t1.PackMessage(apps, false)));
             int nAppID = (int)Scalar("SELECT MAX(ApplicationID) FROM Auction.tblApplications");
             Assert.Equal("Неконк", Get(nbu, t.GetSecureAuctionAppNC("NBU", 1, 1)).Select("ApplicationID = " + nAppID)[0]["OrderShortTitle"]);
-            Scalar("INSERT INTO Auction.tblAppSteps (ApplicationID, Price, Quantity) VALUES (@p0, 940, 5)", nAppID);
+            Scalar("INSERT INTO Auction.tblAppSteps (ApplicationID, Price, Quantity) VALUES (@p0, @p1, @p2)", nAppID, 940.0, 5);
             Assert.Single(Get(nbu, t.GetSecureAuctionAppSteps("NBU", 1, 1)).Select("ApplicationID = " + nAppID));
             DataTable comp = Get(nbu, t.GetSecureAuctionAppC("NBU", 1, 1));
             int nComp = comp.Rows.Count;
@@ -279,8 +279,8 @@ namespace Tests
             Assert.Equal(14200m, Scalar("SELECT Summ FROM Auction.tblBrokMoneyRest WHERE ApplicationID = @p0", nAppID));
             int nAll, nNotConcurent;
             Assert.True(t.AuctionGetListRests("ARM1", 1, out nAll, out nNotConcurent));
-            Assert.Equal(Scalar("SELECT QuantityRest FROM Auction.tblListingIPO WHERE IpoID = 1"), nAll);
-            Assert.Equal(Scalar("SELECT NoConcurentQuantRest FROM Auction.tblListingIPO WHERE IpoID = 1"), nNotConcurent);
+            Assert.Equal(Scalar("SELECT QuantityRest FROM Auction.tblListingIPO WHERE IpoID = @p0", 1), nAll);
+            Assert.Equal(Scalar("SELECT NoConcurentQuantRest FROM Auction.tblListingIPO WHERE IpoID = @p0", 1), nNotConcurent);
 
             Scalar("DELETE FROM Auction.tblBrokMoneyRest WHERE ApplicationID = @p0; DELETE FROM Auction.tblAppSteps WHERE ApplicationID = @p0; "
                 + "DELETE FROM Auction.tblApplications WHERE ApplicationID = @p0", nAppID);
