@@ -62,7 +62,7 @@ SELECT j."JournalID", j."IpoId", j."Sess_ID", j."ContractDate"::date::timestamp 
        j."ListingID", j."DepoID", j."Price", j."Quantity", j."SUMM", (l."PaperCos" * j."Quantity")::numeric(19,4) AS "SummNominal",
        l."PapersID"::varchar(12) AS "PAPERS_ID", l."KindPaper", l."EMMIT_NAME"::varchar(100) AS "EmmitName", l."PaperCos",
        l."PaperTypeID", l."FORM_EMIS", l."REG_NUM", l."REG_DATE", l."Series"::varchar(20) AS "Series", l."ISIN", l."EMMIT_EDRP",
-       pt."TypeName"::varchar(50) AS "StockType", NULL::varchar(100) AS "OutputForm", NULL::varchar(10) AS "EDRISI",
+       pt."TypeName"::varchar(50) AS "StockType", NULL::varchar(100) AS "OutputForm", li."EDRISI",
        ac."LawerName"::varchar(50) AS "AskBrokerName", ac."LawerName" AS "AskBrokerLawerName", ac."LawerName" AS "AskFullLawerName",
        COALESCE(ab."Address", ed."Address")::varchar(150) AS "AskBrokerAddress", COALESCE(ab."Address", ed."Address") AS "AskBrokerLawerAddress",
        NULL::varchar(50) AS "AskBrokerZip", COALESCE(ab."EDRPOU", ed."EMMIT_EDRP")::varchar(10) AS "AskBrokerEDRPOU",

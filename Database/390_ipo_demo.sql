@@ -16,8 +16,8 @@ INSERT INTO "IPO"."tblEmitentDetail" ("ID_Broker", "EMMIT_NAME", "EMMIT_EDRP", "
 
 INSERT INTO "IPO"."tblListingIPO" ("IpoID", "ID_Listing", "DateTrade", "DateStart", "DateEnd", "Quantity", "NoConcurentQuant",
     "MinAppQuantity", "MaxAppQuantity", "MinAppStep", "MinAppPrice", "IsAllowAll", "ID_ARM", "ID_Broker", "ID_ARM_Emitent",
-    "ID_Broker_Emitent", "QuantityRest", "NoConcurentQuantRest", "IPOCalcTypeID") VALUES
-    (1, 1, CURRENT_DATE, CURRENT_DATE - 1, CURRENT_DATE + 1, 1000, 200, 1, 1000, 1, 1, false, 'ARM1', 'B001', 'RME_1', 'E001', 1000, 200, 1);
+    "ID_Broker_Emitent", "QuantityRest", "NoConcurentQuantRest", "IPOCalcTypeID", "EDRISI") VALUES
+    (1, 1, CURRENT_DATE, CURRENT_DATE - 1, CURRENT_DATE + 1, 1000, 200, 1, 1000, 1, 1, false, 'ARM1', 'B001', 'RME_1', 'E001', 1000, 200, 1, '1000000001');
 SELECT setval(pg_get_serial_sequence('"IPO"."tblListingIPO"', 'IpoID'), 1);
 INSERT INTO "IPO"."tblIPOBrokersAllow" ("IpoID", "ID_Broker") VALUES (1, 'B002');
 INSERT INTO "IPO"."tblTorgSessia" ("Sess_ID", "IpoID", "Date_Start", "Date_End", "BidBrokerID", "AskBrokerID") VALUES

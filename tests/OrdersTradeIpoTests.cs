@@ -157,7 +157,7 @@ namespace Tests
             Assert.Equal(24.5, row["SUMM"]);
             Assert.False(Has(Ipo(t1, ot.GetSecureIPOContracts("ARM1", 1, 1)).spIPOGetContracts, nJournalID));
             Assert.True(Has(Ipo(t2, ot.GetSecureListingIPOForPrint("ARM2", 1, 1)).spIPOGetContractsSessID, nJournalID));
-            Assert.True(Has(Ipo(t2, ot.GetSecureContractsSess("ARM2", 1)).vwJournalContract, nJournalID));
+            Assert.Equal("1000000001", Ipo(t2, ot.GetSecureContractsSess("ARM2", 1)).vwJournalContract.Select("JournalID = " + nJournalID)[0]["EDRISI"]);
             Assert.True(Has(Ipo(t2, ot.GetSecureIPOAllContracts("ARM2", DateTime.Today)).vwJournalContract, nJournalID));
             Assert.False(Has(Ipo(t2, ot.GetSecureIPOAllContracts("ARM2", DateTime.Today.AddDays(-1))).vwJournalContract, nJournalID));
             Assert.Equal("IPO-50-1", Ipo(t2, ot.GetSecureIPOAllContractsArc("ARM2", DateTime.Today.AddDays(-31), DateTime.Today)).vwJournalContract[0]["Num"]);
@@ -200,7 +200,7 @@ namespace Tests
 
             long nJournalID = (long)Scalar("INSERT INTO Auction.tblJournalContract (IpoId, Sess_ID, Num, ListingID, Price, Quantity, SUMM, AskBrokerID, AskArmID, "
                 + "BidBrokerID, BidArmID) VALUES (@p0, @p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9); SELECT MAX(JournalID) FROM Auction.tblJournalContract",
-                1, "A-1-1", 2, 950, 3, 2850, "NBU", "NBU", "B001", "ARM1");
+                1, "A-1-1", 2, 950, 3, 2850, "E001", "RME_1", "B001", "ARM1");
             SecureAuctionTradeData.vwJournalContractDataTable contracts = (SecureAuctionTradeData.vwJournalContractDataTable)t1.ExtractMessage(
                 ot.GetSecureAuctionAllContracts("ARM1", DateTime.Today));
             Assert.True(Has(contracts, nJournalID));
@@ -208,6 +208,9 @@ namespace Tests
             contracts.Select("JournalID = " + nJournalID)[0]["BidBrokerNum"] = "AB-2";
             Assert.Equal(1, t1.ExtractMessage(ot.UpdateSecureAuctionNum("ARM1", t1.PackMessage(contracts, false))));
             Assert.Equal("AB-2", Scalar("SELECT BidBrokerNum FROM Auction.tblJournalContract WHERE JournalID = @p0", nJournalID));
+            DataRow printed = ot.GetBrokerAuctionContracts("B001", DateTime.Today, DateTime.Today).FindByJournalID(nJournalID);
+            Assert.Equal("2 ОВДП 2 Емітент 1 м. Київ Київ, вул. Перша, 1", printed["ListingID"] + " " + printed["EmmitName"] + " "
+                + printed["AskBrokerName"] + " " + printed["AskBrokerAddress"] + " " + printed["BidBrokerAddress"]);
         }
     }
 }
