@@ -19,6 +19,10 @@ CREATE TABLE IF NOT EXISTS "IPO"."tblTorgSessiaArc" (
     "BidBrokerID" varchar(250),
     "AskBrokerID" varchar(250)
 );
+-- Archived applications (competitive, non-competitive) and price steps of the archived sessions (TradeIPO, 350)
+CREATE TABLE "IPO"."tblApplicationsArcC" (LIKE "IPO"."tblApplications", PRIMARY KEY ("ApplicationID"));
+CREATE TABLE "IPO"."tblApplicationsArcNC" (LIKE "IPO"."tblApplications", PRIMARY KEY ("ApplicationID"));
+CREATE TABLE "IPO"."tblAppStepsArc" (LIKE "IPO"."tblAppSteps", PRIMARY KEY ("AppStepId"));
 
 -- Archived IPOs the broker took part in: its organiser, its emitent, all brokers admitted, or a side of its contracts
 DO $$

@@ -47,14 +47,19 @@ CREATE TABLE "Auction"."tblJournalContractArc" (LIKE "IPO"."tblJournalContract" 
 
 -- A contract with what its printed form shows: the paper, both sides' requisites (ADDR.Brokers; a selling emitent's
 -- from IPO.tblEmitentDetail), the buyer's client (of the Bid application) and the listing's terms. ContractDate is the contract's day (the terminals ask by day).
--- One text makes the four views: IPO / Auction, journal / archive.
+-- One text makes the four views: IPO / Auction, journal / archive. An archived IPO contract takes its IPO from the current or the
+-- archived IPOs (a session goes to the archive before its IPO) and its application from the archived ones (auctions and their
+-- applications have no archive tables).
 DO $$
 DECLARE
     s text;
     v text;
+    i text := 'SELECT "IpoID", "ID_Listing", "SendAgreem", "ID_ARM", "ID_ARM_Emitent", "ID_Broker_Emitent", "EDRISI" FROM ';
+    bArc boolean;
 BEGIN
     FOREACH s IN ARRAY ARRAY['IPO', 'Auction'] LOOP
     FOREACH v IN ARRAY ARRAY['', 'Arc'] LOOP
+        bArc := s || v = 'IPOArc';
         EXECUTE format($v$
 CREATE VIEW %1$I.%3$I AS
 SELECT j."JournalID", j."IpoId", j."Sess_ID", j."ContractDate"::date::timestamp AS "ContractDate", j."AfertDate", j."Num",
@@ -90,17 +95,20 @@ SELECT j."JournalID", j."IpoId", j."Sess_ID", j."ContractDate"::date::timestamp 
        j."AppMassage", j."AppSign", j."IsSignatured", j."TermDelivery", j."TermPayment", j."IsMoneyMove", j."MoneyDocNum",
        j."IsAskReject", j."AsKRejectDate", j."IsBidReject", j."BidRejectDate", j."FBPReject", j."FBPRejectDate", j."CurrencyCode"
 FROM %1$I.%2$I j
-LEFT JOIN %1$I."tblListingIPO" li ON li."IpoID" = j."IpoId"
+LEFT JOIN (%4$s) li ON li."IpoID" = j."IpoId"
 LEFT JOIN "MarketApplications"."tblListing" l ON l."ListingID" = COALESCE(j."ListingID", li."ID_Listing")
 LEFT JOIN "MarketApplications"."tblPaperType" pt ON pt."PaperTypeID" = l."PaperTypeID"
-LEFT JOIN %1$I."tblApplications" a ON a."ApplicationID" = j."BidApplicationID"
+LEFT JOIN %5$s a ON a."ApplicationID" = j."BidApplicationID"
 LEFT JOIN "ADDR"."Brokers" ab ON ab."BrokerID" = j."AskBrokerID"
 LEFT JOIN "IPO"."tblEmitentDetail" ed ON ed."ID_Broker" = j."AskBrokerID"
 LEFT JOIN "ADDR"."Brokers" bb ON bb."BrokerID" = j."BidBrokerID"
 LEFT JOIN LATERAL (SELECT c."LawerName" FROM "dbo"."ClientsList" c WHERE c."ID_Broker" = j."AskBrokerID"
                    UNION ALL SELECT e."LawerName" FROM "IPO"."Emitents" e WHERE e."ID_Broker" = j."AskBrokerID" LIMIT 1) ac ON true
 LEFT JOIN LATERAL (SELECT c."LawerName" FROM "dbo"."ClientsList" c WHERE c."ID_Broker" = j."BidBrokerID" LIMIT 1) bc ON true
-$v$, s, 'tblJournalContract' || v, 'vwJournalContract' || v);
+$v$, s, 'tblJournalContract' || v, 'vwJournalContract' || v,
+            i || format('%I."tblListingIPO"', s) || CASE WHEN bArc THEN ' UNION ALL ' || i || '"IPO"."tblListingIPOArc"' ELSE '' END,
+            CASE WHEN bArc THEN '(SELECT * FROM "IPO"."tblApplicationsArcC" UNION ALL SELECT * FROM "IPO"."tblApplicationsArcNC")'
+                 ELSE format('%I."tblApplications"', s) END);
     END LOOP;
     END LOOP;
 END $$;

@@ -400,11 +400,7 @@ END $$ LANGUAGE plpgsql;
 
 -- ============================================================ archive
 
--- Archived applications (competitive, non-competitive) and price steps of the archived sessions
-CREATE TABLE "IPO"."tblApplicationsArcC" (LIKE "IPO"."tblApplications", PRIMARY KEY ("ApplicationID"));
-CREATE TABLE "IPO"."tblApplicationsArcNC" (LIKE "IPO"."tblApplications", PRIMARY KEY ("ApplicationID"));
-CREATE TABLE "IPO"."tblAppStepsArc" (LIKE "IPO"."tblAppSteps", PRIMARY KEY ("AppStepId"));
-
+-- The archived applications and price steps (their tables are in 320_ipo_trading.sql)
 CREATE FUNCTION "IPO"."spGetApplicationsArcC"("SessID" bigint) RETURNS SETOF "IPO"."tblApplicationsArcC" AS $$
     SELECT * FROM "IPO"."tblApplicationsArcC" a WHERE a."Sess_ID" = $1 ORDER BY a."ApplicationID";
 $$ LANGUAGE sql;

@@ -161,7 +161,8 @@ namespace Tests
             Assert.True(Has(Ipo(t2, ot.GetSecureIPOAllContracts("ARM2", DateTime.Today)).vwJournalContract, nJournalID));
             Assert.False(Has(Ipo(t2, ot.GetSecureIPOAllContracts("ARM2", DateTime.Today.AddDays(-1))).vwJournalContract, nJournalID));
             Assert.Equal("IPO-50-1", Ipo(t2, ot.GetSecureIPOAllContractsArc("ARM2", DateTime.Today.AddDays(-31), DateTime.Today)).vwJournalContract[0]["Num"]);
-            Assert.Equal("IPO-50-1", Ipo(t2, ot.GetSecureContractsArc("ARM2", 50)).vwJournalContractArc[0]["Num"]);
+            DataRow arc = Ipo(t2, ot.GetSecureContractsArc("ARM2", 50)).vwJournalContractArc[0];
+            Assert.Equal("IPO-50-1 ARM1 E001 1000000050", arc["Num"] + " " + arc["ID_ARM"] + " " + arc["ID_Broker_Emitent"] + " " + arc["EDRISI"]);
 
             Ipo(t2, ot.UpdateContractsIPO("ARM2", (int)nJournalID, "N-1"));
             Assert.Equal("N-1", Scalar("SELECT BidBrokerNum FROM IPO.tblJournalContract WHERE JournalID = @p0", nJournalID));

@@ -225,6 +225,13 @@ namespace Tests
             Assert.Equal(300, Scalar("SELECT Quantity FROM IPO.tblJournalContract WHERE IsAskReject = @p1 AND JournalID = @p0", nJournalID, false));
         }
 
+        // The archived contracts of a session: their count, the buyer's client and the IPO's EDRISI of the first
+        static string ContractsArc(Terminal terminal, long nSess)
+        {
+            DataTable arc = (DataTable)terminal.ExtractMessage(Trade().GetSecureContractsArc("RME_1", nSess));
+            return arc.Rows.Count + " " + arc.Rows[0]["NameOf"] + " " + arc.Rows[0]["EDRISI"];
+        }
+
         [Fact]
         public void ArchivesTheSessionThenTheIpo()
         {
@@ -233,10 +240,12 @@ namespace Tests
             int nIpoID;
             int[] apps;
             long nSess = Allotted(false, out nIpoID, out apps);
+            Scalar("UPDATE IPO.tblListingIPO SET EDRISI = @p0 WHERE IpoID = @p1; UPDATE IPO.tblApplications SET NameOf = @p2 WHERE Sess_ID = @p3",
+                "1000000002", nIpoID, "Клієнт", nSess);
             Assert.True(t.spIPOArchivate("RME_1", nIpoID, nSess));
             Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM IPO.tblApplications WHERE Sess_ID = @p0", nSess));
             Assert.Equal(1, Rows(te, t.GetSecureTorgSessiaArc("RME_1", nIpoID)));
-            Assert.Equal(5, Rows(te, t.GetSecureContractsArc("RME_1", nSess)));
+            Assert.Equal("5 Клієнт 1000000002", ContractsArc(te, nSess));
             Assert.Equal(4, Rows(te, t.GetSecureConcurentArc("RME_1", nSess)));
             Assert.Equal(2, Rows(te, t.GetSecureNotConcurentArc("RME_1", nSess)));
             Assert.Equal(2, ((DataTable)te.ExtractMessage(t.GetSecureStepsArc("RME_1"))).Select("ApplicationID = " + apps[1]).Length);
@@ -245,6 +254,7 @@ namespace Tests
             Assert.Equal(1, t.TransferToArcDel("RME_1", nIpoID));
             Assert.Equal(0, t.TransferToArcDel("RME_1", nIpoID));
             Assert.Single(((DataTable)te.ExtractMessage(t.GetSecureListingIPOArc("RME_1"))).Select("IpoID = " + nIpoID));
+            Assert.Equal("5 Клієнт 1000000002", ContractsArc(te, nSess));
         }
 
         [Fact]
