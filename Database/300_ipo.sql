@@ -154,12 +154,9 @@ CREATE TABLE "IPO"."tblAppSteps" (
     "Quantity" integer
 );
 
--- The competitive applications of a session as the exchange keeps them for the allotment (TradeIPO's own list)
-CREATE TABLE "IPO"."tblApplicationsC" (
-    "ApplicationID" serial PRIMARY KEY,
-    "IpoId" integer NOT NULL,
-    "Sess_ID" bigint NOT NULL
-);
+-- The competitive applications (TradeIPO's list of them; what it writes there goes to the applications)
+CREATE VIEW "IPO"."tblApplicationsC" AS SELECT a."ApplicationID", a."IpoId", a."Sess_ID" FROM "IPO"."tblApplications" a
+WHERE EXISTS (SELECT FROM "IPO"."tblOrderType" t WHERE t."ID_OrderType" = a."OrderTypeID" AND t."IsConcurent");
 
 -- Money a broker has provided for an application (spIPOUpdateBrokMoneyRest): the sum, the note, who set it and when
 CREATE TABLE "IPO"."tblBrokMoneyRest" (

@@ -113,11 +113,8 @@ CREATE TABLE "Auction"."tblAppSteps" (
     "Quantity" integer
 );
 
-CREATE TABLE "Auction"."tblApplicationsC" (
-    "ApplicationID" serial PRIMARY KEY,
-    "IpoId" integer NOT NULL,
-    "Sess_ID" bigint NOT NULL
-);
+CREATE VIEW "Auction"."tblApplicationsC" AS SELECT a."ApplicationID", a."IpoId", a."Sess_ID" FROM "Auction"."tblApplications" a
+WHERE EXISTS (SELECT FROM "Auction"."tblOrderType" t WHERE t."ID_OrderType" = a."OrderTypeID" AND t."IsConcurent");
 
 CREATE TABLE "Auction"."tblBrokMoneyRest" (
     "ApplicationID" integer PRIMARY KEY,

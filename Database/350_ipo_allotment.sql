@@ -426,7 +426,6 @@ BEGIN
     WHERE a."IpoId" = $1 AND a."Sess_ID" = $2
       AND NOT EXISTS (SELECT FROM "IPO"."tblApplicationsArcC" c WHERE c."ApplicationID" = a."ApplicationID");
     DELETE FROM "IPO"."tblApplications" a WHERE a."IpoId" = $1 AND a."Sess_ID" = $2;
-    DELETE FROM "IPO"."tblApplicationsC" a WHERE a."IpoId" = $1 AND a."Sess_ID" = $2;
     INSERT INTO "IPO"."tblJournalContractArc" SELECT j.* FROM "IPO"."tblJournalContract" j WHERE j."IpoId" = $1 AND j."Sess_ID" = $2;
     DELETE FROM "IPO"."tblJournalContract" j WHERE j."IpoId" = $1 AND j."Sess_ID" = $2;
     INSERT INTO "IPO"."tblTorgSessiaArc" ("Sess_ID", "IpoID", "Date_Start", "Date_End", "BidBrokerID", "AskBrokerID")

@@ -204,13 +204,9 @@ namespace Tests
             Scalar("INSERT INTO IPO.tblAppSteps (ApplicationID, Price, Quantity) VALUES (@p0, @p1, @p2)", nAppID, 9.0, 30);
             Assert.Single(Get(t1, t.GetSecureAppSteps("ARM1", 1, 1)).Select("ApplicationID = " + nAppID));
             DataTable comp = Get(t1, t.GetSecureAppC("ARM1", 1, 1));
-            int nComp = comp.Rows.Count;
-            DataRow c = comp.NewRow();
-            c["IpoId"] = 1;
-            c["Sess_ID"] = 1L;
-            comp.Rows.Add(c);
-            Assert.True(t.UpdateSecureAppC("ARM1", t1.PackMessage(comp, false)));
-            Assert.Equal(nComp + 1, Get(t1, t.GetSecureAppC("ARM1", 1, 1)).Rows.Count);
+            Assert.Single(comp.Select("ApplicationID = " + nAppID));
+            comp.Rows.Add(null, 1, 1L);
+            Assert.False(t.UpdateSecureAppC("ARM1", t1.PackMessage(comp, false)));
 
             Assert.False(t.UpdateBrokMoneyRest("NBU", nAppID, "чужа заявка"));
             Assert.True(t.UpdateBrokMoneyRest("ARM2", nAppID, "кошти є"));
@@ -228,7 +224,11 @@ namespace Tests
             Assert.False(t.IPOGetListRests("ARM2", 99, out nAll, out nNotConcurent));
 
             Scalar("DELETE FROM IPO.tblJournalContract WHERE JournalID = @p0; DELETE FROM IPO.tblBrokMoneyRest WHERE ApplicationID = @p1; "
-                + "DELETE FROM IPO.tblAppSteps WHERE ApplicationID = @p1; DELETE FROM IPO.tblApplications WHERE ApplicationID = @p1", nJournalID, nAppID);
+                + "DELETE FROM IPO.tblAppSteps WHERE ApplicationID = @p1", nJournalID, nAppID);
+            comp = Get(t1, t.GetSecureAppC("ARM1", 1, 1));
+            comp.Select("ApplicationID = " + nAppID)[0].Delete();
+            Assert.True(t.UpdateSecureAppC("ARM1", t1.PackMessage(comp, false)));
+            Assert.Null(Scalar("SELECT ApplicationID FROM IPO.tblApplications WHERE ApplicationID = @p0", nAppID));
         }
 
         // The auction twins of jobs 2-4 (demo auction 1: listing 2, organiser NBU, open to all brokers, session 1 today)
@@ -252,7 +252,8 @@ namespace Tests
             DataTable apps = Get(t1, t.GetSecureAuctionAppNC("ARM1", 1, 1));
             DataRow a = apps.NewRow();
             a["IpoId"] = 1;
-            a["ListingID"] = a["OrderTypeID"] = 2;
+            a["ListingID"] = 2;
+            a["OrderTypeID"] = 1;
             a["BrokerID"] = "B001";
             a["ArmID"] = "ARM1";
             a["Price"] = 950.0;
@@ -263,17 +264,13 @@ namespace Tests
             apps.Rows.Add(a);
             Assert.True(t.UpdateSecureAuctionAppNC("ARM1", t1.PackMessage(apps, false)));
             int nAppID = (int)Scalar("SELECT MAX(ApplicationID) FROM Auction.tblApplications");
-            Assert.Equal("Неконк", Get(nbu, t.GetSecureAuctionAppNC("NBU", 1, 1)).Select("ApplicationID = " + nAppID)[0]["OrderShortTitle"]);
+            Assert.Equal("Конк", Get(nbu, t.GetSecureAuctionAppNC("NBU", 1, 1)).Select("ApplicationID = " + nAppID)[0]["OrderShortTitle"]);
             Scalar("INSERT INTO Auction.tblAppSteps (ApplicationID, Price, Quantity) VALUES (@p0, @p1, @p2)", nAppID, 940.0, 5);
             Assert.Single(Get(nbu, t.GetSecureAuctionAppSteps("NBU", 1, 1)).Select("ApplicationID = " + nAppID));
             DataTable comp = Get(nbu, t.GetSecureAuctionAppC("NBU", 1, 1));
-            int nComp = comp.Rows.Count;
-            DataRow c = comp.NewRow();
-            c["IpoId"] = 1;
-            c["Sess_ID"] = 1L;
-            comp.Rows.Add(c);
-            Assert.True(t.UpdateSecureAuctionAppC("NBU", nbu.PackMessage(comp, false)));
-            Assert.Equal(nComp + 1, Get(nbu, t.GetSecureAuctionAppC("NBU", 1, 1)).Rows.Count);
+            Assert.Single(comp.Select("ApplicationID = " + nAppID));
+            comp.Rows.Add(null, 1, 1L);
+            Assert.False(t.UpdateSecureAuctionAppC("NBU", nbu.PackMessage(comp, false)));
 
             Assert.True(t.UpdateAuctionBrokMoneyRest("NBU", nAppID, "кошти є"));
             Assert.Equal(14200m, Scalar("SELECT Summ FROM Auction.tblBrokMoneyRest WHERE ApplicationID = @p0", nAppID));
@@ -282,8 +279,11 @@ namespace Tests
             Assert.Equal(Scalar("SELECT QuantityRest FROM Auction.tblListingIPO WHERE IpoID = @p0", 1), nAll);
             Assert.Equal(Scalar("SELECT NoConcurentQuantRest FROM Auction.tblListingIPO WHERE IpoID = @p0", 1), nNotConcurent);
 
-            Scalar("DELETE FROM Auction.tblBrokMoneyRest WHERE ApplicationID = @p0; DELETE FROM Auction.tblAppSteps WHERE ApplicationID = @p0; "
-                + "DELETE FROM Auction.tblApplications WHERE ApplicationID = @p0", nAppID);
+            Scalar("DELETE FROM Auction.tblBrokMoneyRest WHERE ApplicationID = @p0; DELETE FROM Auction.tblAppSteps WHERE ApplicationID = @p0", nAppID);
+            comp = Get(nbu, t.GetSecureAuctionAppC("NBU", 1, 1));
+            comp.Select("ApplicationID = " + nAppID)[0].Delete();
+            Assert.True(t.UpdateSecureAuctionAppC("NBU", nbu.PackMessage(comp, false)));
+            Assert.Null(Scalar("SELECT ApplicationID FROM Auction.tblApplications WHERE ApplicationID = @p0", nAppID));
         }
     }
 }
