@@ -400,11 +400,7 @@ END $$ LANGUAGE plpgsql;
 
 -- ============================================================ archive
 
--- Archived applications (competitive, non-competitive) and price steps of the archived sessions
-CREATE TABLE "IPO"."tblApplicationsArcC" (LIKE "IPO"."tblApplications", PRIMARY KEY ("ApplicationID"));
-CREATE TABLE "IPO"."tblApplicationsArcNC" (LIKE "IPO"."tblApplications", PRIMARY KEY ("ApplicationID"));
-CREATE TABLE "IPO"."tblAppStepsArc" (LIKE "IPO"."tblAppSteps", PRIMARY KEY ("AppStepId"));
-
+-- The archived applications and price steps (their tables are in 320_ipo_trading.sql)
 CREATE FUNCTION "IPO"."spGetApplicationsArcC"("SessID" bigint) RETURNS SETOF "IPO"."tblApplicationsArcC" AS $$
     SELECT * FROM "IPO"."tblApplicationsArcC" a WHERE a."Sess_ID" = $1 ORDER BY a."ApplicationID";
 $$ LANGUAGE sql;
@@ -430,7 +426,6 @@ BEGIN
     WHERE a."IpoId" = $1 AND a."Sess_ID" = $2
       AND NOT EXISTS (SELECT FROM "IPO"."tblApplicationsArcC" c WHERE c."ApplicationID" = a."ApplicationID");
     DELETE FROM "IPO"."tblApplications" a WHERE a."IpoId" = $1 AND a."Sess_ID" = $2;
-    DELETE FROM "IPO"."tblApplicationsC" a WHERE a."IpoId" = $1 AND a."Sess_ID" = $2;
     INSERT INTO "IPO"."tblJournalContractArc" SELECT j.* FROM "IPO"."tblJournalContract" j WHERE j."IpoId" = $1 AND j."Sess_ID" = $2;
     DELETE FROM "IPO"."tblJournalContract" j WHERE j."IpoId" = $1 AND j."Sess_ID" = $2;
     INSERT INTO "IPO"."tblTorgSessiaArc" ("Sess_ID", "IpoID", "Date_Start", "Date_End", "BidBrokerID", "AskBrokerID")
