@@ -20,46 +20,24 @@ sealed record Result(List<(string Name, TdsType Type)> Cols, List<object[]> Rows
 
 sealed class Session(TcpClient client, string pgBase)
 {
-    static readonly bool Trace = Environment.GetEnvironmentVariable("TISDB_TRACE") == "1";
     readonly Stream net = client.GetStream();
     readonly Dictionary<string, Proc> procs = new();
     NpgsqlConnection pg;
-    NpgsqlTransaction tx;
-    bool txFailed;                                                // a statement failed in tx: PostgreSQL can only roll it back
-    volatile NpgsqlBatch running;                                 // the statement in progress (cancelled by ATTENTION)
     string connString;
-    long txId;
     int packetSize = 4096;
 
     public static void Log(string s) => Console.WriteLine($"{DateTime.Now:HH:mm:ss.fff} {s}");
 
     public void Run()
     {
-        // A reader thread queues the client's messages, so that an ATTENTION cancels the running statement at once.
-        var queue = new System.Collections.Concurrent.BlockingCollection<(byte, byte, byte[])?>();
-        new Thread(() =>
-        {
-            try
-            {
-                for (var m = ReadMessage(); m != null; m = ReadMessage())
-                {
-                    if (m.Value.Type == 0x06) try { running?.Cancel(); } catch (Exception e) { Log("cancel: " + e.Message); }
-                    queue.Add(m);
-                }
-            }
-            catch (Exception) { }
-            queue.Add(null);
-        }) { IsBackground = true }.Start();
         try
         {
-            foreach (var m in queue.GetConsumingEnumerable())
+            for (var m = ReadMessage(); m != null; m = ReadMessage())
             {
-                if (m == null) break;
-                var (type, status, data) = m.Value;
+                var (type, data) = m.Value;
                 if (type == 0x12) PreLogin();
                 else if (type == 0x10) Login(data);
-                else if (type == 0x06) { var a = new Response(); a.Done(Response.DoneTok, Response.Attn); a.Send(net, packetSize); }
-                else if (type is 0x01 or 0x03 or 0x0E) Request(type, status, data);
+                else if (type is 0x01 or 0x03) Request(type, data);
                 else throw new InvalidDataException($"unexpected TDS packet type 0x{type:X2}");
             }
         }
@@ -68,20 +46,20 @@ sealed class Session(TcpClient client, string pgBase)
         finally { try { pg?.Dispose(); } catch { } client.Dispose(); }
     }
 
-    /// <summary>Reads one message: packets up to the one with the EOM bit. Returns the first packet's type and status.</summary>
-    (byte Type, byte Status, byte[] Data)? ReadMessage()  // on the reader thread
+    /// <summary>Reads one message: packets up to the one with the EOM bit. Returns the first packet's type.</summary>
+    (byte Type, byte[] Data)? ReadMessage()
     {
         var body = new MemoryStream();
         var hdr = new byte[8];
-        byte type = 0, status = 0;
+        byte type = 0;
         for (bool first = true; ; first = false)
         {
             if (!ReadFull(hdr)) return null;
-            if (first) { type = hdr[0]; status = hdr[1]; }
+            if (first) type = hdr[0];
             var chunk = new byte[(hdr[2] << 8 | hdr[3]) - 8];
             if (!ReadFull(chunk)) return null;
             body.Write(chunk);
-            if ((hdr[1] & 1) != 0) return (type, status, body.ToArray());
+            if ((hdr[1] & 1) != 0) return (type, body.ToArray());
         }
     }
 
@@ -140,10 +118,9 @@ sealed class Session(TcpClient client, string pgBase)
         r.Send(net, old);
     }
 
-    /// <summary>SQL batch (1), RPC (3) or transaction manager request (14); status 0x08 = reset the session first.</summary>
-    void Request(byte type, byte status, byte[] data)
+    /// <summary>SQL batch (1) or RPC (3).</summary>
+    void Request(byte type, byte[] data)
     {
-        if ((status & 0x08) != 0) Reset();
         var res = new Response();
         for (int attempt = 0; ; attempt++)
         {
@@ -158,10 +135,9 @@ sealed class Session(TcpClient client, string pgBase)
                     foreach (var s in TSql.Translate(text)) WriteResult(res, Query(s, []), Response.DoneTok);
                     res.Done(Response.DoneTok, 0);
                 }
-                else if (type == 0x03) Rpc(res, rd, data);
-                else Tm(res, rd);
+                else Rpc(res, rd, data);
             }
-            catch (Exception) when (attempt == 0 && tx == null && res.Length == 0 && pg.State != ConnectionState.Open)
+            catch (Exception) when (attempt == 0 && res.Length == 0 && pg.State != ConnectionState.Open)
             {
                 Log("PostgreSQL connection lost (database recreated?): reconnecting and retrying the request");
                 continue;
@@ -176,19 +152,12 @@ sealed class Session(TcpClient client, string pgBase)
         res.Send(net, packetSize);
     }
 
-    void Reset()
-    {
-        if (tx == null) return;
-        try { tx.Rollback(); } catch (Exception e) { Log("rollback on reset: " + e.Message); }
-        tx.Dispose(); tx = null;
-    }
-
     /// <summary>Reopens the PostgreSQL connection if it broke (e.g. the database was recreated).</summary>
     void EnsurePg()
     {
         if (pg.State == ConnectionState.Open) return;
         try { pg.Dispose(); } catch { }
-        tx = null; procs.Clear();
+        procs.Clear();
         pg = new NpgsqlConnection(connString);
         pg.Open();
     }
@@ -299,7 +268,7 @@ sealed class Session(TcpClient client, string pgBase)
               array(SELECT format_type(t, NULL) FROM unnest(coalesce(p.proallargtypes, p.proargtypes::oid[])) WITH ORDINALITY u(t, i) ORDER BY i)
             FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
             WHERE n.nspname = $1 AND p.proname = $2 AND p.prokind = 'f' ORDER BY p.oid LIMIT 1";
-        using var cmd = new NpgsqlCommand(q, pg, tx) { Parameters = { new() { Value = schema }, new() { Value = fn } } };
+        using var cmd = new NpgsqlCommand(q, pg) { Parameters = { new() { Value = schema }, new() { Value = fn } } };
         using var rd = cmd.ExecuteReader();
         if (!rd.Read()) throw new InvalidOperationException($"Could not find stored procedure '{name}' (no PostgreSQL function \"{schema}\".\"{fn}\")");
         bool retSet = rd.GetBoolean(0);
@@ -334,56 +303,14 @@ sealed class Session(TcpClient client, string pgBase)
 
     static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
 
-    // ---- transactions (TM requests) ----
-
-    void Tm(Response res, BinaryReader rd)
-    {
-        string BVarChar() => Encoding.Unicode.GetString(rd.ReadBytes(rd.ReadByte()));   // SqlClient writes the length in bytes here
-        int req = rd.ReadUInt16();
-        if (req == 5) Begin(res, rd.ReadByte());
-        else if (req is 7 or 8)
-        {
-            string name = BVarChar();
-            int flags = rd.BaseStream.Position < rd.BaseStream.Length ? rd.ReadByte() : 0;
-            if (req == 8 && name.Length > 0 && tx != null) tx.Rollback(name);      // rollback to a savepoint
-            else
-            {
-                if (tx != null)
-                {
-                    var t = tx; tx = null;
-                    try { if (req == 7 && !txFailed) t.Commit(); else t.Rollback(); } finally { t.Dispose(); }
-                    if (req == 7 && txFailed)
-                        throw new InvalidOperationException("The transaction was rolled back, not committed: a statement in it failed (PostgreSQL aborts a transaction at its first error)");
-                }
-                res.EnvChange((byte)(req == 7 ? 9 : 10), Array.Empty<byte>(), BitConverter.GetBytes(txId));
-                if ((flags & 1) != 0) Begin(res, rd.ReadByte());
-            }
-        }
-        else if (req == 9) { string name = BVarChar(); tx?.Save(name); }
-        else throw new NotSupportedException($"transaction manager request {req} is not supported by the SQL Server stand-in");
-        res.Done(Response.DoneTok, 0);
-    }
-
-    void Begin(Response res, byte iso)
-    {
-        Reset();
-        txFailed = false;
-        tx = pg.BeginTransaction(iso switch { 1 => IsolationLevel.ReadUncommitted, 3 or 5 => IsolationLevel.RepeatableRead, 4 => IsolationLevel.Serializable, _ => IsolationLevel.ReadCommitted });
-        res.EnvChange(8, BitConverter.GetBytes(++txId), Array.Empty<byte>());
-    }
-
     // ---- running statements ----
 
     Result Query(string sql, IEnumerable<NpgsqlParameter> ps)
     {
-        if (Trace) Log("sql: " + sql);
         var st = new NpgsqlBatchCommand(sql);
         foreach (var p in ps) st.Parameters.Add(p);
-        using var batch = new NpgsqlBatch(pg, tx) { BatchCommands = { st } };
-        running = batch;
-        try { return Read(batch, st); }
-        catch (NpgsqlException) when (tx != null) { txFailed = true; throw; }   // PostgreSQL aborted the transaction
-        finally { running = null; }
+        using var batch = new NpgsqlBatch(pg) { BatchCommands = { st } };
+        return Read(batch, st);
     }
 
     static Result Read(NpgsqlBatch batch, NpgsqlBatchCommand st)

@@ -226,7 +226,7 @@ sealed class TdsType
 sealed class Response
 {
     public const byte DoneTok = 0xFD, DoneProc = 0xFE, DoneInProc = 0xFF;
-    public const ushort More = 0x1, ErrorBit = 0x2, Count = 0x10, Attn = 0x20;
+    public const ushort More = 0x1, ErrorBit = 0x2, Count = 0x10;
     readonly MemoryStream ms = new();
     public readonly BinaryWriter W;
     public Response() { W = new BinaryWriter(ms, Encoding.Unicode); }
