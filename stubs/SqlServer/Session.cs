@@ -252,8 +252,7 @@ sealed class Session(TcpClient client, string pgBase)
             foreach (var (arg, prm, ordinal) in outs)
             {
                 int c = r.Cols.FindIndex(x => x.Name == arg);
-                var t = prm.Type.ForOutput();
-                if (t.Type is TdsType.DecimalN or TdsType.NumericN) t = r.Cols[c].Type;   // keep the value's own scale
+                var t = prm.Type.Type == TdsType.NumericN ? r.Cols[c].Type : prm.Type;   // decimals keep the value's own scale
                 res.ReturnValue(ordinal, prm.Name, 0x01, t, row[c]);
             }
         }
@@ -351,16 +350,11 @@ sealed class Session(TcpClient client, string pgBase)
     /// <summary>The TDS type a PostgreSQL result column is sent as.</summary>
     static TdsType TypeFor(NpgsqlDbColumn c, Type t, List<object[]> rows, int i)
     {
-        if (c.TypeOID == 790) return new(TdsType.MoneyN, 8);
-        if (c.TypeOID == 1082) return new(TdsType.DateN, 3);
-        if (t == typeof(short)) return new(TdsType.IntN, 2);
         if (t == typeof(int)) return new(TdsType.IntN, 4);
         if (t == typeof(long)) return new(TdsType.IntN, 8);
         if (t == typeof(bool)) return new(TdsType.BitN, 1);
-        if (t == typeof(float)) return new(TdsType.FltN, 4);
         if (t == typeof(double)) return new(TdsType.FltN, 8);
         if (t == typeof(DateTime)) return new(TdsType.DateTimN, 8);
-        if (t == typeof(Guid)) return new(TdsType.Guid, 16);
         if (t == typeof(byte[])) return new(TdsType.BigVarBinary, TdsType.Max);
         if (t == typeof(decimal))
         {
@@ -382,14 +376,12 @@ sealed class Session(TcpClient client, string pgBase)
         {
             NpgsqlDbType = t.Type switch
             {
-                TdsType.IntN => t.Len == 8 ? NpgsqlDbType.Bigint : t.Len == 4 ? NpgsqlDbType.Integer : NpgsqlDbType.Smallint,
+                TdsType.IntN => t.Len == 8 ? NpgsqlDbType.Bigint : NpgsqlDbType.Integer,
                 TdsType.BitN => NpgsqlDbType.Boolean,
-                TdsType.FltN => t.Len == 4 ? NpgsqlDbType.Real : NpgsqlDbType.Double,
-                TdsType.DecimalN or TdsType.NumericN or TdsType.MoneyN => NpgsqlDbType.Numeric,
+                TdsType.FltN => NpgsqlDbType.Double,
+                TdsType.NumericN => NpgsqlDbType.Numeric,
                 TdsType.DateTimN => NpgsqlDbType.Timestamp,
-                TdsType.DateN => NpgsqlDbType.Date,
-                TdsType.Guid => NpgsqlDbType.Uuid,
-                TdsType.BigVarBinary or TdsType.BigBinary or TdsType.Image => NpgsqlDbType.Bytea,
+                TdsType.BigVarBinary => NpgsqlDbType.Bytea,
                 _ => NpgsqlDbType.Text,
             },
             Value = p.Value ?? DBNull.Value,

@@ -8,35 +8,22 @@ namespace SqlServerStandIn;
 /// <summary>A TDS data type (TYPE_INFO) of a column, parameter or return value.</summary>
 sealed class TdsType
 {
-    public const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, DecimalN = 0x6A, NumericN = 0x6C, MoneyN = 0x6E,
-        DateTimN = 0x6F, Guid = 0x24, DateN = 0x28, NVarChar = 0xE7, NChar = 0xEF, BigVarChar = 0xA7, BigChar = 0xAF,
-        BigVarBinary = 0xA5, BigBinary = 0xAD, Text = 0x23, NText = 0x63, Image = 0x22;
+    public const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, NumericN = 0x6C, DateTimN = 0x6F, NVarChar = 0xE7, BigVarBinary = 0xA5;
     public const int Max = 0xFFFF;                       // Len of nvarchar(max) / varbinary(max): values are PLP
 
     public byte Type;
     public int Len;                                      // byte size (INTN, FLTN ...) or max byte length (var types)
-    public byte Prec, Scale;                             // DECIMALN / NUMERICN
+    public byte Prec, Scale;                             // NUMERICN
 
     public TdsType(byte type, int len, byte prec = 0, byte scale = 0) { Type = type; Len = len; Prec = prec; Scale = scale; }
 
-    /// <summary>Cyrillic_General_CI_AS: the server collation; its ANSI code page 1251 carries VarChar text.</summary>
+    /// <summary>Cyrillic_General_CI_AS: the server collation.</summary>
     public static readonly byte[] Collation = { 0x19, 0x04, 0xD0, 0x00, 0x00 };
-    public static readonly Encoding Ansi;
-    static TdsType() { Encoding.RegisterProvider(CodePagesEncodingProvider.Instance); Ansi = Encoding.GetEncoding(1251); }
 
-    static bool IsChar(byte t) => t is NVarChar or NChar or BigVarChar or BigChar or Text or NText;
-    static bool IsUShortLen(byte t) => t is NVarChar or NChar or BigVarChar or BigChar or BigVarBinary or BigBinary;
+    static bool IsUShortLen(byte t) => t is NVarChar or BigVarBinary;
 
     public static TdsType Decimal(int prec, int scale) =>
         new(NumericN, prec <= 9 ? 5 : prec <= 19 ? 9 : prec <= 28 ? 13 : 17, (byte)prec, (byte)scale);
-
-    /// <summary>The type a RETURNVALUE is sent back in: the client's own parameter type, long types as (max).</summary>
-    public TdsType ForOutput() => Type switch
-    {
-        Text or NText => new(NVarChar, Max), Image => new(BigVarBinary, Max),
-        NChar => new(NVarChar, Len), BigChar => new(BigVarChar, Len), BigBinary => new(BigVarBinary, Len),
-        _ => this,
-    };
 
     // ---- reading parameters (RPC) ----
 
@@ -45,44 +32,36 @@ sealed class TdsType
         byte t = r.ReadByte();
         switch (t)
         {
-            case IntN: case BitN: case FltN: case MoneyN: case DateTimN: case Guid: return new(t, r.ReadByte());
-            case DecimalN: case NumericN: return new(t, r.ReadByte(), r.ReadByte(), r.ReadByte());
-            case DateN: return new(t, 3);
-            case NVarChar: case NChar: case BigVarChar: case BigChar: { var x = new TdsType(t, r.ReadUInt16()); r.ReadBytes(5); return x; }
-            case BigVarBinary: case BigBinary: return new(t, r.ReadUInt16());
-            case Text: case NText: { var x = new TdsType(t, r.ReadInt32()); r.ReadBytes(5); return x; }
-            case Image: return new(t, r.ReadInt32());
+            case IntN: case BitN: case FltN: case DateTimN: return new(t, r.ReadByte());
+            case NumericN: return new(t, r.ReadByte(), r.ReadByte(), r.ReadByte());
+            case NVarChar: { var x = new TdsType(t, r.ReadUInt16()); r.ReadBytes(5); return x; }
+            case BigVarBinary: return new(t, r.ReadUInt16());
             default: throw new NotSupportedException($"TDS type 0x{t:X2} is not supported by the SQL Server stand-in");
         }
     }
 
     public object ReadValue(BinaryReader r)
     {
-        if (IsUShortLen(Type) || Type is Text or NText or Image)
+        if (IsUShortLen(Type))
         {
             byte[] b;
-            if (Type is Text or NText or Image) { int n = r.ReadInt32(); b = n < 0 ? null : r.ReadBytes(n); }
-            else if (Len == Max) b = ReadPlp(r);
+            if (Len == Max) b = ReadPlp(r);
             else { int n = r.ReadUInt16(); b = n == 0xFFFF ? null : r.ReadBytes(n); }
             if (b == null) return null;
-            if (!IsChar(Type)) return b;
-            return Type is NVarChar or NChar or NText ? Encoding.Unicode.GetString(b) : Ansi.GetString(b);
+            return Type == NVarChar ? Encoding.Unicode.GetString(b) : b;
         }
         int len = r.ReadByte();
         if (len == 0) return null;
         byte[] v = r.ReadBytes(len);
         switch (Type)
         {
-            case IntN: return len switch { 1 => (short)v[0], 2 => BitConverter.ToInt16(v), 4 => BitConverter.ToInt32(v), _ => (object)BitConverter.ToInt64(v) };
+            case IntN: return len == 4 ? BitConverter.ToInt32(v) : (object)BitConverter.ToInt64(v);
             case BitN: return v[0] != 0;
-            case FltN: return len == 4 ? BitConverter.ToSingle(v) : BitConverter.ToDouble(v);
-            case MoneyN: return (len == 4 ? BitConverter.ToInt32(v) : ((long)BitConverter.ToInt32(v) << 32) | BitConverter.ToUInt32(v, 4)) / 10000m;
+            case FltN: return BitConverter.ToDouble(v);
             case DateTimN:
                 if (len == 4) return Epoch.AddDays(BitConverter.ToUInt16(v)).AddMinutes(BitConverter.ToUInt16(v, 2));
                 return Epoch.AddDays(BitConverter.ToInt32(v)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(v, 4) * 10 / 3.0));
-            case Guid: return new System.Guid(v);
-            case DateN: return DateTime.MinValue.AddDays(v[0] | v[1] << 8 | v[2] << 16);
-            default: // DECIMALN / NUMERICN: sign byte, then the unscaled value little-endian
+            default: // NUMERICN: sign byte, then the unscaled value little-endian
                 var mag = new BigInteger(v.AsSpan(1), isUnsigned: true);
                 if (mag.GetBitLength() > 96) throw new OverflowException("decimal parameter out of range");
                 var bytes = new byte[12]; mag.TryWriteBytes(bytes, out _, isUnsigned: true);
@@ -106,9 +85,8 @@ sealed class TdsType
     public void WriteInfo(BinaryWriter w)
     {
         w.Write(Type);
-        if (Type is DecimalN or NumericN) { w.Write((byte)Len); w.Write(Prec); w.Write(Scale); }
-        else if (Type == DateN) { }
-        else if (IsUShortLen(Type)) { w.Write((ushort)Len); if (IsChar(Type)) w.Write(Collation); }
+        if (Type == NumericN) { w.Write((byte)Len); w.Write(Prec); w.Write(Scale); }
+        else if (IsUShortLen(Type)) { w.Write((ushort)Len); if (Type == NVarChar) w.Write(Collation); }
         else w.Write((byte)Len);
     }
 
@@ -117,8 +95,7 @@ sealed class TdsType
         bool isNull = v == null || v is DBNull;
         if (IsUShortLen(Type))
         {
-            byte[] b = isNull ? null : Type is NVarChar or NChar ? Encoding.Unicode.GetBytes(ToText(v))
-                : Type is BigVarChar or BigChar ? Ansi.GetBytes(ToText(v)) : v as byte[] ?? Encoding.UTF8.GetBytes(ToText(v));
+            byte[] b = isNull ? null : Type == NVarChar ? Encoding.Unicode.GetBytes(ToText(v)) : v as byte[] ?? Encoding.UTF8.GetBytes(ToText(v));
             if (Len == Max)
             {
                 if (b == null) { w.Write(ulong.MaxValue); return; }
@@ -136,17 +113,10 @@ sealed class TdsType
             case IntN:
                 long x = Convert.ToInt64(v, CultureInfo.InvariantCulture);
                 w.Write((byte)Len);
-                if (Len == 1) w.Write((byte)x); else if (Len == 2) w.Write((short)x); else if (Len == 4) w.Write((int)x); else w.Write(x);
+                if (Len == 4) w.Write((int)x); else w.Write(x);
                 break;
             case BitN: w.Write((byte)1); w.Write((byte)(ToBool(v) ? 1 : 0)); break;
-            case FltN:
-                w.Write((byte)Len);
-                if (Len == 4) w.Write(Convert.ToSingle(v, CultureInfo.InvariantCulture)); else w.Write(Convert.ToDouble(v, CultureInfo.InvariantCulture));
-                break;
-            case MoneyN:
-                long m = (long)decimal.Round(Convert.ToDecimal(v, CultureInfo.InvariantCulture) * 10000m);
-                w.Write((byte)8); w.Write((int)(m >> 32)); w.Write((uint)m);
-                break;
+            case FltN: w.Write((byte)8); w.Write(Convert.ToDouble(v, CultureInfo.InvariantCulture)); break;
             case DateTimN:
             {
                 DateTime d = ToDateTime(v);
@@ -165,12 +135,7 @@ sealed class TdsType
                 }
                 break;
             }
-            case Guid: w.Write((byte)16); w.Write((v is System.Guid g ? g : System.Guid.Parse(ToText(v))).ToByteArray()); break;
-            case DateN:
-                int dd = (ToDateTime(v).Date - DateTime.MinValue).Days;
-                w.Write((byte)3); w.Write((byte)dd); w.Write((byte)(dd >> 8)); w.Write((byte)(dd >> 16));
-                break;
-            default: // DECIMALN / NUMERICN at this type's scale
+            default: // NUMERICN at this type's scale
             {
                 var (mag, neg) = Unscaled(Convert.ToDecimal(v, CultureInfo.InvariantCulture), Scale);
                 var bytes = new byte[Len - 1];
@@ -216,7 +181,6 @@ sealed class TdsType
     static DateTime ToDateTime(object v) => v switch
     {
         DateTime d => d.Kind == DateTimeKind.Utc ? d.ToLocalTime() : d,
-        DateOnly d => d.ToDateTime(TimeOnly.MinValue),
         DateTimeOffset o => o.LocalDateTime,
         _ => DateTime.Parse(ToText(v), CultureInfo.InvariantCulture),
     };
