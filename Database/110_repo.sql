@@ -110,15 +110,16 @@ CREATE TABLE "REPO"."Contracts" (
 CREATE VIEW "REPO"."vwContractsNum" AS
 SELECT "ContractID", "AskBrokerNum", "BidBrokerNum", "AskBrokerID", "BidBrokerID" FROM "REPO"."Contracts";
 
--- A side's signed confirmation that its part (1 or 2) of the contract is executed.
+-- A side's (its order's) signed confirmation that its part (1 or 2) of a contract is executed.
 CREATE TABLE "REPO"."PartExecutions" (
+    "ContractID" integer NOT NULL,
     "AppID" integer NOT NULL,
     "RepoPart" integer NOT NULL,
     "ArmID" varchar(10) NOT NULL,
     "ExecDate" timestamp NOT NULL DEFAULT LOCALTIMESTAMP,
     "AppMassage" bytea,
     "AppSign" bytea,
-    PRIMARY KEY ("AppID", "RepoPart")
+    PRIMARY KEY ("ContractID", "AppID", "RepoPart")
 );
 
 -- Requests of one side for early execution of a contract; the other side accepts (IsComplied) or the proposer withdraws (IsBroken).
@@ -281,22 +282,23 @@ FROM "REPO"."Contracts" k
 JOIN "REPO"."Applications" a ON a."ApplicationID" IN (k."AskAppID", k."BidAppID")
 JOIN "REPO"."Applications" o ON o."ApplicationID" IN (k."AskAppID", k."BidAppID") AND o."ApplicationID" <> a."ApplicationID"
 CROSS JOIN LATERAL (SELECT
-    EXISTS (SELECT 1 FROM "REPO"."PartExecutions" x WHERE x."AppID" = a."ApplicationID" AND x."RepoPart" = 1) AS "IsReadyPart1",
-    EXISTS (SELECT 1 FROM "REPO"."PartExecutions" x WHERE x."AppID" = a."ApplicationID" AND x."RepoPart" = 2) AS "IsReadyPart2",
-    EXISTS (SELECT 1 FROM "REPO"."PartExecutions" x WHERE x."AppID" = o."ApplicationID" AND x."RepoPart" = 1) AS "CrossIsReadyPart1",
-    EXISTS (SELECT 1 FROM "REPO"."PartExecutions" x WHERE x."AppID" = o."ApplicationID" AND x."RepoPart" = 2) AS "CrossIsReadyPart2") e
+    EXISTS (SELECT 1 FROM "REPO"."PartExecutions" x WHERE x."ContractID" = k."ContractID" AND x."AppID" = a."ApplicationID" AND x."RepoPart" = 1) AS "IsReadyPart1",
+    EXISTS (SELECT 1 FROM "REPO"."PartExecutions" x WHERE x."ContractID" = k."ContractID" AND x."AppID" = a."ApplicationID" AND x."RepoPart" = 2) AS "IsReadyPart2",
+    EXISTS (SELECT 1 FROM "REPO"."PartExecutions" x WHERE x."ContractID" = k."ContractID" AND x."AppID" = o."ApplicationID" AND x."RepoPart" = 1) AS "CrossIsReadyPart1",
+    EXISTS (SELECT 1 FROM "REPO"."PartExecutions" x WHERE x."ContractID" = k."ContractID" AND x."AppID" = o."ApplicationID" AND x."RepoPart" = 2) AS "CrossIsReadyPart2") e
 LEFT JOIN "REPO"."ProposeToReject" r ON r."ContractID" = k."ContractID" AND r."IsComplied" IS NULL AND r."IsBroken" IS NULL
 LEFT JOIN "ADDR"."Papers" p ON p."ListingID" = k."ListingID";
 
--- A side confirms (signed) the execution of part 1 or 2 of its contract; the part is complete when both sides
--- confirmed it, the contract when part 2 is.
+-- A side confirms (signed) the execution of part 1 or 2 of its order's contract (of an order in several contracts: the
+-- first one whose part it may still confirm); the part is complete when both sides confirmed it, the contract when part 2 is.
 CREATE FUNCTION "REPO"."spExecRepoPart"("strArmID" text, "nAppID" integer, "nRepoPart" integer, "rawAppMassage" bytea, "rawAppSign" bytea,
     INOUT "bResult" boolean, INOUT "strError" text) LANGUAGE plpgsql AS $$
 DECLARE
     d "REPO"."vwContractSides";
 BEGIN
     "bResult" := false;
-    SELECT * INTO d FROM "REPO"."vwContractSides" WHERE "ApplicationID" = "nAppID";
+    SELECT * INTO d FROM "REPO"."vwContractSides" WHERE "ApplicationID" = "nAppID" ORDER BY "IsContractComplete",
+        CASE "nRepoPart" WHEN 2 THEN "IsReadyPart2" OR NOT "IsCompletePart1" ELSE "IsReadyPart1" END, "ContractID" LIMIT 1;
     IF NOT FOUND OR d."BrokerID" <> (SELECT "ID_Broker" FROM "dbo"."ClientsList" WHERE "ID_ARM" = "strArmID") THEN
         "strError" := 'Договор по заявке репо ' || "nAppID" || ' брокера АРМа ' || "strArmID" || ' не найден';
     ELSIF "nRepoPart" NOT IN (1, 2) OR d."IsContractComplete" THEN
@@ -306,8 +308,8 @@ BEGIN
     ELSIF ("nRepoPart" = 1 AND d."IsReadyPart1") OR ("nRepoPart" = 2 AND d."IsReadyPart2") THEN
         "strError" := 'Часть ' || "nRepoPart" || ' договора ' || d."ContractID" || ' уже подтверждена';
     ELSE
-        INSERT INTO "REPO"."PartExecutions" ("AppID", "RepoPart", "ArmID", "AppMassage", "AppSign")
-        VALUES ("nAppID", "nRepoPart", "strArmID", "rawAppMassage", "rawAppSign");
+        INSERT INTO "REPO"."PartExecutions" ("ContractID", "AppID", "RepoPart", "ArmID", "AppMassage", "AppSign")
+        VALUES (d."ContractID", "nAppID", "nRepoPart", "strArmID", "rawAppMassage", "rawAppSign");
         IF "nRepoPart" = 2 AND d."CrossIsReadyPart2" THEN
             UPDATE "REPO"."Contracts" SET "IsComplete" = true, "CompleteDate" = LOCALTIMESTAMP WHERE "ContractID" = d."ContractID";
         END IF;
@@ -316,13 +318,15 @@ BEGIN
     END IF;
 END $$;
 
--- A side asks (signed) for early execution of its contract, if the contract allows it and part 1 is executed.
+-- A side asks (signed) for early execution of its order's contract (the first one open to it), if the contract allows
+-- it and part 1 is executed.
 CREATE FUNCTION "REPO"."spProposeToReject"("nAppID" integer, "rawAppMassage" bytea, "rawAppSign" bytea, INOUT "strError" text)
 LANGUAGE plpgsql AS $$
 DECLARE
     d "REPO"."vwContractSides";
 BEGIN
-    SELECT * INTO d FROM "REPO"."vwContractSides" WHERE "ApplicationID" = "nAppID";
+    SELECT * INTO d FROM "REPO"."vwContractSides" WHERE "ApplicationID" = "nAppID"
+    ORDER BY "IsContractComplete" OR "IsReject" OR NOT "IsCompletePart1" OR "ProposeID" IS NOT NULL, "ContractID" LIMIT 1;
     IF NOT FOUND OR d."IsContractComplete" OR d."IsReject" THEN
         "strError" := 'Действующий договор по заявке репо ' || "nAppID" || ' не найден';
     ELSIF NOT COALESCE(d."IsPreTermAllow", false) THEN
@@ -338,13 +342,15 @@ BEGIN
     END IF;
 END $$;
 
--- The other side accepts (signed) the request: the contract is executed early, its part 2 is due from now.
+-- The other side accepts (signed) the request (the first one open to its order): the contract is executed early, its
+-- part 2 is due from now.
 CREATE FUNCTION "REPO"."spComplyRejectContract"("nAppID" integer, "rawAppMassage" bytea, "rawAppSign" bytea, INOUT "strError" text)
 LANGUAGE plpgsql AS $$
 DECLARE
     d "REPO"."vwContractSides";
 BEGIN
-    SELECT * INTO d FROM "REPO"."vwContractSides" WHERE "ApplicationID" = "nAppID";
+    SELECT * INTO d FROM "REPO"."vwContractSides" WHERE "ApplicationID" = "nAppID"
+    ORDER BY "ProposeID" IS NULL OR "ProposeAppID" = "nAppID", "ContractID" LIMIT 1;
     IF NOT FOUND OR d."ProposeID" IS NULL OR d."ProposeAppID" = "nAppID" THEN
         "strError" := 'Запрос другой стороны на досрочное исполнение по заявке репо ' || "nAppID" || ' не найден';
     ELSE
@@ -355,12 +361,12 @@ BEGIN
     END IF;
 END $$;
 
--- The proposer withdraws (signed) its request.
+-- The proposer withdraws (signed) its request (the first one still open).
 CREATE FUNCTION "REPO"."spBreakToReject"("nAppID" integer, "rawAppMassage" bytea, "rawAppSign" bytea, INOUT "strError" text)
 LANGUAGE plpgsql AS $$
 BEGIN
     UPDATE "REPO"."ProposeToReject" SET "IsBroken" = LOCALTIMESTAMP, "BreakMassage" = "rawAppMassage", "BreakSign" = "rawAppSign"
-    WHERE "AppID" = "nAppID" AND "IsComplied" IS NULL AND "IsBroken" IS NULL;
+    WHERE "ID" = (SELECT MIN("ID") FROM "REPO"."ProposeToReject" WHERE "AppID" = "nAppID" AND "IsComplied" IS NULL AND "IsBroken" IS NULL);
     "strError" := CASE WHEN FOUND THEN '' ELSE 'Запрос на досрочное исполнение по заявке репо ' || "nAppID" || ' не найден' END;
 END $$;
 

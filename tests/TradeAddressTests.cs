@@ -318,6 +318,31 @@ namespace Tests
         }
 
         [Fact]
+        public void OrderSplitIntoTwoContractsHasEachExecutedAndEndedEarly()
+        {
+            int nAsk = Place(RepoOrder("ARM1", false, 10, 0, true));
+            int[] bids = { Place(RepoOrder("ARM2", true, 4, nAsk)), Place(RepoOrder("ARM2", true, 6, nAsk, true)) };
+            foreach (int nBid in bids)
+            {
+                Send(trade.ComplyRepoApplication, "ARM1", nBid);
+                Send(trade.MakeRepoContract, "ARM2", nBid);
+                ExecPart("ARM1", nAsk, 1);
+                ExecPart("ARM2", nBid, 1);
+                Assert.Equal("", Send(trade.RepoProposeToReject, "ARM1", nAsk));
+            }
+            Assert.Equal("", Send(trade.BreakToRejectContract, "ARM1", nAsk)); // one request at a time
+            Assert.Equal("", Send(trade.BreakToRejectContract, "ARM1", nAsk));
+            Assert.Equal("", Send(trade.RepoProposeToReject, "ARM2", bids[1]));
+            Assert.Equal("", Send(trade.ComplyRejectContract, "ARM1", nAsk));
+            foreach (int nBid in bids)
+            {
+                ExecPart("ARM1", nAsk, 2);
+                ExecPart("ARM2", nBid, 2);
+            }
+            Assert.Equal(2L, Scalar("SELECT COUNT(*) FROM REPO.Contracts WHERE IsComplete AND AskAppID = @p0", nAsk));
+        }
+
+        [Fact]
         public void EarlyExecutionNeedsContractThatAllowsItWithPartOneDone()
         {
             int[] deal = RepoDeal(false, true);
