@@ -162,7 +162,8 @@ BEGIN
 END $$;
 
 -- The owner of the answered order accepts a cross order: its signed message is stored, the cross order is
--- complete, the answered order takes its quantity (complete when nothing is left).
+-- complete, the answered order takes its quantity (complete when nothing is left) at the quantity-weighted price of all
+-- it completed.
 CREATE FUNCTION "ADDR"."spComplyApplication"("nAppID" integer, "rawAppMassage" bytea, "rawAppSign" bytea,
     INOUT "bResult" boolean, INOUT "strError" text) LANGUAGE plpgsql AS $$
 DECLARE
@@ -188,7 +189,8 @@ BEGIN
     UPDATE "ADDR"."Applications" SET "ComplyMassage" = "rawAppMassage", "ComplySign" = "rawAppSign", "IsComplete" = LOCALTIMESTAMP,
         "CompleteQuantity" = "Quantity", "CompletePrice" = "Price"
     WHERE "ApplicationID" = c."ApplicationID";
-    UPDATE "ADDR"."Applications" SET "CompleteQuantity" = "CompleteQuantity" + c."Quantity", "CompletePrice" = c."Price",
+    UPDATE "ADDR"."Applications" SET "CompleteQuantity" = "CompleteQuantity" + c."Quantity", "CompletePrice" =
+        (COALESCE("CompletePrice", 0) * "CompleteQuantity" + c."Price" * c."Quantity") / NULLIF("CompleteQuantity" + c."Quantity", 0),
         "IsComplete" = CASE WHEN "CompleteQuantity" + c."Quantity" >= "Quantity" THEN LOCALTIMESTAMP END
     WHERE "ApplicationID" = m."ApplicationID";
     "bResult" := true;

@@ -39,10 +39,10 @@ namespace Tests
             return strArmID == "ARM1" ? arm1 : arm2;
         }
 
-        static CArrdessApp Order(string strArmID, bool bIsBuy, int nQuantity, int nCrossAppID)
+        static CArrdessApp Order(string strArmID, bool bIsBuy, int nQuantity, int nCrossAppID, double fPrice = 1000)
         {
             return new CArrdessApp { strArmID = strArmID, strBrokerID = strArmID == "ARM1" ? "B001" : "B002", bIsBuy = bIsBuy,
-                nListingID = 1, nQuantity = nQuantity, nCrossAppID = nCrossAppID, fPrice = 1000, nNbuBlockID = 1,
+                nListingID = 1, nQuantity = nQuantity, nCrossAppID = nCrossAppID, fPrice = fPrice, nNbuBlockID = 1,
                 dtTermDelivery = DateTime.Today, dtTetmPayment = DateTime.Today, Agreement = Guid.NewGuid().ToString("N") };
         }
 
@@ -229,11 +229,12 @@ namespace Tests
             AddressDataSet.fnGetBrokerPortfolioNbuDataTable before = (AddressDataSet.fnGetBrokerPortfolioNbuDataTable)arm1.ExtractMessage(trade.GetBrokerPapersNbu("ARM1", out strError));
             int nAppID = Place(Order("ARM1", false, 10, 0));
             Send(trade.ComplyApplication, "ARM1", Place(Order("ARM2", true, 4, nAppID)));
+            Send(trade.ComplyApplication, "ARM1", Place(Order("ARM2", true, 1, nAppID, 1100)));
 
             AddressDataSet.fnGetBrokerPortfolioNbuRow row = ((AddressDataSet.fnGetBrokerPortfolioNbuDataTable)arm1.ExtractMessage(trade.GetBrokerPapersNbu("ARM1", out strError)))[0];
             Assert.Equal(100, row.BlockQuantity);
-            Assert.Equal(before[0].AskQuantity + 4, row.AskQuantity);
-            Assert.Equal(before[0].Income + 4000m, row.Income);
+            Assert.Equal(before[0].AskQuantity + 5, row.AskQuantity);
+            Assert.Equal(before[0].Income + 5100m, row.Income); // each accepted cross order at its price
             Assert.Equal(row.BlockQuantity + row.BidQuantity - row.AskQuantity, row.Quantity);
         }
 
