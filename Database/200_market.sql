@@ -128,7 +128,7 @@ CREATE TABLE "MarketApplications"."tblBlockedPapers" (
     UNIQUE ("BrokerID", "ListingID", "DepoID")
 );
 
--- Requests to unblock securities (signed by the broker); the step unblocks them or rejects the request
+-- Requests to unblock securities (signed by the broker), carried out or rejected when filed
 CREATE TABLE "MarketApplications"."tblUnblockPapers" (
     "UnblockID" serial PRIMARY KEY,
     "BrokerID" varchar(10) NOT NULL,
@@ -282,10 +282,10 @@ $$ LANGUAGE sql;
 -- withdrawals made): contracts of past days go to the archive; orders new in this step are checked against the limits
 -- (listing traded, price limits, free securities for a sale, free money for a purchase) and rejected or accepted;
 -- crossing buy and sell orders of each listing are matched into contracts at the price of the earlier order, moving
--- money and securities between the brokers; then pending unblocking requests are carried out or rejected.
+-- money and securities between the brokers.
 CREATE FUNCTION "MarketApplications"."spProcessingApplication"() RETURNS void AS $$
 DECLARE
-    a record; b record; s record; u record; nListing integer; nQuantity integer; fPrice numeric(19,4);
+    a record; b record; s record; nListing integer; nQuantity integer; fPrice numeric(19,4);
     strReason text; nJournalID bigint;
 BEGIN
     -- one step at a time: a step that outlasts the timer's second waits for the one before it
@@ -350,30 +350,27 @@ BEGIN
             PERFORM "MarketApplications"."spMoveBrokerMoney"(s."BrokerID", fPrice * nQuantity, 0);
         END LOOP;
     END LOOP;
-
-    FOR u IN SELECT * FROM "MarketApplications"."tblUnblockPapers" WHERE "IsComplete" IS NULL AND "IsRejected" IS NULL
-             ORDER BY "UnblockID" LOOP
-        IF "MarketApplications"."fnGetFreePapers"(u."BrokerID", u."ListingID", u."DepoID", NULL) >= u."SumByBlocked" THEN
-            UPDATE "MarketApplications"."tblBlockedPapers" SET "Quantity" = "Quantity" - u."SumByBlocked"
-            WHERE "BrokerID" = u."BrokerID" AND "ListingID" = u."ListingID" AND "DepoID" = u."DepoID";
-            UPDATE "MarketApplications"."tblUnblockPapers" SET "IsComplete" = LOCALTIMESTAMP WHERE "UnblockID" = u."UnblockID";
-        ELSE
-            UPDATE "MarketApplications"."tblUnblockPapers" SET "IsRejected" = LOCALTIMESTAMP,
-                "Discription" = 'Недостатньо вільних цінних паперів' WHERE "UnblockID" = u."UnblockID";
-        END IF;
-    END LOOP;
 END $$ LANGUAGE plpgsql;
 
--- A request to unblock securities, signed by the broker (CUnblockPaper.SaveUnblockPaperToDatabase); the next trade
--- step carries it out
+-- A request to unblock securities, signed by the broker (CUnblockPaper.SaveUnblockPaperToDatabase), carried out when
+-- filed, in a trade step of its own: the securities are unblocked if they are free, else the request is rejected
 CREATE FUNCTION "MarketApplications"."spAddUnblockPaper"("BrokerID" text, "ArmID" text, "MFO" text, "Account" text,
     "ID_Keeper" text, "KeeperAccNo" text, "SumByBlocked" integer, "AppMassage" bytea, "AppSign" bytea, "DepoID" integer,
     "ListingID" integer) RETURNS void AS $$
+#variable_conflict use_variable
+DECLARE
+    bFree boolean;
+BEGIN
+    PERFORM "MarketApplications"."spSetMarketTradeStepNew"();
+    bFree := "MarketApplications"."fnGetFreePapers"("BrokerID", "ListingID", "DepoID", NULL) >= "SumByBlocked";
+    UPDATE "MarketApplications"."tblBlockedPapers" p SET "Quantity" = p."Quantity" - "SumByBlocked"
+    WHERE bFree AND p."BrokerID" = "BrokerID" AND p."ListingID" = "ListingID" AND p."DepoID" = "DepoID";
     INSERT INTO "MarketApplications"."tblUnblockPapers" ("BrokerID", "ArmID", "MFO", "Account", "ID_Keeper", "KeeperAccNo",
-        "SumByBlocked", "AppMassage", "AppSign", "DepoID", "ListingID")
+        "SumByBlocked", "AppMassage", "AppSign", "DepoID", "ListingID", "IsComplete", "IsRejected", "Discription")
     VALUES ("BrokerID", "ArmID", "MFO", "Account", "ID_Keeper", "KeeperAccNo", "SumByBlocked", "AppMassage", "AppSign",
-        "DepoID", "ListingID");
-$$ LANGUAGE sql;
+        "DepoID", "ListingID", CASE WHEN bFree THEN LOCALTIMESTAMP END, CASE WHEN NOT bFree THEN LOCALTIMESTAMP END,
+        CASE WHEN NOT bFree THEN 'Недостатньо вільних цінних паперів' END);
+END $$ LANGUAGE plpgsql;
 
 -- A broker's own orders (BrokerApplicationsTableAdapter): today's and those still active
 CREATE VIEW "MarketApplications"."vwBrokerApplications" AS

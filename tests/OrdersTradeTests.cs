@@ -428,24 +428,25 @@ namespace Tests
         }
 
         [Fact]
-        public void UnblocksFreeSecuritiesInTheTradeStep()
+        public void UnblocksFreeSecuritiesWhenFiled()
         {
             OrdersTrade ot = Trade();
             Terminal t2 = Login("ARM2", "broker2", "pwd2");
             string strError;
-            string strBlocked = "SELECT Quantity FROM MarketApplications.tblBlockedPapers WHERE BrokerID = N'B002' AND ListingID = 1 AND DepoID = 1";
-            int nBlocked = (int)Scalar(strBlocked);
-            int nFree = (int)(long)Scalar("SELECT MarketApplications.fnGetFreePapers(N'B002', 1, 1, NULL)");
-            int nLastUnblock = (int)Scalar("SELECT COALESCE(MAX(UnblockID), 0) FROM MarketApplications.tblUnblockPapers");
+            string strBlocked = "SELECT Quantity FROM MarketApplications.tblBlockedPapers WHERE BrokerID = @p0 AND ListingID = @p1 AND DepoID = @p2";
+            int nBlocked = (int)Scalar(strBlocked, "B002", 1, 1);
+            int nFree = (int)(long)Scalar("SELECT MarketApplications.fnGetFreePapers(@p0, @p1, @p2, NULL)", "B002", 1, 1);
+            int nLast = LastAppID();
+            Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", false, 1, 99m, nFree - 5), out strError), strError);
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = @p0", nLast + 1);
+            int nLastUnblock = (int)Scalar("SELECT COALESCE(MAX(UnblockID), @p0) FROM MarketApplications.tblUnblockPapers", 0);
             Assert.False(ot.AddUnblockedPaper("ARM2", Unblock(t2, 0), out strError));
             Assert.True(ot.AddUnblockedPaper("ARM2", Unblock(t2, 5), out strError), strError);
             Assert.True(ot.AddUnblockedPaper("ARM2", Unblock(t2, 1), out strError), strError);
-            int nLast = LastAppID();
-            Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", false, 1, 99m, nFree - 5), out strError), strError);
 
-            Assert.Equal("Недостатньо вільних цінних паперів", Await("SELECT Discription FROM MarketApplications.tblUnblockPapers WHERE IsRejected IS NOT NULL AND UnblockID = @p0", nLastUnblock + 2));
             Assert.Equal(256, Scalar("SELECT LEN(AppSign) FROM MarketApplications.tblUnblockPapers WHERE IsComplete IS NOT NULL AND UnblockID = @p0", nLastUnblock + 1));
-            Assert.Equal(nBlocked - 5, Scalar(strBlocked));
+            Assert.Equal("Недостатньо вільних цінних паперів", Scalar("SELECT Discription FROM MarketApplications.tblUnblockPapers WHERE IsRejected IS NOT NULL AND UnblockID = @p0", nLastUnblock + 2));
+            Assert.Equal(nBlocked - 5, Scalar(strBlocked, "B002", 1, 1));
             Remove(t2, "ARM2", nLast + 1);
         }
     
