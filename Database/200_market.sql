@@ -385,8 +385,9 @@ CREATE VIEW "MarketApplications"."vwBrokerApplications" AS
     WHERE a."CreateData" >= CURRENT_DATE
        OR (a."IsComplete" IS NULL AND a."IsRemoval" IS NULL AND a."IsRejected" IS NULL);
 
--- A broker's blocked securities with the day's purchases (Bid: quantity, money paid, average price) and sales (Ask),
--- Total = income less charge, Quantity = free for sale
+-- A broker's blocked securities at the end of day pDate (today's less what contracts and unblocking changed since) with
+-- the day's purchases (Bid: quantity, money paid, average price) and sales (Ask), Total = income less charge,
+-- Quantity = free for sale then (blocked less what the sell orders active then held)
 CREATE FUNCTION "MarketApplications"."fnGetBrokerPortfolio"("pBrokerID" text, "pDate" date)
 RETURNS TABLE ("BrokerID" varchar, "BlockedPapersID" integer, "ListingID" integer, "DepoID" integer, "EmmitType" varchar,
     "EmmitName" varchar, "ISIN" varchar, "BlockQuantity" integer, "BidQuantity" integer, "Charge" numeric,
@@ -394,11 +395,12 @@ RETURNS TABLE ("BrokerID" varchar, "BlockedPapersID" integer, "ListingID" intege
     "NDU_MDO" varchar, "NDUAccNo" varchar, "NBU_MDO" varchar, "NBUAccNo" varchar, "NBUClient" varchar, "NBUDonor" varchar) AS $$
 BEGIN
     RETURN QUERY
-    SELECT p."BrokerID", p."BlockedPapersID", p."ListingID", p."DepoID", pt."TypeName", l."EMMIT_NAME", l."ISIN", p."Quantity",
+    WITH j AS (SELECT * FROM "MarketApplications"."tblJournalContract" UNION ALL SELECT * FROM "MarketApplications"."tblJournalContractArc")
+    SELECT p."BrokerID", p."BlockedPapersID", p."ListingID", p."DepoID", pt."TypeName", l."EMMIT_NAME", l."ISIN", p."Quantity" - h."Since",
            COALESCE(c."BidQuantity", 0)::integer, COALESCE(c."Charge", 0), COALESCE(c."AskQuantity", 0)::integer,
            COALESCE(c."Income", 0), c."Charge" / NULLIF(c."BidQuantity", 0), c."Income" / NULLIF(c."AskQuantity", 0),
            COALESCE(c."Income", 0) - COALESCE(c."Charge", 0),
-           "MarketApplications"."fnGetFreePapers"(p."BrokerID", p."ListingID", p."DepoID", NULL)::integer,
+           p."Quantity" - h."Since" - h."Selling",
            p."NDU_MDO", p."NDUAccNo", p."NBU_MDO", p."NBUAccNo", p."NBUClient", p."NBUDonor"
     FROM "MarketApplications"."tblBlockedPapers" p
     JOIN "MarketApplications"."tblListing" l ON l."ListingID" = p."ListingID"
@@ -408,10 +410,20 @@ BEGIN
                SUM(j."SUMM") FILTER (WHERE j."BidBrokerID" = p."BrokerID") AS "Charge",
                SUM(j."Quantity") FILTER (WHERE j."AskBrokerID" = p."BrokerID") AS "AskQuantity",
                SUM(j."SUMM") FILTER (WHERE j."AskBrokerID" = p."BrokerID") AS "Income"
-        FROM (SELECT * FROM "MarketApplications"."tblJournalContract"
-              UNION ALL SELECT * FROM "MarketApplications"."tblJournalContractArc") j
-        WHERE j."ListingID" = p."ListingID" AND j."DepoID" = p."DepoID" AND j."ContractDate"::date = "pDate"
+        FROM j WHERE j."ListingID" = p."ListingID" AND j."DepoID" = p."DepoID" AND j."ContractDate"::date = "pDate"
           AND NOT j."FBPReject") c ON true
+    CROSS JOIN LATERAL (SELECT
+        -- since the day: bought less sold in contracts, less unblocked
+        (COALESCE((SELECT SUM(j."Quantity" * ((j."BidBrokerID" = p."BrokerID")::integer - (j."AskBrokerID" = p."BrokerID")::integer))
+            FROM j WHERE j."ListingID" = p."ListingID" AND j."DepoID" = p."DepoID" AND j."ContractDate"::date > "pDate"), 0)
+         - COALESCE((SELECT SUM(u."SumByBlocked") FROM "MarketApplications"."tblUnblockPapers" u WHERE u."IsComplete"::date > "pDate"
+            AND u."BrokerID" = p."BrokerID" AND u."ListingID" = p."ListingID" AND u."DepoID" = p."DepoID"), 0))::integer AS "Since",
+        -- the sell orders active at the day's end: what they hold now and what they sold since
+        COALESCE((SELECT SUM(a."Quantity" + COALESCE((SELECT SUM(j."Quantity") FROM j
+                WHERE j."AskApplicationID" = a."ApplicationID" AND j."ContractDate"::date > "pDate"), 0))
+            FROM "MarketApplications"."tblApplications" a WHERE NOT a."IsBuy" AND a."IsChecked" AND a."CreateData"::date <= "pDate"
+            AND COALESCE(LEAST(a."IsComplete", a."IsRemoval")::date > "pDate", true)
+            AND a."BrokerID" = p."BrokerID" AND a."ListingID" = p."ListingID" AND a."DepoID" = p."DepoID"), 0)::integer AS "Selling") h
     WHERE p."BrokerID" = "pBrokerID"
     ORDER BY p."ListingID", p."DepoID";
 END $$ LANGUAGE plpgsql;

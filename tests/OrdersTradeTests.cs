@@ -219,13 +219,28 @@ namespace Tests
             Remove(t2, "ARM2", nLast + 4);
         }
     
+        // B002's listing 1 in its portfolio of yesterday
+        static object[] Yesterday(Terminal t2)
+        {
+            return ((SecureTradeData.BrokerPortfolioArcDataTable)t2.ExtractMessage(Trade().GetSecurePortfolioArc("ARM2", DateTime.Today.AddDays(-1))))
+                .Select("ListingID = 1")[0].ItemArray;
+        }
+
         [Fact]
         public void PollsOwnOrdersPortfolioAndMoney()
         {
             OrdersTrade ot = Trade();
-            Terminal t1 = Login("ARM1", "broker1", "pwd1");
+            Terminal t1 = Login("ARM1", "broker1", "pwd1"), t2 = Login("ARM2", "broker2", "pwd2");
             decimal fSum, fSumWApp, fSum2, fSumWApp2;
             string strError;
+            object[] yesterday = Yesterday(t2);
+            Deal(t1, t2, 2m, 1);
+            int nSell = LastAppID() + 1;
+            Assert.True(ot.AddApplication("ARM2", Order(t2, "ARM2", "B002", false, 1, 99m, 1), out strError), strError);
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = @p0", nSell);
+            Assert.Equal(yesterday, Yesterday(t2)); // today's contract and order leave the figures of a past day
+            Remove(t2, "ARM2", nSell);
+
             ot.GetBrokerMoney("B001", out fSum, out fSumWApp);
             int nLast = LastAppID();
             Assert.True(ot.AddApplication("ARM1", Order(t1, "ARM1", "B001", true, 1, 2m, 10), out strError), strError);
