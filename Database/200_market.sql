@@ -278,15 +278,64 @@ CREATE FUNCTION "MarketApplications"."spGetMoneyRemainderWithApp"("BrokerID" tex
             WHERE a."IsBuy" AND NOT a."IsNBUAuction" AND a."ApplicationID" = "spGetMoneyRemainderWithApp"."ApplicationID"), 0))::double precision;
 $$ LANGUAGE sql;
 
+-- Matching of a listing: its crossing buy and sell orders are matched into contracts, best price first, then earliest, at
+-- the price of the earlier order, moving money and securities between the brokers (and freeing a buy order's blocked
+-- money): the exchange market's orders (nSatisfyID NULL), or the NBU auction order nSatisfyID and the brokers' auction
+-- orders (IsSatisfy NULL) on the other side, which it satisfies
+CREATE FUNCTION "MarketApplications"."spMatchApplications"(nListing integer, nSatisfyID integer) RETURNS void AS $$
+DECLARE
+    b record; s record; bSatisfyIsBuy boolean; nQuantity integer; fPrice numeric(19,4); nJournalID bigint;
+BEGIN
+    -- one matching at a time
+    PERFORM 1 FROM "MarketApplications"."tblTradeStep" FOR UPDATE;
+    SELECT "IsBuy" INTO bSatisfyIsBuy FROM "MarketApplications"."tblApplications" WHERE "ApplicationID" = nSatisfyID;
+    LOOP
+        SELECT * INTO b FROM "MarketApplications"."vwActiveApplications"
+        WHERE "ListingID" = nListing AND "IsBuy" AND "IsNBUAuction" = (nSatisfyID IS NOT NULL)
+          AND (nSatisfyID IS NULL OR "ApplicationID" = nSatisfyID OR "IsSatisfy" IS NULL AND "IsBuy" <> bSatisfyIsBuy)
+        ORDER BY "Price" DESC, "ApplicationID" LIMIT 1;
+        EXIT WHEN NOT FOUND;
+        SELECT * INTO s FROM "MarketApplications"."vwActiveApplications"
+        WHERE "ListingID" = nListing AND NOT "IsBuy" AND "IsNBUAuction" = (nSatisfyID IS NOT NULL)
+          AND (nSatisfyID IS NULL OR "ApplicationID" = nSatisfyID OR "IsSatisfy" IS NULL AND "IsBuy" <> bSatisfyIsBuy)
+        ORDER BY "Price", "ApplicationID" LIMIT 1;
+        EXIT WHEN NOT FOUND OR b."Price" < s."Price";
+
+        nQuantity := LEAST(b."Quantity", s."Quantity");
+        fPrice := CASE WHEN b."ApplicationID" < s."ApplicationID" THEN b."Price" ELSE s."Price" END;
+        INSERT INTO "MarketApplications"."tblJournalContract" ("ListingID", "DepoID", "Price", "Quantity", "SUMM",
+            "AskBrokerID", "AskArmID", "AskApplicationID", "BidBrokerID", "BidArmID", "BidApplicationID")
+        VALUES (nListing, s."DepoID", fPrice, nQuantity, fPrice * nQuantity,
+            s."BrokerID", s."ArmID", s."ApplicationID", b."BrokerID", b."ArmID", b."ApplicationID")
+        RETURNING "JournalID" INTO nJournalID;
+        UPDATE "MarketApplications"."tblJournalContract" SET "Num" = to_char("ContractDate", 'YYYYMMDD') || '/' || "JournalID"
+        WHERE "JournalID" = nJournalID;
+
+        UPDATE "MarketApplications"."tblApplications"
+        SET "Quantity" = "Quantity" - nQuantity,
+            "IsComplete" = CASE WHEN "Quantity" = nQuantity THEN LOCALTIMESTAMP END
+        WHERE "ApplicationID" IN (b."ApplicationID", s."ApplicationID");
+
+        UPDATE "MarketApplications"."tblBlockedPapers" SET "Quantity" = "Quantity" - nQuantity
+        WHERE "BrokerID" = s."BrokerID" AND "ListingID" = nListing AND "DepoID" = s."DepoID";
+        INSERT INTO "MarketApplications"."tblBlockedPapers" ("BrokerID", "ListingID", "DepoID", "Quantity")
+        VALUES (b."BrokerID", nListing, s."DepoID", nQuantity)
+        ON CONFLICT ("BrokerID", "ListingID", "DepoID")
+        DO UPDATE SET "Quantity" = "tblBlockedPapers"."Quantity" + EXCLUDED."Quantity";
+
+        PERFORM "MarketApplications"."spMoveBrokerMoney"(b."BrokerID", -(fPrice * nQuantity),
+            -(CASE WHEN b."IsNBUAuction" THEN 0 ELSE b."Price" END * nQuantity));
+        PERFORM "MarketApplications"."spMoveBrokerMoney"(s."BrokerID", fPrice * nQuantity, 0);
+    END LOOP;
+END $$ LANGUAGE plpgsql;
+
 -- The trade step's processing (DBServiceLayer.StartProcessingApplication, after the buffered orders were saved and the
 -- withdrawals made): contracts of past days go to the archive; orders new in this step are checked against the limits
 -- (listing traded, price limits, free securities for a sale, free money for a purchase) and rejected or accepted;
--- crossing buy and sell orders of each listing are matched into contracts at the price of the earlier order, moving
--- money and securities between the brokers.
+-- crossing buy and sell orders of each listing are matched into contracts (spMatchApplications).
 CREATE FUNCTION "MarketApplications"."spProcessingApplication"() RETURNS void AS $$
 DECLARE
-    a record; b record; s record; nListing integer; nQuantity integer; fPrice numeric(19,4);
-    strReason text; nJournalID bigint;
+    a record; nListing integer; strReason text;
 BEGIN
     -- one step at a time: a step that outlasts the timer's second waits for the one before it
     PERFORM 1 FROM "MarketApplications"."tblTradeStep" FOR UPDATE;
@@ -316,39 +365,7 @@ BEGIN
     END LOOP;
 
     FOR nListing IN SELECT DISTINCT "ListingID" FROM "MarketApplications"."vwActiveApplications" WHERE NOT "IsNBUAuction" LOOP
-        LOOP
-            SELECT * INTO b FROM "MarketApplications"."vwActiveApplications"
-            WHERE "ListingID" = nListing AND "IsBuy" AND NOT "IsNBUAuction" ORDER BY "Price" DESC, "ApplicationID" LIMIT 1;
-            EXIT WHEN NOT FOUND;
-            SELECT * INTO s FROM "MarketApplications"."vwActiveApplications"
-            WHERE "ListingID" = nListing AND NOT "IsBuy" AND NOT "IsNBUAuction" ORDER BY "Price", "ApplicationID" LIMIT 1;
-            EXIT WHEN NOT FOUND OR b."Price" < s."Price";
-
-            nQuantity := LEAST(b."Quantity", s."Quantity");
-            fPrice := CASE WHEN b."ApplicationID" < s."ApplicationID" THEN b."Price" ELSE s."Price" END;
-            INSERT INTO "MarketApplications"."tblJournalContract" ("ListingID", "DepoID", "Price", "Quantity", "SUMM",
-                "AskBrokerID", "AskArmID", "AskApplicationID", "BidBrokerID", "BidArmID", "BidApplicationID")
-            VALUES (nListing, s."DepoID", fPrice, nQuantity, fPrice * nQuantity,
-                s."BrokerID", s."ArmID", s."ApplicationID", b."BrokerID", b."ArmID", b."ApplicationID")
-            RETURNING "JournalID" INTO nJournalID;
-            UPDATE "MarketApplications"."tblJournalContract" SET "Num" = to_char("ContractDate", 'YYYYMMDD') || '/' || "JournalID"
-            WHERE "JournalID" = nJournalID;
-
-            UPDATE "MarketApplications"."tblApplications"
-            SET "Quantity" = "Quantity" - nQuantity,
-                "IsComplete" = CASE WHEN "Quantity" = nQuantity THEN LOCALTIMESTAMP END
-            WHERE "ApplicationID" IN (b."ApplicationID", s."ApplicationID");
-
-            UPDATE "MarketApplications"."tblBlockedPapers" SET "Quantity" = "Quantity" - nQuantity
-            WHERE "BrokerID" = s."BrokerID" AND "ListingID" = nListing AND "DepoID" = s."DepoID";
-            INSERT INTO "MarketApplications"."tblBlockedPapers" ("BrokerID", "ListingID", "DepoID", "Quantity")
-            VALUES (b."BrokerID", nListing, s."DepoID", nQuantity)
-            ON CONFLICT ("BrokerID", "ListingID", "DepoID")
-            DO UPDATE SET "Quantity" = "tblBlockedPapers"."Quantity" + EXCLUDED."Quantity";
-
-            PERFORM "MarketApplications"."spMoveBrokerMoney"(b."BrokerID", -(fPrice * nQuantity), -(b."Price" * nQuantity));
-            PERFORM "MarketApplications"."spMoveBrokerMoney"(s."BrokerID", fPrice * nQuantity, 0);
-        END LOOP;
+        PERFORM "MarketApplications"."spMatchApplications"(nListing, NULL);
     END LOOP;
 END $$ LANGUAGE plpgsql;
 

@@ -56,8 +56,9 @@ RETURNS TABLE ("EmmitName" varchar, "Price" numeric, "Quantity" integer, "Status
     ORDER BY CASE WHEN "IsAsk" THEN a."Price" ELSE -a."Price" END;
 $$ LANGUAGE sql;
 
--- An order of NBU itself in its auction (CNBUManager.SaveToDatabase), signed by NBU; IsSatisfy: it satisfies the
--- brokers' orders. It stands at once, without the brokers' limits; returns its id
+-- An order of NBU itself in its auction (CNBUManager.SaveToDatabase), signed by NBU; IsSatisfy: it satisfies at once the
+-- brokers' auction orders on the other side that its price reaches (spMatchApplications). It stands at once, without the
+-- brokers' limits; returns its id
 CREATE FUNCTION "MarketApplications"."spAddNbuAictionApp"(
     "BrokerID" text, "ArmID" text, "IsBuy" boolean, "ListingID" integer, "OrderTypeID" integer, "Price" numeric,
     "Quantity" integer, "AdditionalPrice" numeric, OUT "ApplicationID" integer, "AppMassage" bytea, "AppSign" bytea,
@@ -73,4 +74,7 @@ BEGIN
         "PercentFromNominal", "DepoID", "AppMassage", "AppSign", "bIsEmitBackPay", "nNBUDonorType", "strNBUDonor",
         "strPayBank", "strPayEdrpou", "strPayAccount", "dtPayDate", true, "IsSatisfy", true)
     RETURNING "tblApplications"."ApplicationID" INTO "ApplicationID";
+    IF "IsSatisfy" THEN
+        PERFORM "MarketApplications"."spMatchApplications"("ListingID", "ApplicationID");
+    END IF;
 END $$ LANGUAGE plpgsql;

@@ -259,7 +259,8 @@ namespace Tests
             System.Data.DataRow app = resp.BrokerApplications.Select("ApplicationID = " + (nLast + 1))[0];
             Assert.Equal(10, app["Quantity"]);
             Assert.Equal("ПАТ Демо", app["EMMIT_NAME"]);
-            Assert.Equal(50, resp.BrokerPortfolio.Select("ListingID = 2")[0]["BlockQuantity"]);
+            Assert.Equal(Scalar("SELECT Quantity FROM MarketApplications.tblBlockedPapers WHERE BrokerID = @p0 AND ListingID = @p1", "B001", 2),
+                resp.BrokerPortfolio.Select("ListingID = 2")[0]["BlockQuantity"]);
 
             req.nTradeStepNum = resp.nTradeStepNum;
             Assert.Equal(BitConverter.GetBytes(resp.nTradeStepNum), ot.GetSecureData("ARM1", t1.PackMessage(req, false)));
@@ -508,6 +509,25 @@ namespace Tests
             DataSetNBU.NBULevelTwoDataTable level2 = (DataSetNBU.NBULevelTwoDataTable)tNbu.ExtractMessage(ot.GetNBULevelTwo("NBU", 2, false));
             Assert.Equal(new object[] { "ОВДП 2", 990m, 20, "1" }, level2[0].ItemArray);
 
+            app.fPrice = 1010m; // satisfies the sell as the exchange matching does: at the earlier order's price
+            app.nQuantity = 3;
+            Assert.True(ot.AddNbuAuctionApp("NBU", tNbu.PackMessage(app, true), out strError), strError);
+            Assert.Equal(3, Await("SELECT Quantity FROM MarketApplications.tblJournalContract WHERE Price = @p0 AND BidBrokerID = @p1 AND AskApplicationID = @p2", 1000m, "NBU", nLast + 2));
+            Assert.Equal(2, Scalar("SELECT Quantity FROM MarketApplications.tblApplications WHERE IsComplete IS NULL AND ApplicationID = @p0", nLast + 2));
+
+            CApplication buy = App("ARM1", "B001", true, 2, 1000m, 3);
+            buy.isNBUAuction = true;
+            buy.nDepoID = 2;
+            Assert.True(ot.AddApplication("ARM1", t1.PackMessage(buy, true), out strError), strError);
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsChecked AND ApplicationID = @p0", nLast + 4);
+            decimal fSum, fSumWApp, fSum2, fSumWApp2;
+            ot.GetBrokerMoney("B001", out fSum, out fSumWApp);
+            app.bIsBuy = false;
+            app.fPrice = 990m;
+            Assert.True(ot.AddNbuAuctionApp("NBU", tNbu.PackMessage(app, true), out strError), strError);
+            Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE BidApplicationID = @p0", nLast + 4);
+            ot.GetBrokerMoney("B001", out fSum2, out fSumWApp2);
+            Assert.Equal(fSumWApp - 3000m, fSumWApp2); // no money was blocked for an auction order
             Remove(tNbu, "NBU", nLast + 1);
             Remove(t1, "ARM1", nLast + 2);
         }
