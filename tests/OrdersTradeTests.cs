@@ -37,8 +37,8 @@ namespace Tests
         static long PastContract()
         {
             return (long)Scalar("INSERT INTO MarketApplications.tblJournalContract (ContractDate, ListingID, DepoID, Price, Quantity, SUMM, "
-                + "AskBrokerID, AskArmID, BidBrokerID, BidArmID) VALUES (@p0, 1, 1, 4, 1, 4, N'B002', N'ARM2', N'B001', N'ARM1'); "
-                + "SELECT MAX(JournalID) FROM MarketApplications.tblJournalContract", DateTime.Today.AddDays(-1));
+                + "AskBrokerID, AskArmID, BidBrokerID, BidArmID) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9); "
+                + "SELECT MAX(JournalID) FROM MarketApplications.tblJournalContract", DateTime.Today.AddDays(-1), 1, 1, 4m, 1, 4m, "B002", "ARM2", "B001", "ARM1");
         }
 
         // B002 (ARM2) sells to B001 (ARM1) in the trade step; returns the contract
@@ -66,7 +66,7 @@ namespace Tests
 
         static int LastAppID()
         {
-            return (int)Scalar("SELECT COALESCE(MAX(ApplicationID), 0) FROM MarketApplications.tblApplications");
+            return (int)Scalar("SELECT COALESCE(MAX(ApplicationID), @p0) FROM MarketApplications.tblApplications", 0);
         }
 
         static long Step()
@@ -142,7 +142,7 @@ namespace Tests
             Assert.True(terminal.InitCryptoParam(resp.rawSrvPublicKey, resp.rawMsgForCli, out strError), strError);
             Assert.False(ot.UpdateBrokerAutData("ARM1", terminal.PackMessage(new AutData("ARM1", "broker1", "pwd1"), false)));
             Assert.True(ot.UpdateBrokerAutData("ARM1", terminal.PackMessage(new AutData("ARM1", "broker1", "pwd1"), true)));
-            Assert.Equal("pwd1", Scalar("SELECT Pwd FROM dbo.ClientsList WHERE ID_ARM = 'ARM1'"));
+            Assert.Equal("pwd1", Scalar("SELECT Pwd FROM dbo.ClientsList WHERE ID_ARM = @p0", "ARM1"));
 
             ot.Disconnect("ARM1");
             Assert.Null(ClientsAccessor.Instance.GetClientByArmID("ARM1"));
@@ -161,7 +161,7 @@ namespace Tests
             Assert.True(ot.AddApplication("ARM1", Order(t1, "ARM1", "B001", true, 1, 6m, 4), out strError), strError);
 
             long nJournalID = (long)Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE AskApplicationID = @p0"
-                + " AND BidApplicationID = @p1 AND Quantity = 4 AND Price = 5", nLast + 1, nLast + 2);
+                + " AND BidApplicationID = @p1 AND Quantity = @p2 AND Price = @p3", nLast + 1, nLast + 2, 4, 5m);
             Assert.True(Step() > nStep);
             Assert.Equal(6, Scalar("SELECT Quantity FROM MarketApplications.tblApplications WHERE IsComplete IS NULL AND ApplicationID = @p0", (nLast + 1)));
             Assert.Equal(0, Scalar("SELECT Quantity FROM MarketApplications.tblApplications WHERE IsComplete IS NOT NULL AND ApplicationID = @p0", (nLast + 2)));
@@ -189,8 +189,8 @@ namespace Tests
             ot.GetBrokerMoney("B001", out fSum, out fSumWApp);
             Assert.True(ot.AddApplication("ARM1", Order(t1, "ARM1", "B001", true, 1, 6m, 3), out strError), strError);
 
-            Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE Quantity = 1 AND Price = 5 AND AskApplicationID = @p0", (nLast + 1));
-            Assert.Equal(2, Scalar("SELECT Quantity FROM MarketApplications.tblJournalContract WHERE Price = 4 AND AskApplicationID = @p0", (nLast + 2)));
+            Await("SELECT JournalID FROM MarketApplications.tblJournalContract WHERE Quantity = @p0 AND Price = @p1 AND AskApplicationID = @p2", 1, 5m, nLast + 1);
+            Assert.Equal(2, Scalar("SELECT Quantity FROM MarketApplications.tblJournalContract WHERE Price = @p0 AND AskApplicationID = @p1", 4m, nLast + 2));
             Assert.Equal(1, Scalar("SELECT Quantity FROM MarketApplications.tblApplications WHERE IsComplete IS NULL AND ApplicationID = @p0", (nLast + 1)));
             ot.GetBrokerMoney("B001", out fSum2, out fSumWApp2);
             Assert.Equal(fSum - 13m, fSum2);
@@ -369,7 +369,8 @@ namespace Tests
             Assert.Equal(nArcID, oneArc[0].JournalID);
 
             long nAuctionID = (long)Scalar("INSERT INTO Auction.tblJournalContract (IpoId, Sess_ID, ContractDate, Num, AskBrokerID, BidBrokerID, "
-                + "Price, Quantity, SUMM) VALUES (1, 1, @p0, N'A-1', N'E001', N'B001', 10, 5, 50); SELECT MAX(JournalID) FROM Auction.tblJournalContract", DateTime.Now);
+                + "Price, Quantity, SUMM) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8); SELECT MAX(JournalID) FROM Auction.tblJournalContract",
+                1, 1, DateTime.Now, "A-1", "E001", "B001", 10m, 5, 50m);
             ContractsData.AuctionContractsDataTable auction = (ContractsData.AuctionContractsDataTable)t1.ExtractMessage(
                 ot.GetBrokerAuctionContracts("ARM1", t1.PackMessage(new BrokerAuctionRequest(DateTime.Today, DateTime.Today), false)));
             ContractsData.AuctionContractsRow row = auction.FindByJournalID(nAuctionID);
@@ -404,7 +405,7 @@ namespace Tests
             pay.bIsMoneyMove = true;
             Assert.False(ot.SetContractPayment("ARM1", t1.PackMessage(pay, false), out strError));
             Assert.True(ot.SetContractPayment("ARM1", t1.PackMessage(pay, true), out strError), strError);
-            Assert.Equal("ПД-1", Scalar("SELECT MoneyDocNum FROM MarketApplications.tblJournalContract WHERE IsMoneyMove AND LEN(PayMassage) > 0 AND LEN(PaySign) = 256 AND JournalID = @p0", nJournalID));
+            Assert.Equal("ПД-1", Scalar("SELECT MoneyDocNum FROM MarketApplications.tblJournalContract WHERE IsMoneyMove AND LEN(PayMassage) > @p0 AND LEN(PaySign) = @p1 AND JournalID = @p2", 0, 256, nJournalID));
             pay.JournalID = nArcID;
             pay.bIsArcContract = true;
             Assert.True(ot.SetContractPayment("ARM1", t1.PackMessage(pay, true), out strError), strError);
@@ -414,7 +415,7 @@ namespace Tests
             Assert.Contains("Договір -1 не знайдено", strError);
 
             Assert.True(ot.RejectContract("ARM2", t2.PackMessage(Reject("B002", nJournalID, true), true), out strError), strError);
-            Assert.Equal(false, Scalar("SELECT FBPReject FROM MarketApplications.tblJournalContract WHERE IsAskReject AND LEN(AskRejectSign) = 256 AND JournalID = @p0", nJournalID));
+            Assert.Equal(false, Scalar("SELECT FBPReject FROM MarketApplications.tblJournalContract WHERE IsAskReject AND LEN(AskRejectSign) = @p0 AND JournalID = @p1", 256, nJournalID));
             Assert.True(ot.RejectContract("ARM1", t1.PackMessage(Reject("B001", nJournalID, true), true), out strError), strError);
             Assert.Equal(true, Scalar("SELECT FBPReject FROM MarketApplications.tblJournalContract WHERE IsBidReject AND JournalID = @p0", nJournalID));
             Assert.True(ot.RejectContract("ARM1", t1.PackMessage(Reject("B001", nJournalID, false), true), out strError), strError);
@@ -484,7 +485,7 @@ namespace Tests
             app.nDepoID = 2;
             Assert.False(ot.AddNbuAuctionApp("NBU", tNbu.PackMessage(app, false), out strError));
             Assert.True(ot.AddNbuAuctionApp("NBU", tNbu.PackMessage(app, true), out strError), strError);
-            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsSatisfy AND IsNBUAuction AND BrokerID = N'NBU' AND ApplicationID > @p0", nLast);
+            Await("SELECT ApplicationID FROM MarketApplications.tblApplications WHERE IsSatisfy AND IsNBUAuction AND BrokerID = @p0 AND ApplicationID > @p1", "NBU", nLast);
             Await("SELECT StepNum FROM MarketApplications.tblTradeStep WHERE StepNum > @p0", nStep);
             CApplication sell = App("ARM1", "B001", false, 2, 1000m, 5);
             sell.isNBUAuction = true;
