@@ -128,7 +128,7 @@ CREATE TABLE "MarketApplications"."tblBlockedPapers" (
     UNIQUE ("BrokerID", "ListingID", "DepoID")
 );
 
--- Requests to unblock securities (signed by the broker); the step unblocks them or rejects the request
+-- Requests to unblock securities (signed by the broker), carried out or rejected when filed
 CREATE TABLE "MarketApplications"."tblUnblockPapers" (
     "UnblockID" serial PRIMARY KEY,
     "BrokerID" varchar(10) NOT NULL,
@@ -278,15 +278,64 @@ CREATE FUNCTION "MarketApplications"."spGetMoneyRemainderWithApp"("BrokerID" tex
             WHERE a."IsBuy" AND NOT a."IsNBUAuction" AND a."ApplicationID" = "spGetMoneyRemainderWithApp"."ApplicationID"), 0))::double precision;
 $$ LANGUAGE sql;
 
+-- Matching of a listing: its crossing buy and sell orders are matched into contracts, best price first, then earliest, at
+-- the price of the earlier order, moving money and securities between the brokers (and freeing a buy order's blocked
+-- money): the exchange market's orders (nSatisfyID NULL), or the NBU auction order nSatisfyID and the brokers' auction
+-- orders (IsSatisfy NULL) on the other side, which it satisfies
+CREATE FUNCTION "MarketApplications"."spMatchApplications"(nListing integer, nSatisfyID integer) RETURNS void AS $$
+DECLARE
+    b record; s record; bSatisfyIsBuy boolean; nQuantity integer; fPrice numeric(19,4); nJournalID bigint;
+BEGIN
+    -- one matching at a time
+    PERFORM 1 FROM "MarketApplications"."tblTradeStep" FOR UPDATE;
+    SELECT "IsBuy" INTO bSatisfyIsBuy FROM "MarketApplications"."tblApplications" WHERE "ApplicationID" = nSatisfyID;
+    LOOP
+        SELECT * INTO b FROM "MarketApplications"."vwActiveApplications"
+        WHERE "ListingID" = nListing AND "IsBuy" AND "IsNBUAuction" = (nSatisfyID IS NOT NULL)
+          AND (nSatisfyID IS NULL OR "ApplicationID" = nSatisfyID OR "IsSatisfy" IS NULL AND "IsBuy" <> bSatisfyIsBuy)
+        ORDER BY "Price" DESC, "ApplicationID" LIMIT 1;
+        EXIT WHEN NOT FOUND;
+        SELECT * INTO s FROM "MarketApplications"."vwActiveApplications"
+        WHERE "ListingID" = nListing AND NOT "IsBuy" AND "IsNBUAuction" = (nSatisfyID IS NOT NULL)
+          AND (nSatisfyID IS NULL OR "ApplicationID" = nSatisfyID OR "IsSatisfy" IS NULL AND "IsBuy" <> bSatisfyIsBuy)
+        ORDER BY "Price", "ApplicationID" LIMIT 1;
+        EXIT WHEN NOT FOUND OR b."Price" < s."Price";
+
+        nQuantity := LEAST(b."Quantity", s."Quantity");
+        fPrice := CASE WHEN b."ApplicationID" < s."ApplicationID" THEN b."Price" ELSE s."Price" END;
+        INSERT INTO "MarketApplications"."tblJournalContract" ("ListingID", "DepoID", "Price", "Quantity", "SUMM",
+            "AskBrokerID", "AskArmID", "AskApplicationID", "BidBrokerID", "BidArmID", "BidApplicationID")
+        VALUES (nListing, s."DepoID", fPrice, nQuantity, fPrice * nQuantity,
+            s."BrokerID", s."ArmID", s."ApplicationID", b."BrokerID", b."ArmID", b."ApplicationID")
+        RETURNING "JournalID" INTO nJournalID;
+        UPDATE "MarketApplications"."tblJournalContract" SET "Num" = to_char("ContractDate", 'YYYYMMDD') || '/' || "JournalID"
+        WHERE "JournalID" = nJournalID;
+
+        UPDATE "MarketApplications"."tblApplications"
+        SET "Quantity" = "Quantity" - nQuantity,
+            "IsComplete" = CASE WHEN "Quantity" = nQuantity THEN LOCALTIMESTAMP END
+        WHERE "ApplicationID" IN (b."ApplicationID", s."ApplicationID");
+
+        UPDATE "MarketApplications"."tblBlockedPapers" SET "Quantity" = "Quantity" - nQuantity
+        WHERE "BrokerID" = s."BrokerID" AND "ListingID" = nListing AND "DepoID" = s."DepoID";
+        INSERT INTO "MarketApplications"."tblBlockedPapers" ("BrokerID", "ListingID", "DepoID", "Quantity")
+        VALUES (b."BrokerID", nListing, s."DepoID", nQuantity)
+        ON CONFLICT ("BrokerID", "ListingID", "DepoID")
+        DO UPDATE SET "Quantity" = "tblBlockedPapers"."Quantity" + EXCLUDED."Quantity";
+
+        PERFORM "MarketApplications"."spMoveBrokerMoney"(b."BrokerID", -(fPrice * nQuantity),
+            -(CASE WHEN b."IsNBUAuction" THEN 0 ELSE b."Price" END * nQuantity));
+        PERFORM "MarketApplications"."spMoveBrokerMoney"(s."BrokerID", fPrice * nQuantity, 0);
+    END LOOP;
+END $$ LANGUAGE plpgsql;
+
 -- The trade step's processing (DBServiceLayer.StartProcessingApplication, after the buffered orders were saved and the
 -- withdrawals made): contracts of past days go to the archive; orders new in this step are checked against the limits
 -- (listing traded, price limits, free securities for a sale, free money for a purchase) and rejected or accepted;
--- crossing buy and sell orders of each listing are matched into contracts at the price of the earlier order, moving
--- money and securities between the brokers; then pending unblocking requests are carried out or rejected.
+-- crossing buy and sell orders of each listing are matched into contracts (spMatchApplications).
 CREATE FUNCTION "MarketApplications"."spProcessingApplication"() RETURNS void AS $$
 DECLARE
-    a record; b record; s record; u record; nListing integer; nQuantity integer; fPrice numeric(19,4);
-    strReason text; nJournalID bigint;
+    a record; nListing integer; strReason text;
 BEGIN
     -- one step at a time: a step that outlasts the timer's second waits for the one before it
     PERFORM 1 FROM "MarketApplications"."tblTradeStep" FOR UPDATE;
@@ -316,64 +365,29 @@ BEGIN
     END LOOP;
 
     FOR nListing IN SELECT DISTINCT "ListingID" FROM "MarketApplications"."vwActiveApplications" WHERE NOT "IsNBUAuction" LOOP
-        LOOP
-            SELECT * INTO b FROM "MarketApplications"."vwActiveApplications"
-            WHERE "ListingID" = nListing AND "IsBuy" AND NOT "IsNBUAuction" ORDER BY "Price" DESC, "ApplicationID" LIMIT 1;
-            EXIT WHEN NOT FOUND;
-            SELECT * INTO s FROM "MarketApplications"."vwActiveApplications"
-            WHERE "ListingID" = nListing AND NOT "IsBuy" AND NOT "IsNBUAuction" ORDER BY "Price", "ApplicationID" LIMIT 1;
-            EXIT WHEN NOT FOUND OR b."Price" < s."Price";
-
-            nQuantity := LEAST(b."Quantity", s."Quantity");
-            fPrice := CASE WHEN b."ApplicationID" < s."ApplicationID" THEN b."Price" ELSE s."Price" END;
-            INSERT INTO "MarketApplications"."tblJournalContract" ("ListingID", "DepoID", "Price", "Quantity", "SUMM",
-                "AskBrokerID", "AskArmID", "AskApplicationID", "BidBrokerID", "BidArmID", "BidApplicationID")
-            VALUES (nListing, s."DepoID", fPrice, nQuantity, fPrice * nQuantity,
-                s."BrokerID", s."ArmID", s."ApplicationID", b."BrokerID", b."ArmID", b."ApplicationID")
-            RETURNING "JournalID" INTO nJournalID;
-            UPDATE "MarketApplications"."tblJournalContract" SET "Num" = to_char("ContractDate", 'YYYYMMDD') || '/' || "JournalID"
-            WHERE "JournalID" = nJournalID;
-
-            UPDATE "MarketApplications"."tblApplications"
-            SET "Quantity" = "Quantity" - nQuantity,
-                "IsComplete" = CASE WHEN "Quantity" = nQuantity THEN LOCALTIMESTAMP END
-            WHERE "ApplicationID" IN (b."ApplicationID", s."ApplicationID");
-
-            UPDATE "MarketApplications"."tblBlockedPapers" SET "Quantity" = "Quantity" - nQuantity
-            WHERE "BrokerID" = s."BrokerID" AND "ListingID" = nListing AND "DepoID" = s."DepoID";
-            INSERT INTO "MarketApplications"."tblBlockedPapers" ("BrokerID", "ListingID", "DepoID", "Quantity")
-            VALUES (b."BrokerID", nListing, s."DepoID", nQuantity)
-            ON CONFLICT ("BrokerID", "ListingID", "DepoID")
-            DO UPDATE SET "Quantity" = "tblBlockedPapers"."Quantity" + EXCLUDED."Quantity";
-
-            PERFORM "MarketApplications"."spMoveBrokerMoney"(b."BrokerID", -(fPrice * nQuantity), -(b."Price" * nQuantity));
-            PERFORM "MarketApplications"."spMoveBrokerMoney"(s."BrokerID", fPrice * nQuantity, 0);
-        END LOOP;
-    END LOOP;
-
-    FOR u IN SELECT * FROM "MarketApplications"."tblUnblockPapers" WHERE "IsComplete" IS NULL AND "IsRejected" IS NULL
-             ORDER BY "UnblockID" LOOP
-        IF "MarketApplications"."fnGetFreePapers"(u."BrokerID", u."ListingID", u."DepoID", NULL) >= u."SumByBlocked" THEN
-            UPDATE "MarketApplications"."tblBlockedPapers" SET "Quantity" = "Quantity" - u."SumByBlocked"
-            WHERE "BrokerID" = u."BrokerID" AND "ListingID" = u."ListingID" AND "DepoID" = u."DepoID";
-            UPDATE "MarketApplications"."tblUnblockPapers" SET "IsComplete" = LOCALTIMESTAMP WHERE "UnblockID" = u."UnblockID";
-        ELSE
-            UPDATE "MarketApplications"."tblUnblockPapers" SET "IsRejected" = LOCALTIMESTAMP,
-                "Discription" = 'Недостатньо вільних цінних паперів' WHERE "UnblockID" = u."UnblockID";
-        END IF;
+        PERFORM "MarketApplications"."spMatchApplications"(nListing, NULL);
     END LOOP;
 END $$ LANGUAGE plpgsql;
 
--- A request to unblock securities, signed by the broker (CUnblockPaper.SaveUnblockPaperToDatabase); the next trade
--- step carries it out
+-- A request to unblock securities, signed by the broker (CUnblockPaper.SaveUnblockPaperToDatabase), carried out when
+-- filed, in a trade step of its own: the securities are unblocked if they are free, else the request is rejected
 CREATE FUNCTION "MarketApplications"."spAddUnblockPaper"("BrokerID" text, "ArmID" text, "MFO" text, "Account" text,
     "ID_Keeper" text, "KeeperAccNo" text, "SumByBlocked" integer, "AppMassage" bytea, "AppSign" bytea, "DepoID" integer,
     "ListingID" integer) RETURNS void AS $$
+#variable_conflict use_variable
+DECLARE
+    bFree boolean;
+BEGIN
+    PERFORM "MarketApplications"."spSetMarketTradeStepNew"();
+    bFree := "MarketApplications"."fnGetFreePapers"("BrokerID", "ListingID", "DepoID", NULL) >= "SumByBlocked";
+    UPDATE "MarketApplications"."tblBlockedPapers" p SET "Quantity" = p."Quantity" - "SumByBlocked"
+    WHERE bFree AND p."BrokerID" = "BrokerID" AND p."ListingID" = "ListingID" AND p."DepoID" = "DepoID";
     INSERT INTO "MarketApplications"."tblUnblockPapers" ("BrokerID", "ArmID", "MFO", "Account", "ID_Keeper", "KeeperAccNo",
-        "SumByBlocked", "AppMassage", "AppSign", "DepoID", "ListingID")
+        "SumByBlocked", "AppMassage", "AppSign", "DepoID", "ListingID", "IsComplete", "IsRejected", "Discription")
     VALUES ("BrokerID", "ArmID", "MFO", "Account", "ID_Keeper", "KeeperAccNo", "SumByBlocked", "AppMassage", "AppSign",
-        "DepoID", "ListingID");
-$$ LANGUAGE sql;
+        "DepoID", "ListingID", CASE WHEN bFree THEN LOCALTIMESTAMP END, CASE WHEN NOT bFree THEN LOCALTIMESTAMP END,
+        CASE WHEN NOT bFree THEN 'Недостатньо вільних цінних паперів' END);
+END $$ LANGUAGE plpgsql;
 
 -- A broker's own orders (BrokerApplicationsTableAdapter): today's and those still active
 CREATE VIEW "MarketApplications"."vwBrokerApplications" AS
@@ -388,8 +402,9 @@ CREATE VIEW "MarketApplications"."vwBrokerApplications" AS
     WHERE a."CreateData" >= CURRENT_DATE
        OR (a."IsComplete" IS NULL AND a."IsRemoval" IS NULL AND a."IsRejected" IS NULL);
 
--- A broker's blocked securities with the day's purchases (Bid: quantity, money paid, average price) and sales (Ask),
--- Total = income less charge, Quantity = free for sale
+-- A broker's blocked securities at the end of day pDate (today's less what contracts and unblocking changed since) with
+-- the day's purchases (Bid: quantity, money paid, average price) and sales (Ask), Total = income less charge,
+-- Quantity = free for sale then (blocked less what the sell orders active then held)
 CREATE FUNCTION "MarketApplications"."fnGetBrokerPortfolio"("pBrokerID" text, "pDate" date)
 RETURNS TABLE ("BrokerID" varchar, "BlockedPapersID" integer, "ListingID" integer, "DepoID" integer, "EmmitType" varchar,
     "EmmitName" varchar, "ISIN" varchar, "BlockQuantity" integer, "BidQuantity" integer, "Charge" numeric,
@@ -397,11 +412,12 @@ RETURNS TABLE ("BrokerID" varchar, "BlockedPapersID" integer, "ListingID" intege
     "NDU_MDO" varchar, "NDUAccNo" varchar, "NBU_MDO" varchar, "NBUAccNo" varchar, "NBUClient" varchar, "NBUDonor" varchar) AS $$
 BEGIN
     RETURN QUERY
-    SELECT p."BrokerID", p."BlockedPapersID", p."ListingID", p."DepoID", pt."TypeName", l."EMMIT_NAME", l."ISIN", p."Quantity",
+    WITH j AS (SELECT * FROM "MarketApplications"."tblJournalContract" UNION ALL SELECT * FROM "MarketApplications"."tblJournalContractArc")
+    SELECT p."BrokerID", p."BlockedPapersID", p."ListingID", p."DepoID", pt."TypeName", l."EMMIT_NAME", l."ISIN", p."Quantity" - h."Since",
            COALESCE(c."BidQuantity", 0)::integer, COALESCE(c."Charge", 0), COALESCE(c."AskQuantity", 0)::integer,
            COALESCE(c."Income", 0), c."Charge" / NULLIF(c."BidQuantity", 0), c."Income" / NULLIF(c."AskQuantity", 0),
            COALESCE(c."Income", 0) - COALESCE(c."Charge", 0),
-           "MarketApplications"."fnGetFreePapers"(p."BrokerID", p."ListingID", p."DepoID", NULL)::integer,
+           p."Quantity" - h."Since" - h."Selling",
            p."NDU_MDO", p."NDUAccNo", p."NBU_MDO", p."NBUAccNo", p."NBUClient", p."NBUDonor"
     FROM "MarketApplications"."tblBlockedPapers" p
     JOIN "MarketApplications"."tblListing" l ON l."ListingID" = p."ListingID"
@@ -411,10 +427,20 @@ BEGIN
                SUM(j."SUMM") FILTER (WHERE j."BidBrokerID" = p."BrokerID") AS "Charge",
                SUM(j."Quantity") FILTER (WHERE j."AskBrokerID" = p."BrokerID") AS "AskQuantity",
                SUM(j."SUMM") FILTER (WHERE j."AskBrokerID" = p."BrokerID") AS "Income"
-        FROM (SELECT * FROM "MarketApplications"."tblJournalContract"
-              UNION ALL SELECT * FROM "MarketApplications"."tblJournalContractArc") j
-        WHERE j."ListingID" = p."ListingID" AND j."DepoID" = p."DepoID" AND j."ContractDate"::date = "pDate"
+        FROM j WHERE j."ListingID" = p."ListingID" AND j."DepoID" = p."DepoID" AND j."ContractDate"::date = "pDate"
           AND NOT j."FBPReject") c ON true
+    CROSS JOIN LATERAL (SELECT
+        -- since the day: bought less sold in contracts, less unblocked
+        (COALESCE((SELECT SUM(j."Quantity" * ((j."BidBrokerID" = p."BrokerID")::integer - (j."AskBrokerID" = p."BrokerID")::integer))
+            FROM j WHERE j."ListingID" = p."ListingID" AND j."DepoID" = p."DepoID" AND j."ContractDate"::date > "pDate"), 0)
+         - COALESCE((SELECT SUM(u."SumByBlocked") FROM "MarketApplications"."tblUnblockPapers" u WHERE u."IsComplete"::date > "pDate"
+            AND u."BrokerID" = p."BrokerID" AND u."ListingID" = p."ListingID" AND u."DepoID" = p."DepoID"), 0))::integer AS "Since",
+        -- the sell orders active at the day's end: what they hold now and what they sold since
+        COALESCE((SELECT SUM(a."Quantity" + COALESCE((SELECT SUM(j."Quantity") FROM j
+                WHERE j."AskApplicationID" = a."ApplicationID" AND j."ContractDate"::date > "pDate"), 0))
+            FROM "MarketApplications"."tblApplications" a WHERE NOT a."IsBuy" AND a."IsChecked" AND a."CreateData"::date <= "pDate"
+            AND COALESCE(LEAST(a."IsComplete", a."IsRemoval")::date > "pDate", true)
+            AND a."BrokerID" = p."BrokerID" AND a."ListingID" = p."ListingID" AND a."DepoID" = p."DepoID"), 0)::integer AS "Selling") h
     WHERE p."BrokerID" = "pBrokerID"
     ORDER BY p."ListingID", p."DepoID";
 END $$ LANGUAGE plpgsql;

@@ -39,10 +39,10 @@ namespace Tests
             return strArmID == "ARM1" ? arm1 : arm2;
         }
 
-        static CArrdessApp Order(string strArmID, bool bIsBuy, int nQuantity, int nCrossAppID)
+        static CArrdessApp Order(string strArmID, bool bIsBuy, int nQuantity, int nCrossAppID, double fPrice = 1000)
         {
             return new CArrdessApp { strArmID = strArmID, strBrokerID = strArmID == "ARM1" ? "B001" : "B002", bIsBuy = bIsBuy,
-                nListingID = 1, nQuantity = nQuantity, nCrossAppID = nCrossAppID, fPrice = 1000, nNbuBlockID = 1,
+                nListingID = 1, nQuantity = nQuantity, nCrossAppID = nCrossAppID, fPrice = fPrice, nNbuBlockID = 1,
                 dtTermDelivery = DateTime.Today, dtTetmPayment = DateTime.Today, Agreement = Guid.NewGuid().ToString("N") };
         }
 
@@ -229,11 +229,12 @@ namespace Tests
             AddressDataSet.fnGetBrokerPortfolioNbuDataTable before = (AddressDataSet.fnGetBrokerPortfolioNbuDataTable)arm1.ExtractMessage(trade.GetBrokerPapersNbu("ARM1", out strError));
             int nAppID = Place(Order("ARM1", false, 10, 0));
             Send(trade.ComplyApplication, "ARM1", Place(Order("ARM2", true, 4, nAppID)));
+            Send(trade.ComplyApplication, "ARM1", Place(Order("ARM2", true, 1, nAppID, 1100)));
 
             AddressDataSet.fnGetBrokerPortfolioNbuRow row = ((AddressDataSet.fnGetBrokerPortfolioNbuDataTable)arm1.ExtractMessage(trade.GetBrokerPapersNbu("ARM1", out strError)))[0];
             Assert.Equal(100, row.BlockQuantity);
-            Assert.Equal(before[0].AskQuantity + 4, row.AskQuantity);
-            Assert.Equal(before[0].Income + 4000m, row.Income);
+            Assert.Equal(before[0].AskQuantity + 5, row.AskQuantity);
+            Assert.Equal(before[0].Income + 5100m, row.Income); // each accepted cross order at its price
             Assert.Equal(row.BlockQuantity + row.BidQuantity - row.AskQuantity, row.Quantity);
         }
 
@@ -315,6 +316,31 @@ namespace Tests
             Assert.Equal("", Send(trade.ComplyRejectContract, "ARM2", deal[1]));
             Assert.Equal(true, Scalar("SELECT IsReject FROM REPO.Contracts WHERE BidAppID = @p0 AND RejectDate IS NOT NULL", deal[1]));
             Assert.True(Part("ARM2", 2, deal[1]).IsCompletePart1); // part 2 is due now
+        }
+
+        [Fact]
+        public void OrderSplitIntoTwoContractsHasEachExecutedAndEndedEarly()
+        {
+            int nAsk = Place(RepoOrder("ARM1", false, 10, 0, true));
+            int[] bids = { Place(RepoOrder("ARM2", true, 4, nAsk)), Place(RepoOrder("ARM2", true, 6, nAsk, true)) };
+            foreach (int nBid in bids)
+            {
+                Send(trade.ComplyRepoApplication, "ARM1", nBid);
+                Send(trade.MakeRepoContract, "ARM2", nBid);
+                ExecPart("ARM1", nAsk, 1);
+                ExecPart("ARM2", nBid, 1);
+                Assert.Equal("", Send(trade.RepoProposeToReject, "ARM1", nAsk));
+            }
+            Assert.Equal("", Send(trade.BreakToRejectContract, "ARM1", nAsk)); // one request at a time
+            Assert.Equal("", Send(trade.BreakToRejectContract, "ARM1", nAsk));
+            Assert.Equal("", Send(trade.RepoProposeToReject, "ARM2", bids[1]));
+            Assert.Equal("", Send(trade.ComplyRejectContract, "ARM1", nAsk));
+            foreach (int nBid in bids)
+            {
+                ExecPart("ARM1", nAsk, 2);
+                ExecPart("ARM2", nBid, 2);
+            }
+            Assert.Equal(2L, Scalar("SELECT COUNT(*) FROM REPO.Contracts WHERE IsComplete AND AskAppID = @p0", nAsk));
         }
 
         [Fact]
