@@ -367,6 +367,11 @@ namespace Tests
             ContractsData.JournalContractArcFullDataTable oneArc = (ContractsData.JournalContractArcFullDataTable)t1.ExtractMessage(
                 ot.GetContractInfoFromArc("ARM1", t1.PackMessage(new ContractInfoArcRequest(nArcID), false)));
             Assert.Equal(nArcID, oneArc[0].JournalID);
+            // the print form's requisites of both sides, in the journal and in the archive
+            foreach (System.Data.DataRow r in new System.Data.DataRow[] { one[0], oneArc[0] })
+                Assert.Equal("Київ, вул. Друга, 2 10000002 Банк 2 Зберігач 2 / Київ, вул. Перша, 1 10000001 Банк 1 Зберігач 1",
+                    r["AskBrokerAddress"] + " " + r["AskBrokerEDRPOU"] + " " + r["AskBrokerBank"] + " " + r["AskBrokerKeeperName"] + " / "
+                    + r["BidBrokerAddress"] + " " + r["BidBrokerEDRPOU"] + " " + r["BidBrokerBank"] + " " + r["BidBrokerKeeperName"]);
 
             long nAuctionID = (long)Scalar("INSERT INTO Auction.tblJournalContract (IpoId, Sess_ID, ContractDate, Num, AskBrokerID, BidBrokerID, "
                 + "Price, Quantity, SUMM) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8); SELECT MAX(JournalID) FROM Auction.tblJournalContract",
