@@ -87,7 +87,9 @@ namespace Tests
             Assert.True(System.Math.Abs((trade.LoadServTime() - DateTime.Now).TotalMinutes) < 1);
             Assert.True(trade.GetCurrentDirector(out strDirector) > 0, strDirector);
             // the logout is one-way: the terminal does not wait for an answer that the server does not send
-            Assert.True(System.Threading.Tasks.Task.Run(() => trade.Disconnect("ARM1")).Wait(10000));
+            System.Threading.Thread logout = new System.Threading.Thread(() => trade.Disconnect("ARM1")) { IsBackground = true };
+            logout.Start();
+            Assert.True(logout.Join(10000));
         }
 
         // The example terminal logs in to OrdersTrade over remoting with the demo carrier, reads its own orders, logs out
