@@ -410,7 +410,8 @@ FROM "REPO"."Applications" a
 JOIN "REPO"."Applications" c ON c."ApplicationID" = a."CrossApplicationID";
 
 -- A broker's orders in contracts whose part nRepoPart is due by dtDate (part 2 of an early executed contract is due
--- from its RejectDate) and whose contract is not yet complete.
+-- from its RejectDate), not yet confirmed by the order, and whose contract is not yet complete: one row an order, the
+-- contract that spExecRepoPart would confirm next.
 CREATE FUNCTION "REPO"."spGetRepoPart"("BrokerID" text, "nRepoPart" integer, "dtDate" timestamp)
 RETURNS TABLE ("ApplicationID" integer, "CrossApplicationID" integer, "BrokerID" varchar(10), "ArmID" varchar(10), "IsBuy" boolean,
     "ListingID" integer, "OrderTypeID" integer, "IsPreTermAllow" boolean, "Price" double precision, "PriceWDisc" double precision,
@@ -424,7 +425,7 @@ RETURNS TABLE ("ApplicationID" integer, "CrossApplicationID" integer, "BrokerID"
     "CrossBrokerID" varchar(10), "CrossIsReadyPart1" boolean, "CrossIsReadyPart2" boolean, "IsToReject" boolean,
     "ToRejectBrokerID" varchar(10), "PaperTypeID" integer)
 LANGUAGE sql AS $$
-    SELECT d."ApplicationID", d."CrossApplicationID", d."BrokerID", d."ArmID", d."IsBuy", d."ListingID", d."OrderTypeID", d."IsPreTermAllow",
+    SELECT DISTINCT ON (d."ApplicationID") d."ApplicationID", d."CrossApplicationID", d."BrokerID", d."ArmID", d."IsBuy", d."ListingID", d."OrderTypeID", d."IsPreTermAllow",
            d."Price", d."PriceWDisc", d."PriceWDisc2", d."NomPercent", d."Quantity", d."RepoDiscount", d."RepoDiscountPercent", d."RepoRate",
            d."ContractSum", d."ContractSum2", d."ContractDate", d."TermPart1", d."TermPart2", d."IsComplete", d."IsRemoval", d."IsRejected",
            d."Discription", d."DepoID", d."ClientAppID", d."MainAppID", d."NBUDonorType", d."NBUDonor", d."NBUPayBank", d."NBUPayEdrpou",
@@ -436,10 +437,12 @@ LANGUAGE sql AS $$
     WHERE d."BrokerID" = "spGetRepoPart"."BrokerID" AND NOT d."IsContractComplete"
         AND CASE "spGetRepoPart"."nRepoPart" WHEN 1 THEN d."TermPart1"
                  WHEN 2 THEN CASE WHEN d."IsReject" THEN d."RejectDate" ELSE d."TermPart2" END END::date <= "spGetRepoPart"."dtDate"::date
-    ORDER BY d."ApplicationID";
+        AND NOT CASE "spGetRepoPart"."nRepoPart" WHEN 2 THEN d."IsReadyPart2" ELSE d."IsReadyPart1" END
+    ORDER BY d."ApplicationID", CASE "spGetRepoPart"."nRepoPart" WHEN 2 THEN d."IsReadyPart2" OR NOT d."IsCompletePart1" ELSE d."IsReadyPart1" END,
+        d."ContractID";
 $$;
 
--- A broker's orders in contracts with a request for early execution open, made by dtTo.
+-- A broker's orders in contracts with a request for early execution open, made by dtTo: one row an order, its first such contract.
 CREATE FUNCTION "REPO"."spGetProposeToReject"("BrokerID" text, "dtTo" timestamp)
 RETURNS TABLE ("ApplicationID" integer, "CrossApplicationID" integer, "BrokerID" varchar(10), "ArmID" varchar(10), "IsBuy" boolean,
     "ListingID" integer, "OrderTypeID" integer, "IsPreTermAllow" boolean, "Price" double precision, "PriceWDisc" double precision,
@@ -452,7 +455,7 @@ RETURNS TABLE ("ApplicationID" integer, "CrossApplicationID" integer, "BrokerID"
     "IsReadyPart1" boolean, "IsReadyPart2" boolean, "IsCompletePart1" boolean, "IsCompletePart2" boolean, "CrossTicket" varchar(15),
     "CrossBrokerID" varchar(10), "CrossIsReadyPart1" boolean, "CrossIsReadyPart2" boolean, "IsToReject" boolean, "PaperTypeID" integer)
 LANGUAGE sql AS $$
-    SELECT d."ApplicationID", d."CrossApplicationID", d."BrokerID", d."ArmID", d."IsBuy", d."ListingID", d."OrderTypeID", d."IsPreTermAllow",
+    SELECT DISTINCT ON (d."ApplicationID") d."ApplicationID", d."CrossApplicationID", d."BrokerID", d."ArmID", d."IsBuy", d."ListingID", d."OrderTypeID", d."IsPreTermAllow",
            d."Price", d."PriceWDisc", d."PriceWDisc2", d."NomPercent", d."Quantity", d."RepoDiscount", d."RepoDiscountPercent", d."RepoRate",
            d."ContractSum", d."ContractSum2", d."ContractDate", d."TermPart1", d."TermPart2", d."IsComplete", d."IsRemoval", d."IsRejected",
            d."Discription", d."DepoID", d."ClientAppID", d."MainAppID", d."NBUDonorType", d."NBUDonor", d."NBUPayBank", d."NBUPayEdrpou",
@@ -462,7 +465,7 @@ LANGUAGE sql AS $$
     FROM "REPO"."vwContractSides" d
     WHERE d."BrokerID" = "spGetProposeToReject"."BrokerID" AND d."ProposeID" IS NOT NULL
         AND d."ProposeDate"::date <= "spGetProposeToReject"."dtTo"::date
-    ORDER BY d."ApplicationID";
+    ORDER BY d."ApplicationID", d."ContractID";
 $$;
 
 -- A broker's contracts made from dtDate on, with the requisites of both sides and of the paper.

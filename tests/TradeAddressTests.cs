@@ -327,10 +327,22 @@ namespace Tests
             {
                 Send(trade.ComplyRepoApplication, "ARM1", nBid);
                 Send(trade.MakeRepoContract, "ARM2", nBid);
-                ExecPart("ARM1", nAsk, 1);
+            }
+            Assert.Equal(3800.0, Part("ARM1", 1, nAsk).ContractSum); // one row an order: the contract it confirms next
+            ExecPart("ARM1", nAsk, 1);
+            RepoDataSet.spGetRepoPartRow row = Part("ARM1", 1, nAsk);
+            Assert.Equal(5700.0, row.ContractSum);
+            Assert.False(row.IsReadyPart1);
+            ExecPart("ARM1", nAsk, 1);
+            Assert.Null(Part("ARM1", 1, nAsk));
+            foreach (int nBid in bids)
+            {
                 ExecPart("ARM2", nBid, 1);
                 Assert.Equal("", Send(trade.RepoProposeToReject, "ARM1", nAsk));
             }
+            string strError;
+            Assert.Equal(3800.0, ((RepoDataSet.spGetProposeToRejectDataTable)arm1.ExtractMessage(
+                trade.GetProposeToReject("ARM1", DateTime.Today, out strError))).FindByApplicationID(nAsk).ContractSum);
             Assert.Equal("", Send(trade.BreakToRejectContract, "ARM1", nAsk)); // one request at a time
             Assert.Equal("", Send(trade.BreakToRejectContract, "ARM1", nAsk));
             Assert.Equal("", Send(trade.RepoProposeToReject, "ARM2", bids[1]));
