@@ -438,8 +438,7 @@ LANGUAGE sql AS $$
         AND CASE "spGetRepoPart"."nRepoPart" WHEN 1 THEN d."TermPart1"
                  WHEN 2 THEN CASE WHEN d."IsReject" THEN d."RejectDate" ELSE d."TermPart2" END END::date <= "spGetRepoPart"."dtDate"::date
         AND NOT CASE "spGetRepoPart"."nRepoPart" WHEN 2 THEN d."IsReadyPart2" ELSE d."IsReadyPart1" END
-    ORDER BY d."ApplicationID", CASE "spGetRepoPart"."nRepoPart" WHEN 2 THEN d."IsReadyPart2" OR NOT d."IsCompletePart1" ELSE d."IsReadyPart1" END,
-        d."ContractID";
+    ORDER BY d."ApplicationID", "spGetRepoPart"."nRepoPart" = 2 AND NOT d."IsCompletePart1", d."ContractID";
 $$;
 
 -- A broker's orders in contracts with a request for early execution open, made by dtTo: one row an order, its first such contract.
