@@ -110,12 +110,13 @@ namespace TradeAddress
                 // The connection opens only after every parameter is declared. A failure to
                 // connect lands in the outer catch and makes the method return false.
                 dbCon.Open();
+                bool bAllSaved = true;
                 // Each order runs as its own ExecuteNonQuery call, with no surrounding
                 // transaction. Orders saved before a failing one stay in the database.
                 foreach (CArrdessApp app in lstApp)
                 {
-                    // An error on one order is only written to trace, and the loop goes on to the
-                    // next one. The method still returns true, so true does not mean every order
+                    // An error on one order is written to trace, and the loop goes on to the
+                    // next one. The method then returns false, so true means every order
                     // was stored.
                     try
                     {
@@ -175,13 +176,14 @@ namespace TradeAddress
                     }
                     catch (Exception ex)
                     {
+                        bAllSaved = false;
                         System.Diagnostics.Trace.WriteLine(ex.Message);
                     }
                 }
                 // The connection is closed only on this path. It is not reached if the outer try
                 // exits early.
                 dbCon.Close();
-                return true;
+                return bAllSaved;
             }
             catch (Exception ex)
             {
@@ -209,12 +211,13 @@ namespace TradeAddress
                 // @nAppID is the only parameter, at index 0. Its value is replaced for each id.
                 dbCommand.Parameters.Add("@nAppID", System.Data.SqlDbType.Int);
                 dbCommand.Connection.Open();
+                bool bAllRemoved = true;
                 // Ids are removed one at a time in list order, with no transaction. A duplicate id
                 // simply calls the procedure again.
                 foreach (int nAppID in lstRemoveAppID)
                 {
-                    // A failed removal is only traced. The remaining ids are still processed and
-                    // the method returns true.
+                    // A failed removal is traced. The remaining ids are still processed and
+                    // the method returns false.
                     try
                     {
                         dbCommand.Parameters[0].Value = nAppID;
@@ -222,15 +225,16 @@ namespace TradeAddress
                     }
                     catch (Exception ex)
                     {
+                        bAllRemoved = false;
                         System.Diagnostics.Trace.WriteLine(ex.Message);
                     }
                 }
                 dbCommand.Connection.Close();
-                return true;
+                return bAllRemoved;
             }
             catch (Exception ex)
             {
-                // Only failures outside the loop, such as an unreachable server, make this method
+                // Failures outside the loop, such as an unreachable server, also make this method
                 // return false.
                 System.Diagnostics.Trace.WriteLine(ex.Message);
                 return false;
