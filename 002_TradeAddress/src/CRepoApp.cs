@@ -116,11 +116,12 @@ namespace TradeAddress
                 // The connection opens once, after every parameter is declared. A connection
                 // failure goes to the outer catch and returns false.
                 dbCon.Open();
+                bool bAllSaved = true;
                 // Each repo order is a separate call with no transaction, so earlier orders remain
                 // stored if a later one fails.
                 foreach (CRepoApp app in lstApp)
                 {
-                    // A failing order is only traced and skipped. The method still returns true.
+                    // A failing order is traced and skipped. The method then returns false.
                     try
                     {
                         // Indexes 0 to 28 match the Add order above. For example, 7 and 8 are the
@@ -184,15 +185,16 @@ namespace TradeAddress
                     catch (Exception ex)
                     {
                         System.Diagnostics.Trace.WriteLine(ex.Message);
+                        bAllSaved = false;
                     }
                 }
                 // The connection is closed only when the loop finishes without an outer exception.
                 dbCon.Close();
-                return true;
+                return bAllSaved;
             }
             catch (Exception ex)
             {
-                // Only errors outside the per-order loop are reported as false.
+                // Errors outside the per-order loop are reported as false here.
                 System.Diagnostics.Trace.WriteLine(ex.Message);
                 return false;
             }
@@ -213,12 +215,12 @@ namespace TradeAddress
                 // The only parameter is @nAppID at index 0. It is reassigned for each id.
                 dbCommand.Parameters.Add("@nAppID", System.Data.SqlDbType.Int);
                 dbCommand.Connection.Open();
+                bool bAllRemoved = true;
                 // Ids are removed one by one with no transaction. A failing id does not stop the
                 // rest.
                 foreach (int nAppID in lstRemoveAppID)
                 {
-                    // A per-id error is only traced, so a true result does not guarantee every id
-                    // was removed.
+                    // A per-id error is traced and makes the result false.
                     try
                     {
                         dbCommand.Parameters[0].Value = nAppID;
@@ -227,14 +229,15 @@ namespace TradeAddress
                     catch (Exception ex)
                     {
                         System.Diagnostics.Trace.WriteLine(ex.Message);
+                        bAllRemoved = false;
                     }
                 }
                 dbCommand.Connection.Close();
-                return true;
+                return bAllRemoved;
             }
             catch (Exception ex)
             {
-                // Only failures outside the loop, such as connecting, produce false.
+                // Failures outside the loop, such as connecting, produce false here.
                 System.Diagnostics.Trace.WriteLine(ex.Message);
                 return false;
             }
