@@ -23,7 +23,7 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData
         public CUnblockPaper() {}
 
         /// <summary>
-        /// Returns false when validation fails or the connection cannot be opened.
+        /// Returns false when validation fails, the connection cannot be opened or the insert fails.
         /// </summary>
         public bool SaveUnblockPaperToDatabase()
         {
@@ -53,8 +53,7 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData
                 cmd.Parameters.Add("@ListingID", SqlDbType.Int);
 
                 conn.Open();
-                // An execution error is only traced, so the method still returns true even if no
-                // row was written.
+                // An execution error is traced and the method returns false.
                 try
                 {
                     // Values are set by index, so they must follow the order of the Add calls
@@ -76,9 +75,11 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData
                 catch (Exception ex)
                 {
                     Trace.WriteLine(ex.Message);
+                    conn.Close();
+                    return false;
                 }
                 conn.Close();
-                // Returns true once the connection opened, whether or not the insert succeeded.
+                // Returns true once the insert succeeded.
                 return true;
             }
             catch (Exception ex)
