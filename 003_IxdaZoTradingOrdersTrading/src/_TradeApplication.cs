@@ -133,8 +133,7 @@ namespace IxdaZo.Trading.OrdersTrading
         /// <summary>
         /// Saves each order in its own call to spAddApplication over one open connection. A null or
         /// empty list returns true without connecting. A failure on one order is traced and the
-        /// loop goes on, so true means only that the connection worked, not that every order was
-        /// stored.
+        /// loop goes on, but false is returned once all orders have been tried.
         /// </summary>
         public static bool SaveListToDatabase(List<CTradeApplication> appList)
         {
@@ -188,6 +187,7 @@ namespace IxdaZo.Trading.OrdersTrading
                 cmd.Parameters[8].Direction = ParameterDirection.Output;
 
                 conn.Open();
+                bool bAllSaved = true;
 
                 // One command is reused, so every parameter must get a new value on each pass. A
                 // parameter left unset would keep the previous order's value.
@@ -255,6 +255,7 @@ namespace IxdaZo.Trading.OrdersTrading
                 catch (Exception ex)
                 {
                     Trace.WriteLine(ex.Message);
+                    bAllSaved = false;
                 }
             }
 
@@ -262,7 +263,7 @@ namespace IxdaZo.Trading.OrdersTrading
             // left to be collected rather than closed here.
             conn.Close();
 
-                return true;
+                return bAllSaved;
             }
             catch (Exception ex)
             {
@@ -293,6 +294,7 @@ namespace IxdaZo.Trading.OrdersTrading
                         cmd.Parameters[1].Value = "Снята брокером";
 
                         cmd.Connection.Open();
+                        bool bAllRemoved = true;
 
                         foreach (int id in appIdList)
                         {
@@ -305,12 +307,13 @@ namespace IxdaZo.Trading.OrdersTrading
                         catch (Exception ex)
                         {
                             Trace.WriteLine(ex.Message);
+                            bAllRemoved = false;
                         }
                             
                     }
 
                         cmd.Connection.Close();
-                        return true;
+                        return bAllRemoved;
                     }
                     catch (Exception ex)
                     {
