@@ -77,12 +77,13 @@ namespace Tests
         public void LoadsRegistryFromDirectory()
         {
             ClientsAccessor accessor = ClientsAccessor.Instance;
-            // 9 of the 11 people: one has no certificate, one no ARM id; ARM_X through the cross certificate
-            Assert.StartsWith("Брокеров из БД\t: 5\nКлиентов из LDAP\t: 9\nКлиентов КРОСС\t: 1\n", strLoadMessage);
+            // 9 of the 11 people: one has no certificate, one no ARM id; ARM_X and RME_X through the cross certificate
+            Assert.StartsWith("Брокеров из БД\t: 5\nКлиентов из LDAP\t: 9\nКлиентов КРОСС\t: 2\n", strLoadMessage);
             Assert.Equal("CN=Demo, OU=Demo, O=Demo, C=UA", accessor.GetClientCertificateByArmID("ARM1").Subject);
             Assert.Equal("Demo", accessor.GetClientByArmID("ARM1").Organization);
             Assert.Equal("CN=Demo cross, OU=Demo, O=Demo, C=UA", accessor.GetClientCertificateByArmID("ARM_X").Subject);
             Assert.Equal(10000, accessor.GetBrokerByArmID("ARM_X")["ClientID"]);
+            Assert.Equal(10001, accessor.GetEmitByArmID("RME_X")["ClientID"]);
             // InitAccessor's CA (BrokerID ROOT), read from the directory
             Assert.Contains(accessor.Clients, c => c.BrokerID == "ROOT" && c.X509Cert.Subject.Contains("ЦСК"));
 

@@ -22,11 +22,14 @@ namespace X509Server
         {
             strError = string.Empty;
 
+            DataView  cBrokerDv   = null;
+            DataView  cEmitDv     = null;
+
             try{
               SortableList<Client> Clients = ClientsAccessor.Instance.Clients;
 
-              DataView  cBrokerDv   = ClientsAccessor.Instance.Brokers.DefaultView;  
-              DataView  cEmitDv     = ClientsAccessor.Instance.EmitDetails.DefaultView; 
+              cBrokerDv   = ClientsAccessor.Instance.Brokers.DefaultView;  
+              cEmitDv     = ClientsAccessor.Instance.EmitDetails.DefaultView; 
 
               // Rows with a NULL path or cross-certificate ID are dropped here.
               cBrokerDv.RowFilter = "  (NOT (CertificatePath IS NULL)) AND (NOT (CrossCertificateID IS NULL))";
@@ -41,7 +44,8 @@ namespace X509Server
               int ClientID = 10000;
               
              
-              foreach (DataRowView cDRV in (cBrokerDv.Count > 0) ? cBrokerDv : cEmitDv)
+              foreach (DataView cDv in new DataView[] { cBrokerDv, cEmitDv })
+              foreach (DataRowView cDRV in cDv)
               {
               try{
 
@@ -101,15 +105,21 @@ namespace X509Server
               }catch (Exception e) { Trace.WriteLine("!!! EnumCrossClients (foreach) !!! " + e.Message);}
               }
 
-              // Clears the broker filter so other readers of this shared default view see every
+              // Clears both filters so other readers of these shared default views see every
               // row again.
               cBrokerDv.RowFilter = "";
+              cEmitDv.RowFilter = "";
               return ClientCounter;
             }
             catch (Exception ex)
             { 
                 strError = ex.Message;
                 return -1; 
+            }
+            finally
+            {
+                if (cBrokerDv != null) cBrokerDv.RowFilter = "";
+                if (cEmitDv != null) cEmitDv.RowFilter = "";
             }
         }
 
