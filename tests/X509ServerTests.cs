@@ -46,7 +46,7 @@ namespace Tests
 
         [Theory]
         [InlineData("ARM1", "broker1", "pwd1", "B001")]
-        [InlineData("RME_1", "EMITENT1", "PWDE1", "E001")]
+        [InlineData("RME_1", "EMITENT1", "pwde1", "E001")]
         public void LogsWorkstationInAndExchangesMessages(string strArmID, string strLogin, string strPwd, string strBroker)
         {
             Terminal terminal = Terminal.Start(true);
@@ -77,8 +77,13 @@ namespace Tests
         public void RefusesWrongPasswordAndUnknownWorkstation()
         {
             string strBrokerID, strLawerName;
+            Terminal terminal = Terminal.Start(true);
+            Assert.NotNull(Registry.Connect(terminal, "ARM2", "broker2", "pwd2", out strBrokerID, out strLawerName));
             Assert.Null(Registry.Connect(Terminal.Start(true), "ARM2", "broker2", "bad", out strBrokerID, out strLawerName));
             Assert.Contains("Брокер: Логин/Пароль неверный !", strLawerName);
+            Assert.Null(Registry.Connect(Terminal.Start(true), "ARM2", "broker2", "PWD2", out strBrokerID, out strLawerName));
+            // the refused logins left the connected workstation its session
+            Assert.Equal("answer", terminal.ExtractMessage(CryptoService.PackMessage(ClientsAccessor.Instance.GetClientByArmID("ARM2"), "answer")));
             Assert.Null(Registry.Connect(Terminal.Start(true), "ARM9", "x", "y", out strBrokerID, out strLawerName));
             Assert.Contains("ARM9 не зарегистрировано", strLawerName);
         }

@@ -157,7 +157,7 @@ namespace X509Server
                 string strPasswordTIS = rowBroker["Login"].ToString();
                 string strPwdTIS = rowBroker["Pwd"].ToString();
                 if ((!strPasswordTIS.Equals(strLogin, StringComparison.OrdinalIgnoreCase))
-                    || (!strPwdTIS.Equals(strPwd, StringComparison.OrdinalIgnoreCase)))
+                    || (!strPwdTIS.Equals(strPwd, StringComparison.Ordinal)))
                 {
                     strBrokerID = "Проверка пароля.";
                     strLawerName = "Пароль неверный !";
@@ -589,10 +589,6 @@ namespace X509Server
                 if ((tblBrokers == null) || (lstClients == null) || (tblEmitDetails == null))
                     return (false);
 
-                // Проверка регистрации клиента
-                // Для уникальности арм удаляем из таблиц и списков клиентов с повторяющимся АРМ
-                RemoveClient(strArmID);
-
                 // Проверка пароля (Пароль, ARM, и т.д.) по имеющимся данным БД (Брокера или Эмитента)
                 strBrokerID = "Проверка пароля/регистрации.";
                 DBClients.BrokerInfo cBrokInfo = CheckLoginBroker(strArmID, strLogin, strPwd, out strMessage);
@@ -618,6 +614,10 @@ namespace X509Server
                         return (false);
                     }
                 }
+
+                // Проверка регистрации клиента
+                // Для уникальности арм удаляем из таблиц и списков клиентов с повторяющимся АРМ
+                RemoveClient(strArmID);
 
                 // Установка криптопараметров
                 strBrokerID = "Сессионный ключ.";
@@ -696,7 +696,7 @@ namespace X509Server
                 return (null);
 
             if (cBrokInfo.strLogin.Equals(strLogin, StringComparison.OrdinalIgnoreCase) == false ||
-                cBrokInfo.strPwd.Equals(strPwd, StringComparison.OrdinalIgnoreCase) == false)
+                cBrokInfo.strPwd.Equals(strPwd, StringComparison.Ordinal) == false)
             {
                 strOutMessage = @"Логин/Пароль неверный !";
                 return (null);
@@ -714,7 +714,7 @@ namespace X509Server
                 return (null);
 
             if (cEmitInfo.strLogin.Equals(strLogin, StringComparison.OrdinalIgnoreCase) == false ||
-                cEmitInfo.strPwd.Equals(strPwd, StringComparison.OrdinalIgnoreCase) == false)
+                cEmitInfo.strPwd.Equals(strPwd, StringComparison.Ordinal) == false)
             {
                 strOutMessage = @"Логин/Пароль неверный !";
                 return (null);
@@ -950,7 +950,7 @@ namespace X509Server
                 {
                     foreach (Client cClient in lstClients.FindAll(delegate(Client c) { return c.ArmID == strArmID; }))
                     {
-                        lock (cClient)
+                        lock (lstClients)
                         {
                             lstClients.Remove(cClient);
                         }
