@@ -16,8 +16,7 @@ namespace TradeIPO.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.10;Initial Catalog=TIS_new;Persist Security Info=True;U" +
-            "ser ID=sa;Password=PASSWORD_PLACEHOLDER")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.10;Initial Catalog=TIS_new;Persist Security Info=True")]
         public string TISConnectionString {
             get {
                 return ((string)(this["TISConnectionString"]));

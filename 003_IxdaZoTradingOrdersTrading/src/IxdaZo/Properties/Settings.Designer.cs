@@ -40,8 +40,7 @@ namespace IxdaZo.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.10;Initial Catalog=TIS_new;Persist Security Info=True;" +
-            "User ID=db_user;Password=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.10;Initial Catalog=TIS_new;Persist Security Info=True")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         public string TISConnectionString {
             get {
