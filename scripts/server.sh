@@ -4,8 +4,8 @@
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 bash "$root/scripts/setup.sh"
-dotnet build "$root/009_TradeServer/TradeServer.csproj" -nologo -v q
+dotnet build "$root/TradeServer/TradeServer.csproj" -nologo -v q
 bash "$root/scripts/tisdb.sh" start
 bash "$root/scripts/ldap.sh" start
-cd "$root/009_TradeServer/bin/Debug/net48"
+cd "$root/TradeServer/bin/Debug/net48"
 exec mono TradeServer.exe

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    // 009_TradeServer as scripts/server.sh runs it, once for these tests; its services are called over remoting
+    // TradeServer as scripts/server.sh runs it, once for these tests; its services are called over remoting
     public class TradeServer : IDisposable
     {
         public readonly Process Server;
@@ -27,7 +27,7 @@ namespace Tests
 
         public TradeServer()
         {
-            Server = Start("009_TradeServer", "TradeServer.exe");
+            Server = Start("TradeServer", "TradeServer.exe");
             StringBuilder output = new StringBuilder();
             string strLine;
             while ((strLine = Server.StandardOutput.ReadLine()) != null)
@@ -96,7 +96,7 @@ namespace Tests
         [Fact]
         public void TerminalExampleLogsInToOrdersTrade()
         {
-            using (Process terminal = TradeServer.Start(Path.Combine("004_X509Client", "example"), "TerminalExample.exe ARM2 broker2 pwd2 12345678 demo"))
+            using (Process terminal = TradeServer.Start(Path.Combine("X509Client", "example"), "TerminalExample.exe ARM2 broker2 pwd2 12345678 demo"))
             {
                 string strOutput = terminal.StandardOutput.ReadToEnd();
                 terminal.WaitForExit();
