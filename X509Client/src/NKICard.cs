@@ -1,235 +1,525 @@
-using System.Security.Cryptography;//SHA1
-using System.Security.Cryptography.X509Certificates; //X509Certificate2
-using System.Reflection;  //Methogd.info
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography;
+using System.Text;
+using System.Windows.Forms;
 
 using X509UA;
 
-namespace X509Client 
+namespace X509Client
 {
-  /// <summary>
-  /// классы типов НКИ, используемые в библиотеке
-  /// </summary>
-  public static class NKITypes 
-  {
-    public static byte NoUse = 0;
-    public static byte PassiveFile = 1;
-    public static byte PassiveCard = 2;
-    public static byte ActiveCard = 3;
-    public static byte HSM = 4;
-    public static byte Author = 0x80;
-    public static byte Unknown = 0xff;
-  }
+	/// <summary>
+	/// Process Error 처리 Delegate
+	/// </summary>
+	public delegate void ProcessErrorDelegate(string strError);
 
-  /// <summary>
-  /// коды возможных ошибок
-  /// </summary>
-  public static class NKIErrorCodes 
-  {
-    public const byte nkiOK = 0;
-    public const byte nkiInvalidContext = 1;
-    public const byte nkiTypeNotSupported = 2;
-    public const byte nkiNotConnected = 3;
-    public const byte nkiAlreadyUsed = 4;
-    public const byte nkiCorruptedNKI = 0x20;	
-    public const byte nkiCorruptedNKIorPassw = 0x21;
-    public const byte nkiUnsupportedVersion = 0x22;
-    public const byte nkiConnectionAborted = 0x23;
-    public const byte nkiBlocked = 0x24;
-    public const byte nkiInvalidAccess = 0x25;	
-    public const byte nkiDeviceNotInitialized = 0x26;
-    public const byte nkiPinRequired = 0x27;
+	/// <summary>
+	/// USB 암호키 처리 Class
+	/// </summary>
+	public sealed class NKICard
+	{
+		/// <summary>
+		/// Static handler list shared by every caller. Adding and removing are Synchronized, but
+		/// the forwarding methods read d without a lock, so a handler removed on another thread may
+		/// still be called once.
+		/// </summary>
+		static ProcessErrorDelegate	d = null;  
+		public static event ProcessErrorDelegate evtProcessError
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add
+			{
+				d += value;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove
+			{
+				d -= value;
+			}
+		}
 
-    public const byte nkiUnsupportedCipher = 0x30;
-    public const byte nkiUnsupportedHash = 0x31;
-    public const byte nkiUnsupportedDSign = 0x32;
-    public const byte nkiUnsupportedMode = 0x33;
-    public const byte nkiOutOfRange = 0x34;
-    public const byte nkiInvalidKeyState = 0x35;
-    public const byte nkiOperationNotInitialized = 0x36;
-    public const byte nkiDataLenError = 0x37;
+		public static bool bIsStub = false;
+		static NKICardBase cNKICard = null;
 
-    public const byte nkiPrivateKeyIsAbsent = 0x60;	
-    public const byte nkiKeyAlreadyLoaded = 0x61;	
-    public const byte nkiKeyIsAbsent = 0x62;	
-    public const byte nkiKeysMismatch = 0x63;	
-    public const byte nkiIncorrectKey = 0x64;	
+		/// <summary>
+		/// These static properties read cNKICard, which only the singleton constructor assigns.
+		/// Reading them before Instance has ever been touched throws NullReferenceException.
+		/// </summary>
+		public static string CardName 
+		{
+			get 
+			{
+				return cNKICard.CardName;
+			}
+		}
 
-    public const byte nkiInvalidToken = 0x68;
-    public const byte nkiTokenProtectedWithSign = 0x69;
+		public static string CardPin
+		{
+			get 
+			{
+				return cNKICard.CardPin;
+			}
+		}
 
-    public const byte nkiCertIsAbsent = 0x70;	
-    public const byte nkiCertNotLoaded = 0x71;	
-    public const byte nkiCertNotRecognized = 0x72;
+		public static NKIinfo nkiInfo
+		{
+			get 
+			{
+				return cNKICard.nkiInfo;
+			}
+		}
 
-    public const byte nkiInvalidMAC = 0x80;
-    public const byte nkiInvalidSign = 0x81;
-    public const byte nkiNotEnoughSpace = 0x90;
-    public const byte nkiBufferTooSmall = 0x91;
+		public static byte[] PublicKey
+		{
+			get 
+			{
+				return cNKICard.PublicKey;
+			}
+		}
 
-    public const byte nkiServiceNotLoaded = 0xD0;
-    public const byte nkiMsgCrcError = 0xD1;
-    public const byte nkiServiceError = 0xD2;
-    public const byte nkiInvalidFunctionName = 0xD3;
-    public const byte nkiSharedMemoryError = 0xD4;
-    public const byte nkiInterconnectionFail = 0xD5;
-    public const byte nkiServiceTimeOut = 0xD6;
-    public const byte nkiInitMemoryError = 0xD7;
-    public const byte nkiServiceFail = 0xD8;
+		/// <summary>
+		/// The backend is chosen once, when the singleton is built. bIsStub must therefore be set
+		/// before the first access to Instance; changing it afterwards has no effect.
+		/// </summary>
+		private NKICard()
+		{
+			if (bIsStub)
+				cNKICard = new NKICadrDemo(string.Empty, "12345678");
+			else
+				cNKICard = new NKICardCrypto(string.Empty, "12345678");
+		}
 
-    public const byte nkiObsoletedFunction = 0xFA;
-    public const byte nkiArgumentsBad = 0xFB;
-    public const byte nkiFunctionNotSupported = 0xFC;
-    public const byte nkiIOError = 0xFD;
-    public const byte nkiCryptoLibError = 0xFE;
-    public const byte nkiFail = 0xFF;
+		/// <summary>
+		/// Singleton Instance
+		/// </summary>
+		public static NKICard Instance
+		{
+			get 
+			{ 
+				return GetInsatnce.instance; 
+			}
+		}
 
-        public static string GetError(byte nErrorCode)
-        {
-            switch (nErrorCode)
-            {
-                case nkiOK:
-                    return " успішне завершення";
-                case nkiInvalidContext:
-                    return " невірний контекст";
-                case nkiTypeNotSupported:
-                    return " такий тип НКІ не підтримується";
-                case nkiNotConnected:
-                    return " НКІ не був підключений";
-                case nkiAlreadyUsed:
-                    return " Контекст вже використовується в інших цілях";
+		/// <summary>
+		/// 암호키 리스트를 구한다.
+		/// </summary>
+		/// <param name="strError">에러</param>
+		/// <returns>분실되지 않은 암호장치 Array</returns>
+		public List<StringBuilder> EnumCards(out string strError)
+		{
+			return cNKICard.EnumCards(out strError);
+		}
 
-                case nkiCorruptedNKI:
-                    return " носій пошкоджений";
+		/// <summary>
+		/// PIN CODE를 확인한다.
+		/// </summary>
+		/// <param name="strCardName">리더의 이름</param>
+		/// <param name="strCardPin">PIN CODE</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>정상적으로 로그인되면 true</returns>
+		public bool CheckPIN(string strCardName, string strCardPin, out string strError)
+		{
+			bool b = cNKICard.CheckPIN(strCardName, strCardPin, out strError);
 
-                case nkiCorruptedNKIorPassw:
-                    return " носій пошкоджений або вказаний некоректний пароль";
+			// Success is decided by a non-empty strError, not by the return value. This relies on
+			// the backend always setting strError to a string, never null; a null value would
+			// throw here. Subscribers are called on the caller's thread, and an exception they
+			// throw reaches the caller.
+			if (strError.Length > 0 && d != null)
+			{
+				d( strError );
+			}
+		
+			return b;
+		}
 
-                case nkiUnsupportedVersion:
-                    return " версія носія не підтримується.";
+		/// <summary>
+		/// 지정된 USB 암호키를 연다.(USB 암호키 사용 시작)
+		/// </summary>
+		/// <param name="strCardName">리더의 이름</param>
+		/// <param name="strCardPin">PIN CODE</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>열려진 USB 암호키의 핸들</returns>
+		public uint NKISessionStart(string strCardName, string strCardPin, out string strError)
+		{
+			uint n = cNKICard.NKISessionStart(strCardName, strCardPin, out strError);
 
-                case nkiConnectionAborted:
-                    return " відбувся обрив з'єднання";
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiBlocked:
-                    return " НКІ блокований";
+			return n;
+		}
 
-                case nkiInvalidAccess:
-                    return " незадовільні умови доступу";
+		/// <summary>
+		/// 열려진 USB 암호키를 닫는다.(USB 암호키 사용 종료)
+		/// </summary>
+		/// <param name="hNki">열려진 USB 암호키의 핸들</param>
+		/// <returns>성공하면 true를 반환한다.</returns>
+		public bool NKISessionEnd(uint hNki)
+		{
+			return cNKICard.NKISessionEnd(hNki);
+		}
 
-                case nkiDeviceNotInitialized:
-                    return " пристрій не ініціалізовано";
+		/// <summary>
+		///  USB 암호키로부터 인증서를 읽는다.(PKCS #11의 C_GetAttributeValue)
+		/// </summary>
+		/// <param name="nCertNo">CertNo</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>암호키에 저장되어 있는 인증서 Object</returns>
+		public System.Security.Cryptography.X509Certificates.X509Certificate2 GetSertFromNKI(byte nCertNo, out string strError)
+		{
+			System.Security.Cryptography.X509Certificates.X509Certificate2 crt = cNKICard.GetSertFromNKI(nCertNo, out strError);
+		
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiPinRequired:
-                    return " потрібно ввести пін-код";
+			return crt;
+		}
 
-                case nkiUnsupportedCipher:
-                    return " шифратор не підтримується";
+		/// <summary>
+		/// USB 암호키로부터 Raw Certificate를 읽는다.(PKCS #11의 C_GetAttributeValue)
+		/// </summary>
+		/// <param name="nCertNo">CertNo</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>암호키에 저장되어 있는 인증서 Raw</returns>
+		public byte[] GetSertRawFromNKI(byte nCertNo, out string strError)
+		{
+			byte[] b = cNKICard.GetSertRawFromNKI(nCertNo, out strError);
+		
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiUnsupportedHash:
-                    return " геш-функція не підтримується";
+			return b;
+		}
 
-                case nkiUnsupportedDSign:
-                    return " ЕЦП не підтримується";
+		/// <summary>
+		/// 지정된 USB 암호키에 Data를 서명한다.
+		/// </summary>
+		/// <param name="rawData">서명할 Raw Data</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>서명된 Data</returns>
+		public byte[] SignData(byte[] rawData, out string strError)
+		{
+			byte[] b = cNKICard.SignData(rawData, out strError);
 
-                case nkiUnsupportedMode:
-                    return " режим шифратора не підтримується";
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiOutOfRange:
-                    return " вихід за межі рангу (при пошуку сертифікатів)";
+			return b;
+		}
 
-                case nkiInvalidKeyState:
-                    return " неприпустимий стан ключа";
+		/// <summary>
+		/// 지정된 USB 암호키에 Data를 서명한다.
+		/// </summary>
+		/// <param name="hNki">열려진 USB 암호키의 핸들</param>
+		/// <param name="rawData">서명할 Raw Data</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>서명된 Data</returns>
+		public byte[] SignData(uint hNki, byte[] rawData, out string strError)
+		{
+			byte[] b = cNKICard.SignData(hNki, rawData, out strError);
 
-                case nkiOperationNotInitialized:
-                    return " операція не ініціалізована";
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiDataLenError:
-                    return " помилка довжини даних";
+			return b;
+		}
 
-                case nkiPrivateKeyIsAbsent:
-                    return " відсутній секретний ключ";
+		/// <summary>
+		/// 지정된 USB 암호키에 서명된 ㅣ서명을 검증한다.
+		/// </summary>
+		/// <param name="rawData">서명된 Raw Data</param>
+		/// <param name="rawSign">서명된 결과 Raw Data</param>
+		/// <returns>서명된 검증 결과(true/false)</returns>
+		public bool CheckSignature(byte[] rawData, byte[] rawSign)
+		{ 
+			// This overload has no error output and never raises evtProcessError.
+			return cNKICard.CheckSignature(rawData, rawSign);
+		}
 
-                case nkiKeyAlreadyLoaded:
-                    return " ключ вже завантажений";
+		/// <summary>
+		/// 지정된 USB 암호키에 서명된 ㅣ서명을 검증한다.
+		/// </summary>
+		/// <param name="rawData">서명된 Raw Data</param>
+		/// <param name="rawSign">서명된 결과 Raw Data</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>서명된 검증 결과(true/false)</returns>
+		public bool CheckSignature(byte[] rawData, byte[] rawSign, out string strError)
+		{
+			bool b = cNKICard.CheckSignature(rawData, rawSign, out strError);
+			
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiKeyIsAbsent:
-                    return " відсутній запрошуваний ключ";
+			return b;
+		}
 
-                case nkiKeysMismatch:
-                    return " відкритий і секретний ключі не відповідають один одному";
+		/// <summary>
+		/// 지정된 USB 암호키로부터 Public Key를 구한다.
+		/// </summary>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>Public Key Raw Data</returns>
+		public byte[] GetPublicKey(out string strError)
+		{
+			byte[] b = cNKICard.GetPublicKey(out strError);
+			
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiIncorrectKey:
-                    return " некоректний ключ";
+			return b;
+		}
 
-                case nkiInvalidToken:
-                    return " невірний токен";
+		/// <summary>
+		/// 현재 USB 암호키 인증서의 유효성을 검증한다.
+		/// </summary>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns></returns>
+		public bool CheckCertificate(out string strError)
+		{
+			bool b = cNKICard.CheckCertificate(out strError);
+			
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiTokenProtectedWithSign:
-                    return "токен захищений підписом (а не МАС)";
+			return b;
+		}
 
-                case nkiCertIsAbsent:
-                    return " відсутній сертифікат";
+		/// <summary>
+		/// 지정된 USB 암호키의 정보를 구한다.
+		/// </summary>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns></returns>
+		public bool GetNKIInfo(out string strError)
+		{
+			bool b = cNKICard.GetNKIInfo(out strError);
+			
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiCertNotLoaded:
-                    return " сертифікати не завантажені";
+			return b;
+		}
 
-                case nkiCertNotRecognized:
-                    return " сертифікати упаковані невідомим алгоритмом";
+		/// <summary>
+		/// 지정된 USB 암호키를 이용하여 세션 키를 생성한다.
+		/// </summary>
+		/// <param name="rawPublicKeyB">B쪽의 Public Key</param>
+		/// <param name="rawMessageForB">B쪽의 Message</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>생성된 Session Key 정보</returns>
+		public byte[] GenerateSessionKeyA(byte[] rawPublicKeyB, out byte[] rawMessageForB, out string strError)
+		{
+			// rawMessageForB is produced here on side A and must be passed unchanged to
+			// GenerateSessionKeyB on side B, together with A's public key.
+			byte[] b = cNKICard.GenerateSessionKeyA(rawPublicKeyB, out rawMessageForB, out strError);
+			
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiInvalidMAC:
-                    return " невірний код цілісності";
+			return b;
+		}
 
-                case nkiInvalidSign:
-                    return " невірний електронний підпис";
+		/// <summary>
+		/// 지정된 USB 암호키를 이용하여 세션 키를 생성한다.
+		/// </summary>
+		/// <param name="rawPublicKeyA">A쪽의 Public Key</param>
+		/// <param name="rawMessageForB">A쪽의 Message</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>생성된 Session Key 정보</returns>
+		public byte[] GenerateSessionKeyB(byte[] rawPublicKeyA, byte[] rawMessageForB, out string strError)
+		{
+			byte[] b = cNKICard.GenerateSessionKeyB(rawPublicKeyA, rawMessageForB, out strError);
+			
+			if (strError.Length > 0 && d != null)
+			{				
+				d( strError );
+			}
 
-                case nkiNotEnoughSpace:
-                    return " на НКІ немає місця для виконання операції";
+			return b;
+		}
 
-                case nkiBufferTooSmall:
-                    return " буфер замалий для завантаження даних";
+		/// <summary>
+		/// 열려진 USB 암호키에 있는 Public Key의 포인터를 구한다.
+		/// </summary>
+		/// <returns></returns>
+		public byte[] FindPublicKey()
+		{ 
+			// No error reporting. The result comes straight from the backend.
+			return cNKICard.FindPublicKey();
+		}
 
-                case nkiServiceNotLoaded:
-                    return " помилка завантаження бібліотеки";
-                case nkiMsgCrcError:
-                    return " помилка контрольної суми повідомлень NkiService";
-                case nkiServiceError:
-                    return " помилка роботи функції";
-                case nkiInvalidFunctionName:
-                    return " невірне ім’я функції";
-                case nkiSharedMemoryError:
-                    return " помилка роботи роздільної пам’яті";
-                case nkiInterconnectionFail:
-                    return " помилка міжпроцесної взаємодії";
-                case nkiServiceTimeOut:
-                    return " час чекання сплив";
-                case nkiInitMemoryError:
-                    return " помилка ініціалізації роздільної пам’яті";
-                case nkiServiceFail:
-                    return " помилка роботи служби NkiService";
-                case nkiObsoletedFunction:
-                    return " дана функція більше не підтримується бібліотекою";
-                case nkiArgumentsBad:
-                    return " передані некоректні аргументи";
-                case nkiFunctionNotSupported:
-                    return " функція не може бути виконана на НКІ";
-                case nkiIOError:
-                    return " помилка вводу/виводу";
-                case nkiCryptoLibError:
-                    return " відбулася помилка в модулі криптографічних примітивів CRL";
-                case nkiFail:
-                    return " збій модуля";
+		/// <summary>
+		/// 지정된 USB 암호키를 연다.(USB 암호키 사용 시작)
+		/// </summary>
+		/// <param name="strCardName">리더의 이름</param>
+		/// <param name="strPIN">PIN CODE</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>열려진 USB 암호키의 핸들</returns>
+		public uint SessionStart(string strCardName, string strPIN, out string strError)
+		{
+			// Unlike NKISessionStart, this does not raise evtProcessError. Callers must check
+			// strError themselves.
+			return cNKICard.NKISessionStart(strCardName, strPIN, out strError);
+		}
 
-                default:
-                    var nTriesCount = (byte)(nErrorCode - 0xE0);
-                    if (nErrorCode > 0xE0 && nTriesCount <= 9)
-                    {
-                        return
-                            string.Format(" PIN-код КЗІ невірний. Залишилось спроб  {0}!", nTriesCount);
+		/// <summary>
+		/// 열려진 USB 암호키를 닫는다.(USB 암호키 사용 종료)
+		/// </summary>
+		/// <param name="hNki">열려진 USB 암호키의 핸들</param>
+		/// <returns>성공하면 true를 반환한다.</returns>
+		public bool SessionEnd(uint hNki)
+		{ 
+			// Same backend call as NKISessionEnd. There is no error output, so failure shows only
+			// in the return value.
+			return cNKICard.NKISessionEnd(hNki);
+		}
 
-                    }
-                    else
-                        return "Помилка засобу КЗИ";
-            }
-        }
-  }
+		/// <summary>
+		/// 지정된 USB 암호키로부터 Public Key를 구한다
+		/// </summary>
+		/// <param name="hNki">열려진 USB 암호키의 핸들</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>IC 카드 Public Key, 0x30 0x5C 0x30 0x0D ~ </returns>
+		public byte[] GetPublicKey(uint hNki, out string strError)
+		{ 
+			// Forwards directly, so errors are not reported to subscribers, unlike the overload
+			// without a handle.
+			return cNKICard.GetPublicKey(hNki, out strError);
+		}
+
+		/// <summary>
+		/// 지정된 USB 암호키로부터 인증서를 읽는다.
+		/// </summary>
+		/// <param name="hNki">열려진 USB 암호키의 핸들</param>
+		/// <param name="nCertNo">CertNO</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns>X509Certificate2UA Object</returns>
+		public X509UA.X509Certificate2UA GetX509Cert(uint hNki, byte nCertNo, out string strError)
+		{
+
+			// Exceptions from the backend are turned into strError and a null return, and they are
+			// not reported to subscribers. The argument order changes here: the backend takes
+			// nCertNo first and the handle second.
+			try
+			{
+				strError=string.Empty;
+				return cNKICard.GetX509Cert(nCertNo, hNki);
+			}
+			catch (Exception ex)
+			{
+				strError=ex.Message;
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// 지정된 USB 암호키를 Initialize 시킨다.
+		/// </summary>
+		/// <param name="hNki">열려진 USB 암호키의 핸들</param>
+		/// <param name="strCardName">리더의 이름</param>
+		/// <param name="strPIN">PIN CODE</param>
+		/// <param name="strError">오류 메시지</param>
+		/// <returns></returns>
+		public bool Init(uint hNki, string strCardName, string strPIN, out string strError)
+		{
+			// Forwards directly, so errors appear only in strError and are not sent to
+			// subscribers.
+			return cNKICard.Init(hNki, strCardName, strPIN, out strError);
+		}
+
+        /// <summary>
+        /// Forwards directly with no event reporting.
+        /// </summary>
+        public bool CheckCertificate(System.Security.Cryptography.X509Certificates.X509Certificate2 crtX509, out string strError)
+		{
+			return cNKICard.CheckCertificate(crtX509, out strError);
+		}
+
+        /// <summary>
+        /// Forwards to the backend method spelled CheckDiviceType.
+        /// </summary>
+        public bool CheckDeviceType(string strCardName, out string strError)
+		{
+			return cNKICard.CheckDiviceType(strCardName, out strError);
+		}
+
+		/// <summary>
+		/// strError is cleared before the call, so it is empty on success and holds the exception
+		/// message on failure, when the result is null.
+		/// </summary>
+		public byte[] GetHash(uint hNki, byte[] data, out string strError)
+		{
+			strError = string.Empty;
+			try
+			{
+				return cNKICard.GetHash(hNki, data);
+			}
+			catch (Exception ex)
+			{
+				strError = ex.Message;
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// Nested holder for the singleton. The empty static constructor stops the type being
+		/// marked beforefieldinit, so the instance is created on the first access to Instance
+		/// rather than at an earlier point the runtime chooses.
+		/// </summary>
+		class GetInsatnce
+		{
+			static GetInsatnce() { }
+			internal static readonly NKICard instance = new NKICard();
+		}
+	}
+
+	public delegate byte[] GetPublicKeyDelegate();
+
+	/// <summary>
+	/// Field offsets are explicit and unpadded: uid sits at offset 1 and state at 13, so this
+	/// layout must match the native block byte for byte. Reordering fields or switching to
+	/// Sequential layout would insert alignment padding and shift every later field. Size is fixed
+	/// at 48, which is the last int at offset 44 plus 4 bytes.
+	/// </summary>
+	[StructLayout(LayoutKind.Explicit, Size=48)]
+	public struct NKIinfo
+	{
+		[FieldOffset(0)]  public byte nkiclass;
+		[FieldOffset(1)]  public long uid;
+		[FieldOffset(9)]  public byte OIDcipher;
+		[FieldOffset(10)] public byte OIDhash;
+		[FieldOffset(11)] public byte OIDsign;
+		[FieldOffset(12)] public byte OIDrng;
+		[FieldOffset(13)] public ushort state;
+		[FieldOffset(15)] public byte modes;
+		[FieldOffset(16)] public int skeysize;
+		[FieldOffset(20)] public int syncsize;
+		[FieldOffset(24)] public int privkeysize;
+		[FieldOffset(28)] public int pubkeysize;
+		[FieldOffset(32)] public int macsize;
+		[FieldOffset(36)] public int hashivsize;
+		[FieldOffset(40)] public int hashsize;
+		[FieldOffset(44)] public int dssize;
+	}
 }
