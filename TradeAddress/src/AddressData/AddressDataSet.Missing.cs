@@ -1275,7 +1275,7 @@ namespace TradeAddress.AddressData {
 
             private global::System.Data.DataColumn columnNBUDonor;
 
-            // backing fields of the row events of AddressDataSet.3.Designer.cs
+            // backing fields of the row events of AddressDataSet.PortfolioNbuTableMethods.AppsProps.Designer.cs
             private fnGetBrokerPortfolioNbuRowChangeEventHandler au;
 
             private fnGetBrokerPortfolioNbuRowChangeEventHandler av;
