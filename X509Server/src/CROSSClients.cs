@@ -105,10 +105,9 @@ namespace X509Server
               }catch (Exception e) { Trace.WriteLine("!!! EnumCrossClients (foreach) !!! " + e.Message);}
               }
 
-              // Clears both filters so other readers of these shared default views see every
-              // row again.
+              // Clears the broker filter so other readers of this shared default view see every
+              // row again; the finally below clears both.
               cBrokerDv.RowFilter = "";
-              cEmitDv.RowFilter = "";
               return ClientCounter;
             }
             catch (Exception ex)
