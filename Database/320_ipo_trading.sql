@@ -137,15 +137,16 @@ CREATE TABLE %1$I."tblAppRemovals" (
     "AppSign" bytea
 );
 
-CREATE FUNCTION %1$I."spIPORemoveApp"("nApplicationID" integer, "strDiscription" text, "AppMassage" bytea, "AppSign" bytea,
+CREATE FUNCTION %1$I."spIPORemoveApp"("nApplicationID" integer, "strBrokerID" text, "strDiscription" text, "AppMassage" bytea, "AppSign" bytea,
     OUT "nRet" integer) AS $b$
 BEGIN
-    IF EXISTS (SELECT 1 FROM %1$I."tblApplications" a WHERE a."ApplicationID" = "nApplicationID" AND a."IsComplete" IS NOT NULL) THEN
+    IF EXISTS (SELECT 1 FROM %1$I."tblApplications" a WHERE a."ApplicationID" = "nApplicationID" AND a."BrokerID" = "strBrokerID"
+               AND a."IsComplete" IS NOT NULL) THEN
         "nRet" := -1;
         RETURN;
     END IF;
     UPDATE %1$I."tblApplications" a SET "IsRemoval" = LOCALTIMESTAMP, "Discription" = "strDiscription"
-    WHERE a."ApplicationID" = "nApplicationID" AND a."IsRemoval" IS NULL;
+    WHERE a."ApplicationID" = "nApplicationID" AND a."BrokerID" = "strBrokerID" AND a."IsRemoval" IS NULL;
     IF NOT FOUND THEN
         "nRet" := 0;
         RETURN;

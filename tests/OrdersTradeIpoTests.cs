@@ -121,6 +121,7 @@ namespace Tests
             SecureIPOTradeData edit = Ipo(t2, ot.GetEditApplication("ARM2", nAppID));
             Assert.Equal(7, edit.tblApplications[0]["Quantity"]);
             Assert.Single(edit.tblAppSteps);
+            Assert.Empty(Ipo(t1, ot.GetEditApplication("ARM1", nAppID)).tblApplications);
             Assert.True(Has(Ipo(t2, ot.GetSecureIPOTradeData("ARM2", 1, 1L)).tblApplications, nAppID));
             Assert.True(Has(Ipo(t2, ot.GetSecureIPOTradeData("ARM2", t2.PackMessage(new BrokerIPOApplicationRequest(1, 1), false))).tblApplications, nAppID));
             Assert.Empty(Ipo(t1, ot.GetSecureIPOTradeData("ARM1", 1, 1L)).tblApplications);
@@ -135,6 +136,8 @@ namespace Tests
             ot.MakePrevApp("ARM2");
             Assert.True(Has(Ipo(t2, ot.GetSecureIPOPrevApp("ARM2")).tblApplications, nAppID));
 
+            Ipo(t1, ot.RemoveIPOApplications("ARM1", t1.PackMessage(nAppID, true), true, 1, 1));
+            Assert.Null(Scalar("SELECT ApplicationID FROM IPO.tblApplications WHERE IsRemoval IS NOT NULL AND ApplicationID = @p0", nAppID));
             Scalar("UPDATE IPO.tblApplications SET IsComplete = @p0 WHERE ApplicationID = @p1", DateTime.Now, nAppID);
             Assert.Contains("удовлетворена", Ipo(t2, ot.RemoveIPOApplications("ARM2", t2.PackMessage(nAppID, true), true, 1, 1)).tblError[0].ErrorMsg);
             Scalar("UPDATE IPO.tblApplications SET IsComplete = NULL WHERE ApplicationID = @p0", nAppID);
@@ -166,6 +169,8 @@ namespace Tests
 
             Ipo(t2, ot.UpdateContractsIPO("ARM2", (int)nJournalID, "N-1"));
             Assert.Equal("N-1", Scalar("SELECT BidBrokerNum FROM IPO.tblJournalContract WHERE JournalID = @p0", nJournalID));
+            Ipo(t1, ot.UpdateContractsIPO("ARM1", (int)nJournalID, "N-0"));
+            Assert.Equal("N-1", Scalar("SELECT BidBrokerNum FROM IPO.tblJournalContract WHERE JournalID = @p0", nJournalID));
             SecureIPOTradeData.tblJournalContractDataTable tbl = Ipo(t2, ot.UpdateIPOBrokerNum("ARM2", 1,
                 t2.PackMessage(new SecureIPOTradeData.tblJournalContractDataTable(), false))).tblJournalContract;
             DataRow contract = tbl.Select("JournalID = " + nJournalID)[0];
@@ -192,6 +197,8 @@ namespace Tests
             Scalar("UPDATE Auction.tblListingIPO SET IsShowAllOrders = @p0 WHERE IpoID = @p1", true, 1);
             Assert.True(Has(Data<SecureAuctionTradeData>(t2, ot.GetSecureAuctionAllOrders("ARM2", 1, 1)).tblApplications, nAppID));
 
+            Assert.Null(ot.RemoveAuctionApplications("ARM1", t1.PackMessage(nAppID, true), false, 1, 1));
+            Assert.Null(Scalar("SELECT ApplicationID FROM Auction.tblApplications WHERE IsRemoval IS NOT NULL AND ApplicationID = @p0", nAppID));
             Scalar("UPDATE Auction.tblApplications SET IsComplete = @p0 WHERE ApplicationID = @p1", DateTime.Now, nAppID);
             Assert.Contains("удовлетворена", Data<SecureAuctionTradeData>(t2, ot.RemoveAuctionApplications("ARM2", t2.PackMessage(nAppID, true), false, 1, 1)).tblError[0].ErrorMsg);
             Scalar("UPDATE Auction.tblApplications SET IsComplete = NULL WHERE ApplicationID = @p0", nAppID);

@@ -128,6 +128,7 @@ namespace Tests
             Assert.Equal(-2, resp.nClientID);
             Assert.Equal("Terminal.zip", resp.VersionUpdate.zipFile);
             Assert.Equal("http://127.0.0.1/terminal|Terminal.zip", resp.strBrokerID);
+            Assert.True(ot.Authentication("ARM1", AuthRequest(terminal, "broker1", "pwd1", "10.0.0"), out resp), resp.strBrokerName);
 
             Assert.True(ot.Authentication("ARM1", AuthRequest(terminal, "broker1", "pwd1", "2.0.0"), out resp));
             Assert.Equal("B001", resp.strBrokerID);
@@ -143,6 +144,8 @@ namespace Tests
             Assert.False(ot.UpdateBrokerAutData("ARM1", terminal.PackMessage(new AutData("ARM1", "broker1", "pwd1"), false)));
             Assert.True(ot.UpdateBrokerAutData("ARM1", terminal.PackMessage(new AutData("ARM1", "broker1", "pwd1"), true)));
             Assert.Equal("pwd1", Scalar("SELECT Pwd FROM dbo.ClientsList WHERE ID_ARM = @p0", "ARM1"));
+            Assert.False(ot.UpdateBrokerAutData("ARM1", terminal.PackMessage(new AutData("ARM2", "broker2", "new2"), true)));
+            Assert.Equal("pwd2", Scalar("SELECT Pwd FROM dbo.ClientsList WHERE ID_ARM = @p0", "ARM2"));
 
             ot.Disconnect("ARM1");
             Assert.Null(ClientsAccessor.Instance.GetClientByArmID("ARM1"));
@@ -286,6 +289,8 @@ namespace Tests
             SecureTradeData.MfsBrokersAllowDataTable clients = (SecureTradeData.MfsBrokersAllowDataTable)t1.ExtractMessage(ot.GetBrokerClients("ARM1", "B001"));
             Assert.Equal("ТОВ Клієнт 1", clients[0].BrokerName);
             Assert.Single(clients);
+            clients = (SecureTradeData.MfsBrokersAllowDataTable)t1.ExtractMessage(ot.GetBrokerClients("ARM1", "B002"));
+            Assert.Equal("ТОВ Клієнт 1", Assert.Single(clients.Select())["BrokerName"]);
 
             Remove(t1, "ARM1", nLast + 1);
             ot.GetBrokerMoney("B001", out fSum2, out fSumWApp2);
@@ -367,6 +372,10 @@ namespace Tests
             ContractsData.JournalContractArcFullDataTable oneArc = (ContractsData.JournalContractArcFullDataTable)t1.ExtractMessage(
                 ot.GetContractInfoFromArc("ARM1", t1.PackMessage(new ContractInfoArcRequest(nArcID), false)));
             Assert.Equal(nArcID, oneArc[0].JournalID);
+            Terminal nbu = Login("NBU", "nbu", "pwdnbu");
+            Assert.Empty((ContractsData.JournalContractFullDataTable)nbu.ExtractMessage(ot.GetContractInfo("NBU", nbu.PackMessage(new ContractInfoRequest(nJournalID), false))));
+            Assert.Empty((ContractsData.JournalContractArcFullDataTable)nbu.ExtractMessage(
+                ot.GetContractInfoFromArc("NBU", nbu.PackMessage(new ContractInfoArcRequest(nArcID), false))));
             // the print form's requisites of both sides, in the journal and in the archive
             foreach (System.Data.DataRow r in new System.Data.DataRow[] { one[0], oneArc[0] })
                 Assert.Equal("Київ, вул. Друга, 2 10000002 Банк 2 Зберігач 2 / Київ, вул. Перша, 1 10000001 Банк 1 Зберігач 1",
@@ -380,9 +389,10 @@ namespace Tests
                 ot.GetBrokerAuctionContracts("ARM1", t1.PackMessage(new BrokerAuctionRequest(DateTime.Today, DateTime.Today), false)));
             ContractsData.AuctionContractsRow row = auction.FindByJournalID(nAuctionID);
             Assert.Equal("Брокер 1 50.0000", row.BidBrokerName + " " + row.SUMM);
+            row.AskBrokerNum = "AA-1";
             row.BidBrokerNum = "AB-1";
             Assert.Equal(1, t1.ExtractMessage(ot.UpdateAuctionNum("ARM1", t1.PackMessage(auction, false))));
-            Assert.Equal("AB-1", Scalar("SELECT BidBrokerNum FROM Auction.tblJournalContract WHERE JournalID = @p0", nAuctionID));
+            Assert.Equal("AB-1", Scalar("SELECT BidBrokerNum FROM Auction.tblJournalContract WHERE AskBrokerNum IS NULL AND JournalID = @p0", nAuctionID));
             Assert.Null(ot.GetBrokerAuctionContracts("B002", DateTime.Today, DateTime.Today).FindByJournalID(nAuctionID));
         }
     

@@ -246,6 +246,8 @@ namespace IxdaZo.Trading.OrdersTrading
                         Cmd.Parameters[3].Value = rawSign;
                         Cmd.Parameters.Add("@nRet", SqlDbType.Int);
                         Cmd.Parameters[4].Direction = ParameterDirection.Output;
+                        Cmd.Parameters.Add("@strBrokerID", SqlDbType.NVarChar);
+                        Cmd.Parameters[5].Value = CLi.BrokerID;
                         Cmd.Connection.Open();
                         Cmd.ExecuteNonQuery();
                         Cmd.Connection.Close();
@@ -1017,6 +1019,7 @@ namespace IxdaZo.Trading.OrdersTrading
             try
             {
                 AuctionContractsTableAdapter adpt = new AuctionContractsTableAdapter();
+                adpt.SetBrokerId(strBrokerID);
                 int res = adpt.Update(tbl);
                 return res;
             }
@@ -1497,7 +1500,8 @@ namespace IxdaZo.Trading.OrdersTrading
                     tblApplicationsTableAdapter ipoApp = new tblApplicationsTableAdapter();
                     tblAppStepsTableAdapter ipoApS = new tblAppStepsTableAdapter();
                     ipoApp.FillByAppId(IpoData.tblApplications, AppId);
-                    ipoApS.FillByAppId(IpoData.tblAppSteps, AppId);
+                    if (IpoData.tblApplications.Count > 0 && IpoData.tblApplications[0].BrokerID != CLi.BrokerID) IpoData.tblApplications.Clear();
+                    else ipoApS.FillByAppId(IpoData.tblAppSteps, AppId);
                     return CryptoService.PackMessage(CLi, SerializeDataSet(IpoData));
                 }
                 catch (Exception excp)
@@ -1739,6 +1743,8 @@ namespace IxdaZo.Trading.OrdersTrading
                         Cmd.Parameters[3].Value = rawSign;
                         Cmd.Parameters.Add("@nRet", SqlDbType.Int);
                         Cmd.Parameters[4].Direction = ParameterDirection.Output;
+                        Cmd.Parameters.Add("@strBrokerID", SqlDbType.NVarChar);
+                        Cmd.Parameters[5].Value = CLi.BrokerID;
                         Cmd.Connection.Open();
                         Cmd.ExecuteNonQuery();
                         Cmd.Connection.Close();
@@ -2430,7 +2436,7 @@ namespace IxdaZo.Trading.OrdersTrading
 
                     SqlCommand m_Cmd = new SqlCommand();
                     m_Cmd.Connection = new SqlConnection(Settings.Default.TISConnectionString);
-                    string securetext = "UPDATE IPO.tblJournalContract SET BidBrokerNum = @nNum WHERE (JournalID = @JournalID)";
+                    string securetext = "UPDATE IPO.tblJournalContract SET BidBrokerNum = @nNum WHERE (JournalID = @JournalID) AND (BidBrokerID = @BrokerID)";
                     m_Cmd.CommandText = securetext;
                     m_Cmd.CommandType = CommandType.Text;
                     m_Cmd.Parameters.Add("@nNum", SqlDbType.NVarChar);
@@ -2439,6 +2445,8 @@ namespace IxdaZo.Trading.OrdersTrading
                     m_Cmd.Parameters.Add("@JournalID", SqlDbType.Int);
                     m_Cmd.Parameters[1].Value = nJournalID;
                     m_Cmd.Parameters[1].Direction = (ParameterDirection.Input);
+                    m_Cmd.Parameters.Add("@BrokerID", SqlDbType.NVarChar);
+                    m_Cmd.Parameters[2].Value = strBroler_Id;
                     m_Cmd.Connection.Open();
                     m_Cmd.ExecuteNonQuery();
                     m_Cmd.Connection.Close();
@@ -2662,13 +2670,21 @@ namespace IxdaZo.Trading.OrdersTrading
         public OrdersTrade()
         {
             timer = new System.Timers.Timer(1000);
+            timer.AutoReset = false;
             timer.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsed);
             timer.Start();
         }
 
         private void timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            StepOfTradeBegin();
+            try
+            {
+                StepOfTradeBegin();
+            }
+            finally
+            {
+                timer.Start();
+            }
         }
 
         /// <summary>
@@ -2694,7 +2710,7 @@ namespace IxdaZo.Trading.OrdersTrading
             if (lstAddApp.Count > 0 || lstRemoveApp.Count > 0)
             {
                 DelegateStepProcess delProcess = new DelegateStepProcess(this.StepProcessing);
-                RunDelegateSync(delProcess, lstAddApp, lstRemoveApp);
+                delProcess(lstAddApp, lstRemoveApp);
                 return;
             }
 
@@ -2832,6 +2848,7 @@ namespace IxdaZo.Trading.OrdersTrading
                 if (Request == null) return null;
 
                 JournalContractFullDataTable tbl = GetContractInfo(Request.jotnalID);
+                if (tbl.Rows.Count > 0 && tbl.Rows[0]["AskBrokerID"].ToString() != CLi.BrokerID && tbl.Rows[0]["BidBrokerID"].ToString() != CLi.BrokerID) tbl.Clear();
                 return CryptoService.PackMessage(CLi, tbl);
             }
             catch (Exception ex)
@@ -2852,6 +2869,7 @@ namespace IxdaZo.Trading.OrdersTrading
                 if (Request == null) return null;
 
                 JournalContractArcFullDataTable tbl = GetContractInfoFromArc(Request.jotnalID);
+                if (tbl.Rows.Count > 0 && tbl.Rows[0]["AskBrokerID"].ToString() != CLi.BrokerID && tbl.Rows[0]["BidBrokerID"].ToString() != CLi.BrokerID) tbl.Clear();
                 return CryptoService.PackMessage(CLi, tbl);
             }
             catch (Exception ex)
@@ -3112,7 +3130,9 @@ namespace IxdaZo.Trading.OrdersTrading
                     Boolean.TryParse(tblVersion.Rows[0]["IsNeedCompare"].ToString(), out bIsNeedCompare);
                 }
 
-                if (String.IsNullOrEmpty(strVersion) || (bIsNeedCompare && strVersion.CompareTo(strLastVersion) < 0))
+                Version verClient, verLast;
+                if (String.IsNullOrEmpty(strVersion) || (bIsNeedCompare && (Version.TryParse(strVersion, out verClient) && Version.TryParse(strLastVersion, out verLast)
+                    ? verClient.CompareTo(verLast) : strVersion.CompareTo(strLastVersion)) < 0))
                 {
                     CAuthResponce.VersionUpdate = new VersionUpdate(strPage, strFileName, bIsNeedCompare);
                     CAuthResponce.strBrokerName = "\nДля работы с Торговым терминалом скачайте\nНОВУЮ версию на сайте ФБ \"Образец\"\n";
@@ -3149,7 +3169,7 @@ namespace IxdaZo.Trading.OrdersTrading
                 Client CLi = ClientsAccessor.Instance.GetClientByArmID(strArmID);
                 if (CLi == null) return false;
                 cAutData = (AutData)CryptoService.ExtractMessage(CLi, binAutData, ref rawAppMsg, ref rawSign);
-                if (cAutData == null) return false;
+                if (cAutData == null || cAutData.strArmID != CLi.ArmID) return false;
             }
             catch (Exception ex)
             {
@@ -3448,7 +3468,7 @@ namespace IxdaZo.Trading.OrdersTrading
                 MfsBrokersAllowTableAdapter adpt = new MfsBrokersAllowTableAdapter();
                 SecureTradeData.MfsBrokersAllowDataTable tbl = new SecureTradeData.MfsBrokersAllowDataTable();
                 tbl.Clear();
-                adpt.Fill(tbl, strBrokerID);
+                adpt.Fill(tbl, CLi.BrokerID);
                 return CryptoService.PackMessage(CLi, tbl);
             }
             catch (Exception)

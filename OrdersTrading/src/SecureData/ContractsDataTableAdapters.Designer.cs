@@ -787,9 +787,11 @@ WHERE     (JournalID = @JournalID)";
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = @"UPDATE    Auction.tblJournalContract
-SET              AskBrokerNum = @AskBrokerNum, BidBrokerNum = @BidBrokerNum
+SET              AskBrokerNum = CASE WHEN AskBrokerID = @BrokerID THEN @AskBrokerNum ELSE AskBrokerNum END, 
+                      BidBrokerNum = CASE WHEN BidBrokerID = @BrokerID THEN @BidBrokerNum ELSE BidBrokerNum END
 WHERE     (JournalID = @Original_JournalID)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BrokerID", global::System.Data.SqlDbType.NVarChar, 10, global::System.Data.ParameterDirection.Input, 0, 0, "", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@AskBrokerNum", global::System.Data.SqlDbType.NVarChar, 30, global::System.Data.ParameterDirection.Input, 0, 0, "AskBrokerNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@BidBrokerNum", global::System.Data.SqlDbType.NVarChar, 30, global::System.Data.ParameterDirection.Input, 0, 0, "BidBrokerNum", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_JournalID", global::System.Data.SqlDbType.BigInt, 8, global::System.Data.ParameterDirection.Input, 0, 0, "JournalID", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));

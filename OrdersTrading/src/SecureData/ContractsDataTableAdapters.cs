@@ -8,4 +8,12 @@ namespace IxdaZo.Trading.OrdersTrading.SecureData.ContractsDataTableAdapters {
             this.Adapter.UpdateCommand.Parameters["@BrokerID"].Value = strBrokerID;
         }
     }
+    
+    public partial class AuctionContractsTableAdapter {
+        
+        // брокер, чей номер договора (сторона Ask или Bid) пишет UpdateCommand
+        public void SetBrokerId(string strBrokerID) {
+            this.Adapter.UpdateCommand.Parameters["@BrokerID"].Value = strBrokerID;
+        }
+    }
 }
