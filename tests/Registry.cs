@@ -71,10 +71,10 @@ namespace Tests
 
         // Points a service assembly's Settings.TISConnectionString at the stand-in. The server reads it from
         // TradeServer.exe.config; Mono's settings provider reads only the entry assembly's config, and the test host has none.
-        public static void UseTis(System.Reflection.Assembly service, string strSettingsClass)
+        public static void UseTis(System.Reflection.Assembly service, string strSettingsClass, string strOptions = "")
         {
             System.Type settings = service.GetType(strSettingsClass);
-            ((System.Configuration.SettingsBase)settings.GetProperty("Default").GetValue(null))["TISConnectionString"] = TIS;
+            ((System.Configuration.SettingsBase)settings.GetProperty("Default").GetValue(null))["TISConnectionString"] = TIS + strOptions;
         }
 
         // Logs a terminal with the demo carrier in, as the services' Authentication does

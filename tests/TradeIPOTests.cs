@@ -101,6 +101,7 @@ namespace Tests
             Assert.True(t.UpdateEmitAutData("ARM2", terminal.PackMessage(new AutData("ARM2", "broker2", "new2"), true)));
             Assert.Equal("new2", Scalar("SELECT Pwd FROM dbo.ClientsList WHERE ID_ARM = @p0", "ARM2"));
             Assert.True(t.UpdateEmitAutData("ARM2", terminal.PackMessage(new AutData("ARM2", "broker2", "pwd2"), true)));
+            Assert.False(t.UpdateEmitAutData("ARM2", terminal.PackMessage(new AutData("RME_1", "emitent1", "newe1"), true)));
             Terminal emitent = Login("RME_1", "emitent1", "pwde1");
             Assert.True(t.UpdateEmitAutData("RME_1", emitent.PackMessage(new AutData("RME_1", "emitent1", "newe1"), true)));
             Assert.Equal("newe1", Scalar("SELECT Pwd FROM IPO.Emitents WHERE ID_ARM = @p0", "RME_1"));
@@ -133,6 +134,23 @@ namespace Tests
             Assert.Equal(1L, t.LoadSessNum(1));
             Assert.Equal(-1L, t.LoadSessNum(99));
             Assert.InRange(t.LoadServTime(), DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
+            // each call gives its connection back: a pool of one connection serves them all, twice
+            Registry.UseTis(typeof(Trade).Assembly, "TradeIPO.Properties.Settings", ";Max Pool Size=1;Connect Timeout=2");
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    Assert.Equal(1L, t.LoadSessNum(1));
+                    Assert.Equal(1L, t.LoadAuctionSessNum(1));
+                    Assert.Equal(0m, t.GetSummPayments(0));
+                    Assert.Equal(0m, t.GetAuctionSummPayments(0));
+                    Assert.NotEqual(new DateTime(1, 1, 1), t.LoadServTime());
+                }
+            }
+            finally
+            {
+                Registry.UseTis(typeof(Trade).Assembly, "TradeIPO.Properties.Settings");
+            }
             string strDirector;
             Assert.Equal(2, t.GetCurrentDirector(out strDirector));
             Assert.Equal("Другий Директор", strDirector);

@@ -17,6 +17,24 @@ namespace TradeIPO
     public class Trade : System.MarshalByRefObject, ITradeIpo
     {
         #region Пользователи
+        /// <summary>
+        /// Пропускает при десериализации данных авторизации только типы UserAuthData_ext и UserAuthData
+        /// </summary>
+        private sealed class AuthDataBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type authType in new Type[] { typeof(UserAuthData_ext), typeof(UserAuthData) })
+                {
+                    if (typeName == authType.FullName && new System.Reflection.AssemblyName(assemblyName).Name == authType.Assembly.GetName().Name)
+                    {
+                        return authType;
+                    }
+                }
+                throw new System.Runtime.Serialization.SerializationException("Недопустимый тип в данных авторизации: " + typeName);
+            }
+        }
+
         public bool Authentication(string strArmID, Byte[] rawAuthRequest, out UserAuthResponce CAuthResponce)
         {
             CAuthResponce = null;
@@ -28,6 +46,7 @@ namespace TradeIPO
                 try// определим это новый или старый ARM
                 {
                     BinaryFormatter bfNew = new BinaryFormatter();
+                    bfNew.Binder = new AuthDataBinder();
                     using (MemoryStream ms = new MemoryStream(rawAuthRequest))
                     { 
                         ms.Position = 0; 
@@ -40,6 +59,7 @@ namespace TradeIPO
                     cReqNew = null;
 
                     BinaryFormatter bfOld = new BinaryFormatter();
+                    bfOld.Binder = new AuthDataBinder();
                     using (MemoryStream ms = new MemoryStream(rawAuthRequest))
                     {
                         ms.Position = 0; 
@@ -147,7 +167,7 @@ namespace TradeIPO
 
                 cAutData = (AutData)CryptoService.ExtractMessage(client, binAutData, ref sign, ref arrPacket);
 
-                if (cAutData == null) return false;
+                if (cAutData == null || cAutData.strArmID != client.ArmID) return false;
             }
             catch (Exception ex)
             {
@@ -2085,6 +2105,10 @@ namespace TradeIPO
             catch (Exception)
             {
             }
+            finally
+            {
+                con.Close();
+            }
 
             return lValue;
         }
@@ -2119,6 +2143,10 @@ namespace TradeIPO
             catch (Exception)
             {
             }
+            finally
+            {
+                con.Close();
+            }
 
             return lValue;
         }
@@ -2148,6 +2176,10 @@ namespace TradeIPO
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                sqlCon.Close();
             }
 
             return dt;
@@ -3780,6 +3812,10 @@ namespace TradeIPO
             catch (Exception)
             {
             }
+            finally
+            {
+                con.Close();
+            }
 
             return lValue;
         }
@@ -3901,6 +3937,10 @@ namespace TradeIPO
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                con.Close();
             }
 
             return lValue;
